@@ -1,0 +1,47 @@
+using System; using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates {
+/// <summary>
+/// Fact for the get_Keys instance method of System.Collections.IDictionary, the accessor behind the
+/// Keys property fact.
+/// </summary>
+public class Dbtree__1__14Interfacemember__underscore1_5: Predicate {
+  public Term arg1; public Term arg2; public Term arg3; public Term arg4; public Term arg5;
+  public Dbtree__1__14Interfacemember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+    arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont;
+  }
+  public Dbtree__1__14Interfacemember__underscore1_5() {}
+  public override void setArgument(Term[] args, Predicate cont) {
+    arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont;
+  }
+  /// <summary>
+  /// The five dereferenced terms are read once before unifying, so binding one argument does not
+  /// change what the others were compared against.
+  /// </summary>
+  public override Predicate exec(Prolog engine) {
+    engine.setB0();
+    Term a = arg1.Dereference();
+    Term b = arg2.Dereference();
+    Term c = arg3.Dereference();
+    Term d = arg4.Dereference();
+    Term e = arg5.Dereference();
+    // Each failure path returns engine.fail(), never null, so the engine always has a next
+    // predicate to run.
+    if (!((Term)s1).Unify(a, engine.trail)) return engine.fail(); else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail(); else if (!((Term)s3).Unify(c, engine.trail)) return engine.fail(); else if (!((Term)s4).Unify(d, engine.trail)) return engine.fail(); else if (!((Term)s7).Unify(e, engine.trail)) return engine.fail(); else return cont;
+  }
+  public override int arity() { return 5; }
+  public override string ToString() {
+    return "dbtree_1_14_interfacemember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+  }
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.Collections");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Collections.IDictionary");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+  /// <summary>
+  /// get_Keys takes no parameters, so its signature holds only the result type and arity is 1:
+  /// get_Keys(System.Collections.ICollection).
+  /// </summary>
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("get_Keys", 1);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Collections.ICollection");
+  internal static readonly Term[] h8 = new Term[]{s6};
+  internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+}}

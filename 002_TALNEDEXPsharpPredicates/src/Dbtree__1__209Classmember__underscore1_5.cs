@@ -1,0 +1,113 @@
+namespace TALNEDEX.Psharp.Predicates {
+using TALNEDEX.Psharp.Lang;
+
+
+/// <summary>
+/// Fact for InsertRange, which returns Void and takes an Int32 and an ICollection.
+/// </summary>
+public class Dbtree__1__209Classmember__underscore1_5: Predicate {
+	
+	internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.Collections");
+	
+	internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Collections.ArrayList");
+	
+	internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+	
+	internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+	
+	internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("InsertRange", 3);
+	
+	internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Void");
+	
+	internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Int32");
+	
+	internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.Collections.ICollection");
+	
+	/// <summary>
+	/// System.Void stands in the return slot, so every record keeps the same shape even when the
+	/// method returns nothing. Elements are s6, s7, s8 in that order.
+	/// </summary>
+	internal static readonly Term[] h10 = { s6, s7, s8 };
+	
+	/// <summary>
+	/// This file has three type symbols, so the structure is s9 and the array is h10. The a9
+	/// variable below follows the same naming.
+	/// </summary>
+	internal static readonly StructureTerm s9 = new StructureTerm(f5, h10);
+	
+	public Term arg1;
+	
+	public Term arg2;
+	
+	public Term arg3;
+	
+	public Term arg4;
+	
+	public Term arg5;
+	
+	public Dbtree__1__209Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+	 {
+		this.arg1 = a1;
+		this.arg2 = a2;
+		this.arg3 = a3;
+		this.arg4 = a4;
+		this.arg5 = a5;
+		this.cont = cont;
+	}
+	
+	public Dbtree__1__209Classmember__underscore1_5()
+	 {
+	}
+	
+	public override void setArgument(Term[] args, Predicate cont)
+	 {
+		this.arg1 = args[0];
+		this.arg2 = args[1];
+		this.arg3 = args[2];
+		this.arg4 = args[3];
+		this.arg5 = args[4];
+		this.cont = cont;
+	}
+	
+	public override Predicate exec(Prolog engine)
+	 {
+		// Records the choicepoint before unifying, so a cut can return to this point.
+		engine.setB0();
+		Term a1 = this.arg1.Dereference();
+		Term a2 = this.arg2.Dereference();
+		Term a3 = this.arg3.Dereference();
+		Term a4 = this.arg4.Dereference();
+		Term a9 = this.arg5.Dereference();
+		// The first mismatch fails at once, and the trail undoes any earlier bindings.
+		if (!s1.Unify(a1, engine.trail)) {
+			return engine.fail();
+		 }
+		 else if (!s2.Unify(a2, engine.trail)) {
+			return engine.fail();
+		 }
+		 else if (!s3.Unify(a3, engine.trail)) {
+			return engine.fail();
+		 }
+		 else if (!s4.Unify(a4, engine.trail)) {
+			return engine.fail();
+		 }
+		 else if (!s9.Unify(a9, engine.trail)) {
+			return engine.fail();
+		 }
+		 else {
+			// All five arguments matched, so the continuation runs.
+			return this.cont;
+		}		}
+	
+	public override int arity()
+	 {
+		return 5;
+	}
+	
+	public override string ToString()
+	 {
+		return "dbtree_1_209_classmember__1(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+	}
+}
+
+}

@@ -1,0 +1,58 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for SortedList.IndexOfKey with the signature IndexOfKey(System.Int32, System.Object):
+	/// an Int32 result for an Object key.
+	/// </summary>
+	public class Dbtree__1__44Classmember__underscore1_5 : Predicate
+	{
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__44Classmember__underscore1_5( Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont ) { this.arg1 = a1; this.arg2 = a2; this.arg3 = a3; this.arg4 = a4; this.arg5 = a5; this.cont = cont; }
+		public Dbtree__1__44Classmember__underscore1_5() {}
+		public override void setArgument( Term[] args, Predicate cont ) { arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont; }
+		/// <summary>
+		/// Arguments bound by an earlier step stay bound until backtracking, and then the trail
+		/// undoes them.
+		/// </summary>
+		public override Predicate exec( Prolog engine ) {
+			engine.setB0();
+			Term a = arg1.Dereference();
+			Term b = arg2.Dereference();
+			Term c = arg3.Dereference();
+			Term d = arg4.Dereference();
+			Term e = arg5.Dereference();
+			if( !s1.Unify( a, engine.trail ) ) return engine.fail();
+			if( !s2.Unify( b, engine.trail ) ) return engine.fail();
+			if( !s3.Unify( c, engine.trail ) ) return engine.fail();
+			if( !s4.Unify( d, engine.trail ) ) return engine.fail();
+			if( !s8.Unify( e, engine.trail ) ) return engine.fail();
+			return cont;
+		}
+		public override int arity() { return 5; }
+		public override string ToString() { return "dbtree_1_44_classmember__1(" + arg1 +
+			", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol( "System.Collections" );
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol( "System.Collections.SortedList" );
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "instance" );
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "method" );
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol( "System.Int32" );
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol( "System.Object" );
+		/// <summary>
+		/// Order is return type then parameter, the reverse of GetKey's pair, so the two facts
+		/// cannot match each other's queries.
+		/// </summary>
+		internal static readonly Term[] h9 = new Term[] { s6, s7 } ;
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "IndexOfKey", 2 );
+		/// <summary>
+		/// The static structure keeps the arity 2 signature that is matched against the fifth
+		/// argument.
+		/// </summary>
+		internal static readonly StructureTerm s8 = new StructureTerm( f5, h9 );
+	}
+}

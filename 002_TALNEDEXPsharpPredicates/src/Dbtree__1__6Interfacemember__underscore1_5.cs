@@ -1,0 +1,86 @@
+namespace TALNEDEX.Psharp.Predicates {
+  using System;
+  using System.Collections;
+  using TALNEDEX.Psharp.Lang;
+
+  /// <summary>
+  /// Fact for the get_Entry accessor of IDictionaryEnumerator: kind "instance", slot "method",
+  /// returning System.Collections.DictionaryEntry.
+  /// </summary>
+  public class Dbtree__1__6Interfacemember__underscore1_5 : Predicate {
+    public Term arg1;
+    public Term arg2;
+    public Term arg3;
+    public Term arg4;
+    public Term arg5;
+    public Dbtree__1__6Interfacemember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+      arg1 = a1;
+      arg2 = a2;
+      arg3 = a3;
+      arg4 = a4;
+      arg5 = a5;
+      this.cont = cont;
+    }
+
+    public Dbtree__1__6Interfacemember__underscore1_5() {
+    }
+
+    public override void setArgument(Term[] args, Predicate cont) {
+      arg1 = args[0];
+      arg2 = args[1];
+      arg3 = args[2];
+      arg4 = args[3];
+      arg5 = args[4];
+      this.cont = cont;
+    }
+
+    /// <summary>
+    /// A single failed unify returns engine.fail(), which backtracks to the last choice point and
+    /// leaves the remaining arguments unchecked.
+    /// </summary>
+    public override Predicate exec(Prolog engine) {
+      // The cut barrier is set before any binding, so a cut in the continuation goes back no
+      // further than this call.
+      engine.setB0();
+      Term x1 = arg1.Dereference();
+      Term x2 = arg2.Dereference();
+      Term x3 = arg3.Dereference();
+      Term x4 = arg4.Dereference();
+      Term x5 = arg5.Dereference();
+      if (!s1.Unify(x1, engine.trail))
+        return engine.fail();
+      if (!s2.Unify(x2, engine.trail))
+        return engine.fail();
+      if (!s3.Unify(x3, engine.trail))
+        return engine.fail();
+      if (!s4.Unify(x4, engine.trail))
+        return engine.fail();
+      // The return type here is DictionaryEntry, not System.Object, the same type as the Entry
+      // property fact.
+      if (!s7.Unify(x5, engine.trail))
+        return engine.fail();
+      return cont;
+    }
+
+    public override int arity() {
+      return 5;
+    }
+
+    public override String ToString() {
+      return "dbtree_1_6_interfacemember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+    }
+
+    internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.Collections");
+    internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Collections.IDictionaryEnumerator");
+    internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+    internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+    /// <summary>
+    /// The get_ prefix keeps this accessor apart from the Entry property, which shares its return
+    /// type.
+    /// </summary>
+    internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("get_Entry", 1);
+    internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Collections.DictionaryEntry");
+    internal static readonly Term[] h8 = new Term[]{s6};
+    internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+  }
+}

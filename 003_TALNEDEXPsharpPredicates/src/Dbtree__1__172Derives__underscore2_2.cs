@@ -1,0 +1,64 @@
+using System;
+using PJT=TALNEDEX.Psharp.Lang.Term;
+using PJS=TALNEDEX.Psharp.Lang.Prolog;
+using PJP=TALNEDEX.Psharp.Lang.Predicate;
+using PJF=TALNEDEX.Psharp.Lang.Frame;
+using PJR=TALNEDEX.Psharp.Lang.Rule;
+using PJV=TALNEDEX.Psharp.Lang.VariableTerm;
+using PJA=TALNEDEX.Psharp.Lang.AtomTerm;
+using PJB=TALNEDEX.Psharp.Lang.BindingEntry;
+	namespace TALNEDEX.Psharp.Predicates
+{
+
+/// <summary>
+/// Fact stating that System.CodeDom.CodeTypeReferenceCollection derives from
+/// System.Collections.CollectionBase. The query succeeds only if argument one unifies with the base
+/// name and argument two with the derived name.
+/// </summary>
+public class Dbtree__1__172Derives__underscore2_2 : PJP {
+
+  public PJT arg1;
+  public PJT arg2;
+  public Dbtree__1__172Derives__underscore2_2( PJT a1,
+                                           PJT a2 ,PJP cont) {
+    arg1 = a1; 
+    arg2 = a2; 
+    this.cont = cont;
+  }
+
+	public Dbtree__1__172Derives__underscore2_2() : base() {
+	}
+
+
+	 public override void setArgument(PJT[] args, PJP cont) {
+	   arg1 = args[0];
+	   arg2 = args[1];
+	   this.cont = cont;
+	 }
+
+	public override PJP exec( PJS engine) {
+engine.setB0();
+// Both arguments are dereferenced so that a bound variable is compared by its value. An unbound
+// one is bound to the stored symbol on engine.trail.
+var a = arg1.Dereference();
+var b = arg2.Dereference();
+if (!s1.Unify(a,engine.trail))
+	return engine.fail();
+else
+if (!s2.Unify(b,engine.trail))
+	return engine.fail();
+else
+return  cont;
+  }
+    public override int arity() { return 2;}
+    public override String ToString() {
+		 return "dbtree_1_172_derives__2("+arg1+", "+arg2+")";
+	} 
+	/// <summary>
+	/// s1 must stay the base and s2 the derived type. Swapping them makes this fact answer the
+	/// reverse query.
+	/// </summary>
+	internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s1 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.Collections.CollectionBase");
+	internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s2 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.CodeDom.CodeTypeReferenceCollection");
+    }
+}

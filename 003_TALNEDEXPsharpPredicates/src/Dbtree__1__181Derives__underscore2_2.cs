@@ -1,0 +1,62 @@
+using System;
+using PJT=TALNEDEX.Psharp.Lang.Term;
+using PJS=TALNEDEX.Psharp.Lang.Prolog;
+using PJP=TALNEDEX.Psharp.Lang.Predicate;
+using PJF=TALNEDEX.Psharp.Lang.Frame;
+using PJR=TALNEDEX.Psharp.Lang.Rule;
+using PJV=TALNEDEX.Psharp.Lang.VariableTerm;
+using PJA=TALNEDEX.Psharp.Lang.AtomTerm;
+using PJB=TALNEDEX.Psharp.Lang.BindingEntry;
+
+	namespace TALNEDEX.Psharp.Predicates {
+
+/// <summary>
+/// Fact stating that System.CodeDom.CodeThrowExceptionStatement derives from
+/// System.CodeDom.CodeStatement. The call succeeds only for this exact pair of names.
+/// </summary>
+public class Dbtree__1__181Derives__underscore2_2 : PJP {
+
+  public PJT arg1;
+  public PJT arg2;
+  public Dbtree__1__181Derives__underscore2_2( PJT a1,
+                                           PJT a2 ,PJP cont) {
+    arg1 = a1; 
+    arg2 = a2; 
+    this.cont = cont;
+  }
+
+	public Dbtree__1__181Derives__underscore2_2() : base() {
+	}
+
+	 public override void setArgument(PJT[] args, PJP cont) {
+	   arg1 = args[0];
+	   arg2 = args[1];
+	   this.cont = cont;
+	 }
+
+	public override PJP exec( PJS engine) {
+ engine.setB0();
+var a = arg1.Dereference();
+var b = arg2.Dereference();
+// Bindings made by either unify go on engine.trail so they can be undone on backtracking. The
+// first mismatch returns engine.fail().
+if (!s1.Unify(a,engine.trail))
+	return engine.fail();
+else
+if (!s2.Unify(b,engine.trail))
+	return engine.fail();
+else
+return  cont;
+  }
+    public override int arity() { return 2;}
+    public override String ToString() {
+		 return "dbtree_1_181_derives__2("+arg1+", "+arg2+")";
+	} 
+	/// <summary>
+	/// Base in s1 and derived in s2. Reversing them inverts the relation this fact answers.
+	/// </summary>
+	internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s1 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.CodeDom.CodeStatement");
+	internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s2 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.CodeDom.CodeThrowExceptionStatement");
+
+    }
+}

@@ -1,0 +1,16 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+internal sealed class Dbtree__2__460Derives__underscore1_2_10 : Dbtree__2__460Derives__underscore1_2
+{
+public override Predicate exec(Prolog engine)
+    {
+      Term arg1 = engine.aregs[1].Dereference();
+      Term arg2 = engine.aregs[2].Dereference();
+      Predicate p = engine.cont;
+      // Final clause, delegating to 451 once no alternatives remain.
+      return new Dbtree__1__451Derives__underscore1_2(arg1, arg2, p);
+    }
+}
+}

@@ -1,0 +1,61 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+
+/// <summary>
+/// Clause body for a one-element fourth argument: finds a class defining the member, reports it,
+/// then cuts back to the level saved on entry.
+/// </summary>
+internal sealed class OoSearchClassDefines_4_4:OoSearchClassDefines_4 {
+	internal static readonly SymbolTerm s1=SymbolTerm.MakeSymbol("[]");
+	
+	public override Predicate exec(Prolog engine) {
+		Term a3=engine.aregs[1].Dereference();
+		Term a4=engine.aregs[2].Dereference();
+		Term a55=engine.aregs[3].Dereference();
+		Term a6=engine.aregs[4].Dereference();
+		Term b;
+		Term b7;
+		Term b8;
+		Predicate pcall;
+		Predicate cont=engine.cont;
+		// The fourth argument must be a list of exactly one element; an unbound variable is bound
+		// to a fresh one-element list, anything else fails.
+		if (a55.IsList()) {
+			b=((ListTerm)a55).car;
+			if (!((Term)s1).Unify(((ListTerm)a55).cdr,engine.trail)) {
+				return engine.fail();
+			}
+		}
+		else if (a55.IsVariable()) {
+			b=engine.makeVariable();
+			if (!((Term)a55).Unify(new ListTerm(b,s1),engine.trail)) {
+				return engine.fail();
+			}
+		}
+		else {
+			return engine.fail();
+		}
+		b7=engine.makeVariable();
+		b8=engine.makeVariable();
+		// Goals run in reverse of construction: get level, var check, ClassDefines, Pulse,
+		// ReachedEnd, then cut.
+		pcall=new dollar_cut_1(b7,cont);
+		pcall=new ReachedEnd_0(pcall);
+		pcall=new Pulse_2(a6,b8,pcall);
+		pcall=new ClassDefines_3(a3,b,b8,pcall);
+		pcall=new dollar_var_1(a4,pcall);
+		return new dollar_getLevel_1(b7,pcall);
+	}
+}
+
+/// <summary>
+/// Last clause succeeds without binding anything, so the search always succeeds.
+/// </summary>
+internal sealed class OoSearchClassDefines_4_5:OoSearchClassDefines_4 {
+	public override Predicate exec(Prolog engine) {
+		return engine.cont;
+	}
+}
+
+} // end of namespace TALNEDEX.Psharp.Predicates

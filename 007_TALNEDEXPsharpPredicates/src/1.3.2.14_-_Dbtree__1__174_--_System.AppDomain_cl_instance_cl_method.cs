@@ -1,0 +1,74 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+/// <summary>
+/// Fact for the AppDomain instance method Load that returns Assembly and takes an AssemblyName;
+/// arity 2 counts the return type and the one parameter.
+/// </summary>
+public class Dbtree__1__174Classmember__underscore1_5: 
+        Predicate
+{
+    public Term arg1;
+    public Term arg2;
+    public Term arg3;
+    public Term arg4;
+    public Term arg5;
+    public Dbtree__1__174Classmember__underscore1_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont)
+	{arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont;}
+    public Dbtree__1__174Classmember__underscore1_5() {}
+    public override void setArgument(Term[] args, Predicate cont)
+    {arg1=args[0]; arg2=args[1]; arg3=args[2]; arg4=args[3]; arg5=args[4]; this.cont=cont;}
+
+    public override Predicate exec(Prolog engine)
+    {
+        // Records the current choicepoint so a cut inside the continuation knows where to cut back
+        // to.
+        engine.setB0();
+        Term a = arg1.Dereference();
+        Term b = arg2.Dereference();
+        Term c = arg3.Dereference();
+        Term d = arg4.Dereference();
+        Term e = arg5.Dereference();
+        if (!s1.Unify(a,engine.trail)) return engine.fail();
+        if (!s2.Unify(b,engine.trail)) return engine.fail();
+        if (!s3.Unify(c,engine.trail)) return engine.fail();
+        if (!s4.Unify(d,engine.trail)) return engine.fail();
+        // A query can tell this Load overload apart from facts 175 and 176 only by the second
+        // element of the term.
+        if (!s8.Unify(e,engine.trail)) return engine.fail();
+        return cont;
+    }
+
+	internal static readonly SymbolTerm s1 = 
+		SymbolTerm.MakeSymbol("System");
+	internal static readonly SymbolTerm s2 = 
+		SymbolTerm.MakeSymbol("System.AppDomain");
+	internal static readonly SymbolTerm s3 = 
+		SymbolTerm.MakeSymbol("instance");
+	internal static readonly SymbolTerm s4 = 
+		SymbolTerm.MakeSymbol("method");
+	internal static readonly SymbolTerm f5 = 
+		SymbolTerm.MakeSymbol("Load",2);
+	internal static readonly SymbolTerm s6 = 
+		SymbolTerm.MakeSymbol("System.Reflection.Assembly");
+	internal static readonly SymbolTerm s7 = 
+		SymbolTerm.MakeSymbol("System.Reflection.AssemblyName");
+	/// <summary>
+	/// Holds the Assembly return type and then the AssemblyName parameter, two elements to match
+	/// the functor arity 2.
+	/// </summary>
+	internal static readonly Term[] h9 = 
+		{s6,s7};
+	internal static readonly StructureTerm s8 = 
+		new StructureTerm(f5,h9);
+    public override int arity() {return 5;}
+    public override String ToString()
+    {
+        return "dbtree_1_174_classmember__1(" + arg1 + ", " + arg2 + 
+	", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+    }
+}
+
+}

@@ -1,0 +1,76 @@
+namespace TALNEDEX.Psharp.Predicates {
+	using TALNEDEX.Psharp.Lang;
+	/// <summary>
+	/// Four-term CreateInstanceFrom fact, with the same signature shape as the four-term
+	/// CreateInstance fact.
+	/// </summary>
+	public class Dbtree__1__82Interfacemember__underscore1_5 : Predicate {
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__82Interfacemember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+		public Dbtree__1__82Interfacemember__underscore1_5() {
+		}
+		/// <summary>
+		/// args must contain at least five terms.
+		/// </summary>
+		public override void setArgument(Term[] args, Predicate cont) {
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+		public override Predicate exec(Prolog engine) {
+			engine.setB0();
+			Term a = arg1.Dereference();
+			Term b = arg2.Dereference();
+			Term c = arg3.Dereference();
+			Term d = arg4.Dereference();
+			Term e = arg5.Dereference();
+			// Arguments are unified in order against fixed constants, and the signature structure
+			// is unified last.
+			if (!s1.Unify(a, engine.trail)) return engine.fail();
+			else if (!s2.Unify(b, engine.trail)) return engine.fail();
+			else if (!s3.Unify(c, engine.trail)) return engine.fail();
+			else if (!s4.Unify(d, engine.trail)) return engine.fail();
+			else if (!s9.Unify(e, engine.trail)) return engine.fail();
+			else return cont;
+		}
+		public override int arity() {
+			return 5;
+		}
+		public override System.String ToString() {
+			return "dbtree_1_82_interfacemember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System._AppDomain");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		/// <summary>
+		/// Arity 4 must equal the length of h10.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("CreateInstanceFrom",4);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Runtime.Remoting.ObjectHandle");
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+		/// <summary>
+		/// The symbol text includes the brackets, so matching depends on that exact spelling.
+		/// </summary>
+		internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.Object[]");
+		/// <summary>
+		/// The return type comes first, then String, String and Object[].
+		/// </summary>
+		internal static readonly Term[] h10 = {s6, s7, s7, s8};
+		internal static readonly StructureTerm s9 = new StructureTerm(f5,h10);
+	}
+}

@@ -1,0 +1,56 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+//
+// dbtree_1_105 - line 119
+// System,'System.Int64',instance,method(g,'ToString'(+'System.String',+'System.String',+'System.IFormatProvider'))
+namespace TALNEDEX.Psharp.Predicates {
+/// <summary>
+/// Fact for ToString with a format string and format provider on System.Int64; the structure lists
+/// the return type, then both parameters.
+/// </summary>
+public class Dbtree__1__105Structmember__underscore1_5: Predicate {
+  public Term arg1;
+  public Term arg2;
+  public Term arg3;
+  public Term arg4;
+  public Term arg5;
+  public Dbtree__1__105Structmember__underscore1_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont) {arg1=a1;arg2=a2;arg3=a3;arg4=a4;arg5=a5;this.cont=cont;}
+  public Dbtree__1__105Structmember__underscore1_5() {}// for dynamic predicates
+  public override void setArgument(Term[] args,Predicate cont) {arg1=args[0];arg2=args[1];arg3=args[2];arg4=args[3];arg5=args[4];this.cont=cont;}
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Int64");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+  /// <summary>
+  /// Arity 3 covers System.String result, System.String format and System.IFormatProvider, matching
+  /// the three entries of h9.
+  /// </summary>
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToString",3);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+  internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+  /// <summary>
+  /// s6 appears twice on purpose: once as the return type and once as the format parameter, so both
+  /// slots must unify with System.String.
+  /// </summary>
+  internal static readonly Term[] h9 = new Term[]{s6,s6,s7};
+  internal static readonly StructureTerm s8 = new StructureTerm(f5,h9);
+  public override Predicate exec(Prolog engine) {
+    engine.setB0();
+    Term a = arg1.Dereference();
+    Term b = arg2.Dereference();
+    Term c = arg3.Dereference();
+    Term d = arg4.Dereference();
+    Term e = arg5.Dereference();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    if (!s2.Unify(b,engine.trail)) return engine.fail();
+    if (!s3.Unify(c,engine.trail)) return engine.fail();
+    if (!s4.Unify(d,engine.trail)) return engine.fail();
+    // Only a structure ToString/3 with that exact type order, or an unbound variable, lets
+    // execution continue to cont.
+    if (!s8.Unify(e,engine.trail)) return engine.fail();
+    return cont;
+  }
+  public override int arity() {return 5;}
+  public override string ToString() {return "dbtree_1_105_structmember__1("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";}
+}}
+//

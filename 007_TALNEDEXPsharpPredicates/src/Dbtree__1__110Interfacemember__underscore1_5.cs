@@ -1,0 +1,93 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+    using TALNEDEX.Psharp.Lang;
+
+    /// <summary>
+    /// Fact for the 'DoCallBack' method of System._AppDomain. Its signature is stored as a two-slot
+    /// structure.
+    /// </summary>
+    public class Dbtree__1__110Interfacemember__underscore1_5 : Predicate
+    {
+        public Term arg1, arg2, arg3, arg4, arg5;
+
+
+        public Dbtree__1__110Interfacemember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+
+
+        public Dbtree__1__110Interfacemember__underscore1_5()
+        {
+        }
+
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System"),
+            s2 = SymbolTerm.MakeSymbol("System._AppDomain"),
+            s3 = SymbolTerm.MakeSymbol("instance"),
+            s4 = SymbolTerm.MakeSymbol("method"),
+            f5 = SymbolTerm.MakeSymbol("DoCallBack", 2),
+            s6 = SymbolTerm.MakeSymbol("System.Void"),
+            s7 = SymbolTerm.MakeSymbol("System.CrossAppDomainDelegate");
+
+        /// <summary>
+        /// System.Void is the return type and CrossAppDomainDelegate is the only parameter type.
+        /// The functor arity 2 matches these two entries.
+        /// </summary>
+        internal static readonly Term[] h9 = {s6, s7};
+
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+
+
+        public override Predicate exec(Prolog engine)
+        {
+            // The cut barrier is reset before the unifications below.
+            engine.setB0();
+            Term a = arg1.Dereference(), b = arg2.Dereference(), c = arg3.Dereference(), d = arg4.Dereference(), e = arg5.Dereference();
+
+            // Each argument must unify with its constant in turn. Any failure returns the engine's
+            // fail continuation, and bindings recorded on the trail are undone.
+            if (!s1.Unify(a, engine.trail))
+                return engine.fail();
+            if (!s2.Unify(b, engine.trail))
+                return engine.fail();
+            if (!s3.Unify(c, engine.trail))
+                return engine.fail();
+            if (!s4.Unify(d, engine.trail))
+                return engine.fail();
+            // This succeeds only for DoCallBack(System.Void, System.CrossAppDomainDelegate), or
+            // for an unbound or partial pattern of it.
+            if (!s8.Unify(e, engine.trail))
+                return engine.fail();
+            return cont;
+        }
+
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+
+        public override string ToString()
+        {
+            return "dbtree_1_110_interfacemember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using C = TALNEDEX.Psharp.Builtin.Clause;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <exclude/>
+  public class Dbtree__1__110Structmember__underscore2_5 : Predicate
+  {
+	public Term	arg1;
+	public Term	arg2;
+	public Term	arg3;
+	public Term	arg4;
+	public Term	arg5;
+
+	/// <exclude/>
+	public Dbtree__1__110Structmember__underscore2_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont)
+	{
+	    // Arguments are stored without checks; a null one throws when exec dereferences it.
+	    arg1 = a1;
+	    arg2 = a2;
+	    arg3 = a3;
+	    arg4 = a4;
+	    arg5 = a5;
+	    this.cont = cont;
+	}
+
+	/// <exclude/>
+	public Dbtree__1__110Structmember__underscore2_5()
+	{
+	}
+
+	/// <exclude/>
+	public override void setArgument(Term[] args, Predicate cont)
+	{
+	    arg1 = args[0];
+	    arg2 = args[1];
+	    arg3 = args[2];
+	    arg4 = args[3];
+	    arg5 = args[4];
+	    this.cont = cont;
+	}
+
+	/// <exclude/>
+	public override Predicate exec(Prolog engine)
+	{
+            engine.setB0();
+            Term s13 = arg1.Dereference();
+            Term s17 = arg2.Dereference();
+            Term s18 = arg3.Dereference();
+            Term s19 = arg4.Dereference();
+            Term s21 = arg5.Dereference();
+	    if (!((Term)s1).Unify(s13, engine.trail))
+		return engine.fail();
+	    if (!((Term)s2).Unify(s17, engine.trail))
+		return engine.fail();
+	    if (!((Term)s3).Unify(s18, engine.trail))
+		return engine.fail();
+	    if (!((Term)s4).Unify(s19, engine.trail))
+		return engine.fail();
+	    // The first four constants match those of the other constructor facts, so this structure
+	    // is what tells the overloads apart.
+	    if (!((Term)s8).Unify(s21, engine.trail))
+		return engine.fail();
+	    return cont;
+	}
+
+	/// <exclude/>
+	public override int arity() { return 5; }
+
+	/// <exclude/>
+	public override String ToString()
+	{
+	    return "dbtree_1_110_structmember__2(" + arg1
+		+", " + arg2
+		+", " + arg3
+		+", " + arg4
+		+", " + arg5
+	    +")";
+	}
+
+	internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+	internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TimeSpan");
+	internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+	internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+	internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor", 6);
+	internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
+	internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Int32");
+	/// <summary>
+	/// s7 repeats five times; dropping or adding one changes which query shape matches.
+	/// </summary>
+	internal static readonly Term[] h9 = {s6, s7, s7, s7, s7, s7 };
+	/// <summary>
+	/// Arity 6 counts every entry of h9: the void return plus five System.Int32 parameters.
+	/// </summary>
+	internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+  }
+}

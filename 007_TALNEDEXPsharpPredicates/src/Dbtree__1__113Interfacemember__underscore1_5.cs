@@ -1,0 +1,66 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+  public class Dbtree__1__113Interfacemember__underscore1_5 : Predicate
+  {
+    public Term arg1, arg2, arg3, arg4, arg5;
+  
+    public Dbtree__1__113Interfacemember__underscore1_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont)
+    {
+      arg1 = a1;  arg2 = a2;  arg3 = a3;  arg4 = a4;  arg5 = a5;  this.cont = cont;
+    }
+  
+    public Dbtree__1__113Interfacemember__underscore1_5()
+    {
+    }
+  
+    public override void setArgument(Term[] args,Predicate cont)
+    {
+      arg1 = args[0];  arg2 = args[1];  arg3 = args[2];  arg4 = args[3];  arg5 = args[4];  this.cont = cont;
+    }
+  
+    public override Predicate exec(Prolog engine)
+    {
+      engine.setB0();
+      // Dereferencing first lets a bound variable be compared by the term it points to.
+      Term a = arg1.Dereference(), b = arg2.Dereference(), c = arg3.Dereference(), d = arg4.Dereference(), e = arg5.Dereference();
+      if(!s1.Unify(a,engine.trail)) return engine.fail();
+      if(!s2.Unify(b,engine.trail)) return engine.fail();
+      if(!s3.Unify(c,engine.trail)) return engine.fail();
+      if(!s4.Unify(d,engine.trail)) return engine.fail();
+      // Here s7 is the structure term. In the sibling facts that name holds the IFormatProvider
+      // symbol.
+      if(!s7.Unify(e,engine.trail)) return engine.fail();
+      return cont;
+    }
+  
+    public override int arity()
+    {
+      return 5;
+    }
+  
+    public override String ToString()
+    {
+      return "dbtree_1_113_interfacemember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+    }
+  
+    internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+    internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.IConvertible");
+    internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+    internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+    /// <summary>
+    /// Arity 1 matches h8, which holds only the TypeCode result. GetTypeCode takes no parameters.
+    /// </summary>
+    internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("GetTypeCode", 1);
+    internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.TypeCode");
+    internal static readonly Term[] h8 = {s6};
+    /// <summary>
+    /// s7 must stay below f5 and h8, because static fields initialize in textual order and earlier
+    /// use would capture nulls.
+    /// </summary>
+    internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+  }
+
+}

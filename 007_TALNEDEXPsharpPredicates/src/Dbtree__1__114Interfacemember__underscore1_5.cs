@@ -1,0 +1,67 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+  public class Dbtree__1__114Interfacemember__underscore1_5 : Predicate
+  {
+    public Term arg1, arg2, arg3, arg4, arg5;
+  
+    public Dbtree__1__114Interfacemember__underscore1_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont)
+    {
+      arg1 = a1;  arg2 = a2;  arg3 = a3;  arg4 = a4;  arg5 = a5;  this.cont = cont;
+    }
+  
+    public Dbtree__1__114Interfacemember__underscore1_5()
+    {
+    }
+  
+    public override void setArgument(Term[] args,Predicate cont)
+    {
+      // args must hold at least five terms, or indexing throws. Any extra terms are ignored.
+      arg1 = args[0];  arg2 = args[1];  arg3 = args[2];  arg4 = args[3];  arg5 = args[4];  this.cont = cont;
+    }
+  
+    public override Predicate exec(Prolog engine)
+    {
+      engine.setB0();
+      Term a = arg1.Dereference(), b = arg2.Dereference(), c = arg3.Dereference(), d = arg4.Dereference(), e = arg5.Dereference();
+      if(!s1.Unify(a,engine.trail)) return engine.fail();
+      if(!s2.Unify(b,engine.trail)) return engine.fail();
+      // An unbound caller variable is bound here and the binding is trailed. A different bound
+      // value makes the fact fail.
+      if(!s3.Unify(c,engine.trail)) return engine.fail();
+      if(!s4.Unify(d,engine.trail)) return engine.fail();
+      if(!s8.Unify(e,engine.trail)) return engine.fail();
+      return cont;
+    }
+  
+    public override int arity()
+    {
+      return 5;
+    }
+  
+    public override String ToString()
+    {
+      return "dbtree_1_114_interfacemember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+    }
+  
+    internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+    internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.IConvertible");
+    internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+    internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+    /// <summary>
+    /// Arity 2 equals the length of h9: the Boolean result, then the single IFormatProvider
+    /// parameter.
+    /// </summary>
+    internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToBoolean", 2);
+    internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
+    internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+    internal static readonly Term[] h9 = {s6, s7};
+    /// <summary>
+    /// s8 must follow f5 and h9, since static fields initialize in textual order.
+    /// </summary>
+    internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+  }
+
+}

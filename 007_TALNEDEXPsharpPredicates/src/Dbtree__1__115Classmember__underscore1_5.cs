@@ -1,0 +1,72 @@
+namespace TALNEDEX.Psharp.Predicates {
+	using System;
+	using TALNEDEX.Psharp.Lang;
+	/// <summary>
+	/// One fact of dbtree_1_115_classmember__1/5: System.AppDomain property SetupInformation.
+	/// </summary>
+	public class Dbtree__1__115Classmember__underscore1_5: Predicate {
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__115Classmember__underscore1_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont) {
+			arg1=a1;
+			arg2=a2;
+			arg3=a3;
+			arg4=a4;
+			arg5=a5;
+			this.cont=cont;
+		}
+		public Dbtree__1__115Classmember__underscore1_5() {
+		}
+		public override void setArgument(TALNEDEX.Psharp.Lang.Term[] args,TALNEDEX.Psharp.Lang.Predicate cont) {
+			arg1=args[0];
+			arg2=args[1];
+			arg3=args[2];
+			arg4=args[3];
+			arg5=args[4];
+			this.cont=cont;
+		}
+		/// <summary>
+		/// Arguments are dereferenced first so bound variables are compared by their values;
+		/// unbound ones get bound to the constants.
+		/// </summary>
+		public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine) {
+			engine.setB0();
+			Term a = arg1.Dereference();
+			Term b = arg2.Dereference();
+			Term c = arg3.Dereference();
+			Term d = arg4.Dereference();
+			Term e = arg5.Dereference();
+			if (!(s1.Unify(a,engine.trail))) return engine.fail();
+			else if (!(s2.Unify(b,engine.trail))) return engine.fail();
+			else if (!(s3.Unify(c,engine.trail))) return engine.fail();
+			else if (!(s4.Unify(d,engine.trail))) return engine.fail();
+			else if (!(s7.Unify(e,engine.trail))) return engine.fail();
+			else return cont;
+		}
+		public override int arity() {
+			return 5;
+		}
+		public override String ToString() {
+			return "dbtree_1_115_classmember__1("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";
+		}
+		internal static readonly SymbolTerm s1= SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2= SymbolTerm.MakeSymbol("System.AppDomain");
+		internal static readonly SymbolTerm s3= SymbolTerm.MakeSymbol("property");
+		/// <summary>
+		/// The fourth argument is "field" here even though the kind is "property"; a query must use
+		/// these exact symbols.
+		/// </summary>
+		internal static readonly SymbolTerm s4= SymbolTerm.MakeSymbol("field");
+		internal static readonly SymbolTerm f5=SymbolTerm.MakeSymbol("SetupInformation",1);
+		internal static readonly SymbolTerm s6= SymbolTerm.MakeSymbol("System.AppDomainSetup");
+		/// <summary>
+		/// A property has no parameters, so the signature holds only its type,
+		/// System.AppDomainSetup, with arity 1.
+		/// </summary>
+		internal static readonly Term[] h8={s6};
+		internal static readonly StructureTerm s7=new StructureTerm(f5,h8);
+	}
+}

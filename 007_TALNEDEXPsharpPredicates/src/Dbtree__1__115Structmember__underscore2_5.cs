@@ -1,0 +1,97 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using C = TALNEDEX.Psharp.Builtin.Clause;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <exclude/>
+  public class Dbtree__1__115Structmember__underscore2_5 : Predicate
+  {
+	public Term	arg1;
+	public Term	arg2;
+	public Term	arg3;
+	public Term	arg4;
+	public Term	arg5;
+
+	/// <exclude/>
+	public Dbtree__1__115Structmember__underscore2_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont)
+	{
+	    arg1 = a1;
+	    arg2 = a2;
+	    arg3 = a3;
+	    arg4 = a4;
+	    arg5 = a5;
+	    this.cont = cont;
+	}
+
+	/// <exclude/>
+	public Dbtree__1__115Structmember__underscore2_5()
+	{
+	}
+
+	/// <exclude/>
+	public override void setArgument(Term[] args, Predicate cont)
+	{
+	    arg1 = args[0];
+	    arg2 = args[1];
+	    arg3 = args[2];
+	    arg4 = args[3];
+	    arg5 = args[4];
+	    this.cont = cont;
+	}
+
+	/// <exclude/>
+	public override Predicate exec(Prolog engine)
+	{
+            engine.setB0();
+            // Dereferencing first lets already bound arguments be compared by value instead of
+            // through variable links.
+            Term s13 = arg1.Dereference();
+            Term s17 = arg2.Dereference();
+            Term s18 = arg3.Dereference();
+            Term s19 = arg4.Dereference();
+            Term s20 = arg5.Dereference();
+	    if (!((Term)s1).Unify(s13, engine.trail))
+		return engine.fail();
+	    if (!((Term)s2).Unify(s17, engine.trail))
+		return engine.fail();
+	    if (!((Term)s3).Unify(s18, engine.trail))
+		return engine.fail();
+	    if (!((Term)s4).Unify(s19, engine.trail))
+		return engine.fail();
+	    // A query for op_GreaterThan with arity 2 fails, because the return type takes the first
+	    // of the three slots.
+	    if (!((Term)s7).Unify(s20, engine.trail))
+		return engine.fail();
+	    // No choice point is pushed, so this fact gives at most one answer.
+	    return cont;
+	}
+
+	/// <exclude/>
+	public override int arity() { return 5; }
+
+	/// <exclude/>
+	public override String ToString()
+	{
+	    return "dbtree_1_115_structmember__2(" + arg1
+		+", " + arg2
+		+", " + arg3
+		+", " + arg4
+		+", " + arg5
+	    +")";
+	}
+
+	internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+	internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TimeSpan");
+	internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+	internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+	internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("op_GreaterThan", 3);
+	internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
+	internal static readonly Term[] h8 = {s6, s2, s2 };
+	/// <summary>
+	/// This has the same shape as the op_GreaterThanOrEqual fact, with only the functor name
+	/// differing: a System.Boolean result and two System.TimeSpan operands.
+	/// </summary>
+	internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+  }
+}

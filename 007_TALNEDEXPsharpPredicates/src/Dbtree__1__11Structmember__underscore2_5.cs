@@ -1,0 +1,61 @@
+using TALNEDEX.Psharp.Lang;
+ 
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <summary>
+  /// Fact clause dbtree_1_11_structmember__2 for System.UIntPtr, storage property and kind field,
+  /// member Size of type System.Int32.
+  /// </summary>
+  public class Dbtree__1__11Structmember__underscore2_5 : Predicate
+  {
+
+    internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+    internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.UIntPtr");
+    internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+    internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+    internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Size",1);
+    internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+    internal static readonly Term[] h8 = {s6};
+    /// <summary>
+    /// The fifth argument must unify with Size(System.Int32); an open variable is bound to this
+    /// shared static term.
+    /// </summary>
+    internal static readonly StructureTerm s7 = new StructureTerm(f5,h8);
+ 
+    public Term arg1, arg2, arg3, arg4, arg5;
+
+    public Dbtree__1__11Structmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) { 
+      this.arg1 = a1; this.arg2 = a2; this.arg3 = a3; this.arg4 = a4; this.arg5 = a5; this.cont = cont;
+    }
+
+    public Dbtree__1__11Structmember__underscore2_5() { }
+
+    public override void setArgument(Term[] args, Predicate cont) {
+      this.arg1 = args[0]; this.arg2 = args[1]; this.arg3 = args[2]; this.arg4 = args[3]; this.arg5 = args[4]; this.cont = cont;
+    }
+
+    public override Predicate exec(Prolog engine) {
+      // setB0 marks the choice point first; dereferencing means bound variables are compared by
+      // their values.
+      engine.setB0();Term t1 = arg1.Dereference();
+      Term t2 = arg2.Dereference();
+      Term t3 = arg3.Dereference();
+      Term t4 = arg4.Dereference();
+      Term t5 = arg5.Dereference();
+      if (!s1.Unify(t1,engine.trail)) return engine.fail();
+      if (!s2.Unify(t2,engine.trail)) return engine.fail();
+      if (!s3.Unify(t3,engine.trail)) return engine.fail();
+      if (!s4.Unify(t4,engine.trail)) return engine.fail();
+      // Arguments are matched in order and any mismatch fails through engine.fail, with the trail
+      // undoing earlier bindings.
+      if (!s7.Unify(t5,engine.trail)) return engine.fail();
+      return cont;
+
+    }
+    public override int arity() { return 5; }
+
+    public override string ToString() {
+      return "dbtree_1_11_structmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+    }
+  }
+}

@@ -1,0 +1,111 @@
+using TALNEDEX.Psharp.Lang;
+using System;
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact dbtree_1_121_interfacemember__1/5 for ToUInt32 on System.IConvertible. The signature
+    /// term holds the target type System.UInt32 and the format provider type.
+    /// </summary>
+    public class Dbtree__1__121Interfacemember__underscore1_5 : Predicate
+    {
+        public Term arg1;
+
+        public Term arg2;
+
+        public Term arg3;
+
+        public Term arg4;
+
+        public Term arg5;
+
+        public Dbtree__1__121Interfacemember__underscore1_5
+            (Term a1, Term a2, Term a3, Term a4,
+             Term a5, Predicate cont)
+        {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__121Interfacemember__underscore1_5()
+        {
+        }
+
+        /// <summary>
+        /// args needs five entries, and cont becomes the success continuation.
+        /// </summary>
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            Term a = arg1.Dereference();
+            Term b = arg2.Dereference();
+            Term c = arg3.Dereference();
+            Term d = arg4.Dereference();
+            Term e = arg5.Dereference();
+            // Each failed unification returns engine.fail(). Bindings already made on earlier
+            // arguments are recorded on the trail and undone on backtracking.
+            if (!((Term)(s1)).Unify(a, engine.trail))
+                return engine.fail();
+            if (!((Term)(s2)).Unify(b, engine.trail))
+                return engine.fail();
+            if (!((Term)(s3)).Unify(c, engine.trail))
+                return engine.fail();
+            if (!((Term)(s4)).Unify(d, engine.trail))
+                return engine.fail();
+            if (!((Term)(s8)).Unify(e, engine.trail))
+                return engine.fail();
+            // Deterministic: one solution, no retry.
+            return cont;
+        }
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+        public override string ToString()
+        {
+            // Prints the arguments as held, not dereferenced, so bound variables may show as
+            // variables.
+            return "dbtree_1_121_interfacemember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + 
+                   arg5 + ")";
+        }
+
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol
+                                                    ("System.IConvertible");
+
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+
+        /// <summary>
+        /// Name and arity 2 form the functor ToUInt32/2 used by s8.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol
+                                                    ("ToUInt32", 2);
+
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.UInt32");
+
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol
+                                                    ("System.IFormatProvider");
+
+        internal static readonly Term[] h9 = new Term[]{s6, s7};
+
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	public class Dbtree__1__124Classmember__underscore2_5 : Predicate
+	{
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		
+		public Dbtree__1__124Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			this.arg1 = a1;
+			this.arg2 = a2;
+			this.arg3 = a3;
+			this.arg4 = a4;
+			this.arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__124Classmember__underscore2_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			this.arg1 = args[0];
+			this.arg2 = args[1];
+			this.arg3 = args[2];
+			this.arg4 = args[3];
+			this.arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// The cut barrier is established before any argument is touched.
+			engine.setB0();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			// Each constant is unified in order, and the first mismatch fails; bindings already
+			// made are trailed and undone on backtracking.
+			if (!((Term)s1).Unify(a1, engine.trail))
+				return engine.fail();
+			if (!((Term)s2).Unify(a2, engine.trail))
+				return engine.fail();
+			if (!((Term)s3).Unify(a3, engine.trail))
+				return engine.fail();
+			if (!((Term)s4).Unify(a4, engine.trail))
+				return engine.fail();
+			if (!((Term)s9).Unify(a5, engine.trail))
+				return engine.fail();
+			return cont;
+		}
+
+		public override int arity() { return 5; }
+
+		public override string ToString()
+		{
+			return "dbtree_1_124_classmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+		
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Convert");
+		
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+		
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		
+		/// <summary>
+		/// Arity three stands for the return type plus two parameters, and it must match the
+		/// three-element array.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToDouble", 3);
+		
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Double");
+		
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+		
+		internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+		
+		internal static readonly Term[] h10 = new Term[] { s6, s7, s8 };
+		
+		internal static readonly StructureTerm s9 = new StructureTerm(f5, h10);
+	}
+}

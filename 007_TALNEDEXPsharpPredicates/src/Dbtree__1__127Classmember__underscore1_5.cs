@@ -1,0 +1,24 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates{
+/// <summary>
+/// Fact for the four-entry CreateInstanceAndUnwrap form: the return type System.Object, two
+/// strings, then an object array. The counts on the symbol and in h10 must stay equal.
+/// </summary>
+public class Dbtree__1__127Classmember__underscore1_5:Predicate{internal static readonly SymbolTerm s1=SymbolTerm.MakeSymbol("System");internal static readonly SymbolTerm s2=SymbolTerm.MakeSymbol("System.AppDomain");internal static readonly SymbolTerm s3=SymbolTerm.MakeSymbol("instance");internal static readonly SymbolTerm s4=SymbolTerm.MakeSymbol("method");internal static readonly SymbolTerm f5=SymbolTerm.MakeSymbol("CreateInstanceAndUnwrap",4);internal static readonly SymbolTerm s6=SymbolTerm.MakeSymbol("System.Object");internal static readonly SymbolTerm s7=SymbolTerm.MakeSymbol("System.String");internal static readonly SymbolTerm s8=SymbolTerm.MakeSymbol("System.Object[]");internal static readonly Term[] h10={s6,s7,s7,s8};internal static readonly StructureTerm s9=new StructureTerm(f5,h10);public Term arg1;public Term arg2;public Term arg3;public Term arg4;public Term arg5;
+
+public Dbtree__1__127Classmember__underscore1_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont){arg1=a1;arg2=a2;arg3=a3;arg4=a4;arg5=a5;this.cont=cont;}
+public Dbtree__1__127Classmember__underscore1_5(){}
+
+/// <summary>
+/// Reads exactly five positions from args, so a shorter array throws.
+/// </summary>
+public override void setArgument(Term[]args,Predicate cont){arg1=args[0];arg2=args[1];arg3=args[2];arg4=args[3];arg5=args[4];this.cont=cont;}
+public override Predicate exec(Prolog engine){
+// The trail records each binding so that backtracking into another classmember fact starts from
+// unbound arguments.
+engine.setB0();Term a=arg1.Dereference(),b=arg2.Dereference(),c=arg3.Dereference(),d=arg4.Dereference(),e=arg5.Dereference();if(!((Term)s1).Unify(a,engine.trail))return engine.fail();if(!((Term)s2).Unify(b,engine.trail))return engine.fail();if(!((Term)s3).Unify(c,engine.trail))return engine.fail();if(!((Term)s4).Unify(d,engine.trail))return engine.fail();if(!((Term)s9).Unify(e,engine.trail))return engine.fail();return cont;}
+public override int arity(){return 5;}
+//public="System.AppDomain",type="method",member="CreateInstanceAndUnwrap",arity="4",rettype="System.Object"
+public override string ToString(){return"dbtree_1_127_classmember__1("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";}
+}}

@@ -1,0 +1,100 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+/// <summary>
+/// Fact for Convert.ToSingle taking Object without a format provider; distinct from the
+/// three-parameter form by arity.
+/// </summary>
+public class Dbtree__1__157Classmember__underscore2_5 : TALNEDEX.Psharp.Lang.Predicate
+{
+	public Term arg1;
+
+	public Term arg2;
+
+	public Term arg3;
+
+	public Term arg4;
+
+	public Term arg5;
+
+	public Dbtree__1__157Classmember__underscore2_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont) {
+	  arg1 = a1;
+	  arg2 = a2;
+	  arg3 = a3;
+	  arg4 = a4;
+	  arg5 = a5;
+	  this.cont = cont;
+	}
+
+	public Dbtree__1__157Classmember__underscore2_5() {}
+
+	public override void setArgument(Term[] args, Predicate cont) {
+	  this.arg1 = args[0];
+	  this.arg2 = args[1];
+	  this.arg3 = args[2];
+	  this.arg4 = args[3];
+	  this.arg5 = args[4];
+	  this.cont = cont;
+	}
+
+	public override Predicate exec(Prolog engine)
+	{
+	  // Sets the cut barrier before bindings begin.
+	  engine.setB0();
+	  Term a11 = arg1.Dereference();
+	  Term a21 = arg2.Dereference();
+	  Term a31 = arg3.Dereference();
+	  Term a41 = arg4.Dereference();
+	  // Arguments are dereferenced so variable chains resolve before comparison.
+	  Term a51 = arg5.Dereference();
+	  if (!((Term)s1).Unify(a11,engine.trail))
+	    return engine.fail();
+	  if (!((Term)s2).Unify(a21,engine.trail))
+	    return engine.fail();
+	  if (!((Term)s3).Unify(a31,engine.trail))
+	    return engine.fail();
+	  if (!((Term)s4).Unify(a41,engine.trail))
+	    return engine.fail();
+	  // Fifth argument must match ToSingle(System.Single, System.Object) exactly; a two-element
+	  // compound never unifies with a three-element one.
+	  if (!((Term)s8).Unify(a51,engine.trail))
+	    return engine.fail();
+	  // All five matched, so the fact succeeds once and continues.
+	  return cont;
+	}
+
+	public override int arity() {
+	  return 5;
+	}
+
+	public override string ToString()
+	{
+	  return "dbtree_1_157_classmember__2("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";
+	}
+
+  internal static readonly SymbolTerm/*!*/ s1 =
+	SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm/*!*/ s2 =
+	SymbolTerm.MakeSymbol("System.Convert");
+  internal static readonly SymbolTerm/*!*/ s3 =
+	SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm/*!*/ s4 =
+	SymbolTerm.MakeSymbol("method");
+  /// <summary>
+  /// Arity 2 must agree with the two entries of h9.
+  /// </summary>
+  internal static readonly SymbolTerm/*!*/ f5 =
+	SymbolTerm.MakeSymbol("ToSingle",2);
+  internal static readonly SymbolTerm/*!*/ s6 =
+	SymbolTerm.MakeSymbol("System.Single");
+  internal static readonly SymbolTerm/*!*/ s7 =
+	SymbolTerm.MakeSymbol("System.Object");
+  internal static readonly Term[]/*!*/ h9 =
+	new Term[] { s6, s7};
+  internal static readonly StructureTerm/*!*/ s8 =
+	new StructureTerm(f5, h9);
+}
+
+}

@@ -1,0 +1,81 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+
+    /// <summary>
+    /// Fact for the two-argument constructor form of System.PlatformNotSupportedException.
+    /// </summary>
+    public class Dbtree__1__158Classmember__underscore3_5 : Predicate
+    {
+
+	public Term arg1;
+	public Term arg2;
+	public Term arg3;
+	public Term arg4;
+	public Term arg5;
+
+	public Dbtree__1__158Classmember__underscore3_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont)
+	{
+		arg1 = a1;
+		arg2 = a2;
+		arg3 = a3;
+		arg4 = a4;
+		arg5 = a5;
+		this.cont = cont;
+	}
+
+	public Dbtree__1__158Classmember__underscore3_5()
+	{
+	}
+
+	public override void setArgument(Term[] args,Predicate cont)
+	{
+		arg1 = args[0];
+		arg2 = args[1];
+		arg3 = args[2];
+		arg4 = args[3];
+		arg5 = args[4];
+		this.cont = cont;
+	}
+
+	/// <summary>
+	/// Succeeds at most once. There is no choice point of its own, so on success the continuation
+	/// runs and on failure the engine backtracks.
+	/// </summary>
+	public override Predicate exec(Prolog engine)
+	{
+		engine.setB0();
+		Term a = arg1.Dereference();
+		Term b = arg2.Dereference();
+		Term c = arg3.Dereference();
+		Term d = arg4.Dereference();
+		Term e = arg5.Dereference();
+		if (!((Term) s1).Unify(a, engine.trail)) return engine.fail();
+		else if (!((Term) s2).Unify(b, engine.trail)) return engine.fail();
+		else if (!((Term) s3).Unify(c, engine.trail)) return engine.fail();
+		else if (!((Term) s4).Unify(d, engine.trail)) return engine.fail();
+		else if (!((Term) s8).Unify(e, engine.trail)) return engine.fail();
+		else return cont;
+	}
+
+	public override int arity() => 5;
+
+	public override string ToString() => "dbtree_1_158_classmember__3(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+
+	internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+	internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.PlatformNotSupportedException");
+	internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+	internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+	/// <summary>
+	/// Arity 2 matches h9, which holds void and System.String. A query with any other arity does
+	/// not unify.
+	/// </summary>
+	internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor", 2);
+	internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
+	internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+	internal static readonly Term[] h9 = new Term[] {s6, s7};
+	internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+    }
+
+}

@@ -1,0 +1,102 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+    using TALNEDEX.Psharp.Lang;
+    
+    /// <summary>
+    /// A fact for the three-argument CreateInstanceFrom. It has the same shape as the
+    /// CreateInstance fact and differs only in the method name held in f5.
+    /// </summary>
+    public class Dbtree__1__169Classmember__underscore1_5 : Predicate
+    {
+
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        public Dbtree__1__169Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__169Classmember__underscore1_5()
+        {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.AppDomain");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        /// <summary>
+        /// The name and the arity 3 together pick out this member. A query naming CreateInstance
+        /// with 3 arguments fails here.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("CreateInstanceFrom", 3);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Runtime.Remoting.ObjectHandle");
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+        /// <summary>
+        /// The return type is ObjectHandle, followed by two String parameters.
+        /// </summary>
+        internal static readonly Term[] h9 = new Term[] { s6, s7, s7 };
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+
+
+        public override Predicate exec(Prolog engine)
+        {
+            // setB0 must come before the unifications so their bindings can be undone if one
+            // fails.
+            engine.setB0();
+            Term a = arg1.Dereference();
+            Term b = arg2.Dereference();
+            Term c = arg3.Dereference();
+            Term d = arg4.Dereference();
+            Term e = arg5.Dereference();
+            // Arguments are compared left to right and a mismatch fails immediately.
+            if (!s1.Unify(a, engine.trail))
+                return engine.fail();
+            else if (!s2.Unify(b, engine.trail))
+                return engine.fail();
+            else if (!s3.Unify(c, engine.trail))
+                return engine.fail();
+            else if (!s4.Unify(d, engine.trail))
+                return engine.fail();
+            else if (!s8.Unify(e, engine.trail))
+                return engine.fail();
+            // All five arguments matched, so the continuation runs.
+            return this.cont;
+        }
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+        public override System.String ToString()
+        {
+            return
+                "dbtree_1_169_classmember__1(" +
+                arg1 + ", " +
+                arg2 + ", " +
+                arg3 + ", " +
+                arg4 + ", " +
+                arg5 +
+                ")";
+        }
+    }
+}

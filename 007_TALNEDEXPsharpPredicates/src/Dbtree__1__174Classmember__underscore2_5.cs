@@ -1,0 +1,112 @@
+using System;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+/// <summary>
+/// Fact with five arguments: matches only the tuple (System, System.Convert, static, method,
+/// ToUInt64(System.UInt64, System.Object, System.IFormatProvider)). Every argument is compared
+/// against a constant, so the fact succeeds at most once and leaves no choice point.
+/// </summary>
+public class Dbtree__1__174Classmember__underscore2_5 : TALNEDEX.Psharp.Lang.Predicate
+{
+  public TALNEDEX.Psharp.Lang.Term arg1;
+  public TALNEDEX.Psharp.Lang.Term arg2;
+  public TALNEDEX.Psharp.Lang.Term arg3;
+  public TALNEDEX.Psharp.Lang.Term arg4;
+  public TALNEDEX.Psharp.Lang.Term arg5;
+
+  public Dbtree__1__174Classmember__underscore2_5(TALNEDEX.Psharp.Lang.Term a1, TALNEDEX.Psharp.Lang.Term a2, TALNEDEX.Psharp.Lang.Term a3, TALNEDEX.Psharp.Lang.Term a4, TALNEDEX.Psharp.Lang.Term a5, TALNEDEX.Psharp.Lang.Predicate cont)
+  {
+    arg1 = a1;
+    arg2 = a2;
+    arg3 = a3;
+    arg4 = a4;
+    arg5 = a5;
+    this.cont = cont;
+  }
+
+  public Dbtree__1__174Classmember__underscore2_5()
+    : base()
+  {  }
+
+  /// <summary>
+  /// The engine fills the arguments here when it builds the call from an array; the array must hold
+  /// at least five terms, or indexing throws.
+  /// </summary>
+  public override void setArgument(TALNEDEX.Psharp.Lang.Term[] args, TALNEDEX.Psharp.Lang.Predicate cont)
+  {
+    arg1 = args[0];
+    arg2 = args[1];
+    arg3 = args[2];
+    arg4 = args[3];
+    arg5 = args[4];
+    this.cont = cont;
+  }
+
+  public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
+  {
+    // Records the current choice point before unifying, so a failed unify backtracks to the state
+    // the caller left.
+    engine.setB0();
+    TALNEDEX.Psharp.Lang.Term t0 = arg1.Dereference();
+    TALNEDEX.Psharp.Lang.Term t1 = arg2.Dereference();
+    TALNEDEX.Psharp.Lang.Term t2 = arg3.Dereference();
+    TALNEDEX.Psharp.Lang.Term t3 = arg4.Dereference();
+    TALNEDEX.Psharp.Lang.Term t4 = arg5.Dereference();
+    // Arguments are checked in order; the first mismatch fails the call, and any bindings already
+    // made stay on the trail for undoing.
+    if (!s1.Unify(t0, engine.trail))
+      return engine.fail();
+    if (!s2.Unify(t1, engine.trail))
+      return engine.fail();
+    if (!s3.Unify(t2, engine.trail))
+      return engine.fail();
+    if (!s4.Unify(t3, engine.trail))
+      return engine.fail();
+    // The last argument is a compound whose functor arity 3 must equal its three-element argument
+    // array; a caller may pass an unbound variable here to read the signature out.
+    if (!s9.Unify(t4, engine.trail))
+      return engine.fail();
+    return cont;
+  }
+
+  public override int arity()
+  {
+    return 5;
+  }
+
+  public override String ToString()
+  {
+    return "dbtree_1_174_classmember__2" + "("
+          + arg1 + ", "
+          + arg2 + ", "
+          + arg3 + ", "
+          + arg4 + ", "
+          + arg5 + ")";
+  }
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s1 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s2 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.Convert");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s3 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("static");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s4 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("method");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm f5 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("ToUInt64", 3);
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s6 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.UInt64");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s7 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.Object");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s8 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.IFormatProvider");
+
+  /// <summary>
+  /// Order matters: the return type comes first, then the parameter types in declared order.
+  /// </summary>
+  static readonly internal TALNEDEX.Psharp.Lang.Term[] h10 = { s6, s7, s8 };
+
+  static readonly internal TALNEDEX.Psharp.Lang.StructureTerm s9 = new TALNEDEX.Psharp.Lang.StructureTerm(f5, h10);
+
+}
+}

@@ -1,0 +1,107 @@
+using System;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+/// <summary>
+/// Fact for ToInt64 with return type System.Int64 and parameters System.String and
+/// System.IFormatProvider. It succeeds at most once and leaves no choice point.
+/// </summary>
+public class Dbtree__1__177Classmember__underscore2_5 : TALNEDEX.Psharp.Lang.Predicate
+{
+  public TALNEDEX.Psharp.Lang.Term arg1;
+  public TALNEDEX.Psharp.Lang.Term arg2;
+  public TALNEDEX.Psharp.Lang.Term arg3;
+  public TALNEDEX.Psharp.Lang.Term arg4;
+  public TALNEDEX.Psharp.Lang.Term arg5;
+
+  public Dbtree__1__177Classmember__underscore2_5(TALNEDEX.Psharp.Lang.Term a1, TALNEDEX.Psharp.Lang.Term a2, TALNEDEX.Psharp.Lang.Term a3, TALNEDEX.Psharp.Lang.Term a4, TALNEDEX.Psharp.Lang.Term a5, TALNEDEX.Psharp.Lang.Predicate cont)
+  {
+    arg1 = a1;
+    arg2 = a2;
+    arg3 = a3;
+    arg4 = a4;
+    arg5 = a5;
+    this.cont = cont;
+  }
+
+  public Dbtree__1__177Classmember__underscore2_5()
+    : base()
+  {  }
+
+  public override void setArgument(TALNEDEX.Psharp.Lang.Term[] args, TALNEDEX.Psharp.Lang.Predicate cont)
+  {
+    arg1 = args[0];
+    arg2 = args[1];
+    arg3 = args[2];
+    arg4 = args[3];
+    arg5 = args[4];
+    this.cont = cont;
+  }
+
+  /// <summary>
+  /// Each argument is dereferenced before it is unified, so a bound variable chain is compared by
+  /// its final value and not by the variable cell.
+  /// </summary>
+  public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
+  {
+    engine.setB0();
+    TALNEDEX.Psharp.Lang.Term t0 = arg1.Dereference();
+    TALNEDEX.Psharp.Lang.Term t1 = arg2.Dereference();
+    TALNEDEX.Psharp.Lang.Term t2 = arg3.Dereference();
+    TALNEDEX.Psharp.Lang.Term t3 = arg4.Dereference();
+    TALNEDEX.Psharp.Lang.Term t4 = arg5.Dereference();
+    if (!s1.Unify(t0, engine.trail))
+      return engine.fail();
+    if (!s2.Unify(t1, engine.trail))
+      return engine.fail();
+    if (!s3.Unify(t2, engine.trail))
+      return engine.fail();
+    if (!s4.Unify(t3, engine.trail))
+      return engine.fail();
+    // Here the compound has arity 3, which separates this overload from the two-argument
+    // ToInt64(String) fact.
+    if (!s9.Unify(t4, engine.trail))
+      return engine.fail();
+    return cont;
+  }
+
+  public override int arity()
+  {
+    return 5;
+  }
+
+  public override String ToString()
+  {
+    return "dbtree_1_177_classmember__2" + "("
+          + arg1 + ", "
+          + arg2 + ", "
+          + arg3 + ", "
+          + arg4 + ", "
+          + arg5 + ")";
+  }
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s1 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s2 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.Convert");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s3 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("static");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s4 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("method");
+
+  /// <summary>
+  /// Arity 3 counts the return type plus two parameters, and must equal the length of h10.
+  /// </summary>
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm f5 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("ToInt64", 3);
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s6 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.Int64");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s7 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.String");
+
+  static internal readonly TALNEDEX.Psharp.Lang.SymbolTerm s8 = TALNEDEX.Psharp.Lang.SymbolTerm.MakeSymbol("System.IFormatProvider");
+
+  static readonly internal TALNEDEX.Psharp.Lang.Term[] h10 = { s6, s7, s8 };
+
+  static readonly internal TALNEDEX.Psharp.Lang.StructureTerm s9 = new TALNEDEX.Psharp.Lang.StructureTerm(f5, h10);
+
+}
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Net.Sockets;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact entry for ExecuteAssembly with a string and evidence parameter, returning an integer;
+    /// the five arguments must all unify.
+    /// </summary>
+    public class Dbtree__1__181Classmember__underscore1_5: Predicate
+    {
+      public Term arg1;
+      public Term arg2;
+      public Term arg3;
+      public Term arg4;
+      public Term arg5;
+
+      public Dbtree__1__181Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+      {
+        arg1 = a1;
+        arg2 = a2;
+        arg3 = a3;
+        arg4 = a4;
+        arg5 = a5;
+        this.cont = cont;
+      }
+
+      public Dbtree__1__181Classmember__underscore1_5() {}
+      
+      public override void setArgument(Term[] args, Predicate cont)
+      {
+        arg1 = args[0];
+        arg2 = args[1];
+        arg3 = args[2];
+        arg4 = args[3];
+        arg5 = args[4];
+        this.cont = cont;
+      }
+      
+      public override Predicate exec(Prolog engine)
+      {
+      // Sets the cut barrier before unifying, so failures backtrack to the caller's remaining
+      // choices.
+      engine.setB0();
+      Term a = arg1.Dereference();
+      Term b = arg2.Dereference();
+      Term c = arg3.Dereference();
+      Term d = arg4.Dereference();
+      Term e = arg5.Dereference();
+      // The first failing unify ends the call; earlier bindings are reverted through the trail.
+      if (!s1.Unify(a, engine.trail)) return engine.fail();
+      if (!s2.Unify(b, engine.trail)) return engine.fail();
+      if (!s3.Unify(c, engine.trail)) return engine.fail();
+      if (!s4.Unify(d, engine.trail)) return engine.fail();
+      if (!s9.Unify(e, engine.trail)) return engine.fail();
+      return cont;
+      }
+
+      internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+      internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.AppDomain");
+      internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+      internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+      /// <summary>
+      /// Arity 3 is one return type and two parameter types, matching the three terms in h10.
+      /// </summary>
+      internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ExecuteAssembly", 3);
+      internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+      internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+      internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.Security.Policy.Evidence");
+      /// <summary>
+      /// The Int32 return type sits first; placing it elsewhere would make queries expecting
+      /// return-first order fail.
+      /// </summary>
+      internal static readonly Term[] h10 = {s6,s7,s8};
+      internal static readonly StructureTerm s9 = new StructureTerm(f5, h10);
+
+      public override int arity() { return 5; }
+      
+      public override String ToString()
+      {
+        return "dbtree_1_181_classmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+      }
+
+      
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using c = TALNEDEX.Psharp.Lang.SpecialChars;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for a three-term constructor signature of System.ObsoleteAttribute: constructor(void,
+	/// System.String, System.Boolean), with kind symbols constructor and method.
+	/// </summary>
+	public class Dbtree__1__181Classmember__underscore3_5 : Predicate
+		{
+			 public Term arg1; public Term arg2; public Term arg3;
+			 public Term arg4; public Term arg5;
+
+			 public Dbtree__1__181Classmember__underscore3_5( Term a1,
+				Term a2,  Term a3, Term a4, Term a5, Predicate cont )
+			{
+				 this.arg1=a1; arg2=a2; arg3=a3; arg4=a4; arg5=a5;
+				 this.cont = cont;
+			}
+			public Dbtree__1__181Classmember__underscore3_5() 
+			{
+			}
+				override public void setArgument(Term[] args,
+					Predicate cont)
+			{
+				arg1 = args[0]; arg2 = args[1]; arg3 = args[2];
+				arg4 = args[3]; arg5 = args[4];
+
+				this.cont = cont;
+			}
+			 override public Predicate exec(Prolog engine)
+			{
+				// The choice point is fixed first so a later failed unification returns the engine
+				// to this state.
+				engine.setB0();
+				Term a1_ = arg1.Dereference();
+				Term a2_ = arg2.Dereference();
+				Term a3_ = arg3.Dereference();
+				Term a4_ = arg4.Dereference();
+				Term a5_ = arg5.Dereference();
+					
+													// Each argument must unify in turn, and any mismatch
+													// ends the goal with failure; partial bindings from
+													// earlier arguments are left for the trail to undo.
+													if (!(s1).Unify( a1_, engine.trail ) )
+						return engine.fail();
+					
+													if (!(s2).Unify( a2_, engine.trail ) )
+						return engine.fail();
+					
+													if (!(s3).Unify( a3_, engine.trail ) )
+						return engine.fail();
+					
+													if (!(s4).Unify( a4_, engine.trail ) )
+						return engine.fail();
+					
+											
+						// The arity 3 of f5 must equal the length of h10, here void, String and
+						// Boolean, or the structure would not match queries written as
+						// constructor(_, _, _).
+						if (!(s9).Unify( a5_, engine.trail ) )
+						return engine.fail();
+					
+	return cont;
+							  }
+			 override public int arity(){return 5;}
+			 override public String ToString() 
+				{
+				return "dbtree_1_181_classmember__3("+arg1+", "+arg2 +", "+arg3+", "+arg4+", "+arg5+")";
+				}
+					internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+					internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.ObsoleteAttribute");
+					internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+					internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+					/// <summary>
+					/// The functor constructor/3 differs from constructor/2 and constructor/1 in
+					/// the sibling facts, so each overload is a separate term.
+					/// </summary>
+					internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor",3);
+					internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
+					internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+					internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.Boolean");
+					internal static readonly Term[] h10 = {s6, s7, s8};
+					
+				 internal static readonly StructureTerm s9 = new StructureTerm(f5, h10);
+			}
+}

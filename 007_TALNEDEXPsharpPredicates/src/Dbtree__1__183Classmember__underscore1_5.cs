@@ -1,0 +1,90 @@
+using System;
+using System.Net.Sockets;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact entry for the four-slot ExecuteAssembly member that also takes string-array arguments;
+    /// the final check uses s10.
+    /// </summary>
+    public class Dbtree__1__183Classmember__underscore1_5: Predicate
+    {
+      public Term arg1;
+      public Term arg2;
+      public Term arg3;
+      public Term arg4;
+      public Term arg5;
+
+      public Dbtree__1__183Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+      {
+        arg1 = a1;
+        arg2 = a2;
+        arg3 = a3;
+        arg4 = a4;
+        arg5 = a5;
+        this.cont = cont;
+      }
+
+      public Dbtree__1__183Classmember__underscore1_5() {}
+      
+      public override void setArgument(Term[] args, Predicate cont)
+      {
+        arg1 = args[0];
+        arg2 = args[1];
+        arg3 = args[2];
+        arg4 = args[3];
+        arg5 = args[4];
+        this.cont = cont;
+      }
+      
+      public override Predicate exec(Prolog engine)
+      {
+      // Saves the choice point before unifying, so a failure backtracks past this fact to the
+      // caller's alternatives.
+      engine.setB0();
+      Term a = arg1.Dereference();
+      Term b = arg2.Dereference();
+      Term c = arg3.Dereference();
+      Term d = arg4.Dereference();
+      Term e = arg5.Dereference();
+      // Each argument is unified in turn; the first failure returns fail, and trailed bindings
+      // from earlier ones are undone.
+      if (!s1.Unify(a, engine.trail)) return engine.fail();
+      if (!s2.Unify(b, engine.trail)) return engine.fail();
+      if (!s3.Unify(c, engine.trail)) return engine.fail();
+      if (!s4.Unify(d, engine.trail)) return engine.fail();
+      if (!s10.Unify(e, engine.trail)) return engine.fail();
+      return cont;
+      }
+
+      internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+      internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.AppDomain");
+      internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+      internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+      /// <summary>
+      /// Arity 4 counts the Int32 return type and three parameter types, equal to the four entries
+      /// in h11.
+      /// </summary>
+      internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ExecuteAssembly", 4);
+      internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+      internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+      internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.Security.Policy.Evidence");
+      internal static readonly SymbolTerm s9 = SymbolTerm.MakeSymbol("System.String[]");
+      /// <summary>
+      /// Order is return type, string, evidence, then string array; a query with the parameters in
+      /// another order does not match.
+      /// </summary>
+      internal static readonly Term[] h11 = {s6,s7,s8,s9};
+      internal static readonly StructureTerm s10 = new StructureTerm(f5, h11);
+
+      public override int arity() { return 5; }
+      
+      public override String ToString()
+      {
+        return "dbtree_1_183_classmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+      }
+
+      
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Net.Sockets;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact entry for the getter of FriendlyName; the member is recorded as a method named
+    /// get_FriendlyName, not as a property.
+    /// </summary>
+    public class Dbtree__1__184Classmember__underscore1_5: Predicate
+    {
+      public Term arg1;
+      public Term arg2;
+      public Term arg3;
+      public Term arg4;
+      public Term arg5;
+
+      public Dbtree__1__184Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+      {
+        arg1 = a1;
+        arg2 = a2;
+        arg3 = a3;
+        arg4 = a4;
+        arg5 = a5;
+        this.cont = cont;
+      }
+
+      public Dbtree__1__184Classmember__underscore1_5() {}
+      
+      public override void setArgument(Term[] args, Predicate cont)
+      {
+        arg1 = args[0];
+        arg2 = args[1];
+        arg3 = args[2];
+        arg4 = args[3];
+        arg5 = args[4];
+        this.cont = cont;
+      }
+      
+      public override Predicate exec(Prolog engine)
+      {
+      // Marks the choice point before any binding, so failure returns to the caller's remaining
+      // alternatives.
+      engine.setB0();
+      Term a = arg1.Dereference();
+      Term b = arg2.Dereference();
+      Term c = arg3.Dereference();
+      Term d = arg4.Dereference();
+      Term e = arg5.Dereference();
+      // Arguments are unified in order and stop at the first mismatch; earlier bindings are undone
+      // through the trail.
+      if (!s1.Unify(a, engine.trail)) return engine.fail();
+      if (!s2.Unify(b, engine.trail)) return engine.fail();
+      if (!s3.Unify(c, engine.trail)) return engine.fail();
+      if (!s4.Unify(d, engine.trail)) return engine.fail();
+      if (!s7.Unify(e, engine.trail)) return engine.fail();
+      return cont;
+      }
+
+      internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+      internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.AppDomain");
+      internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+      internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+      /// <summary>
+      /// Arity 1 holds only the String return type, since the getter has no parameters.
+      /// </summary>
+      internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("get_FriendlyName", 1);
+      internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+      internal static readonly Term[] h8 = {s6};
+      internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+
+      public override int arity() { return 5; }
+      
+      public override String ToString()
+      {
+        return "dbtree_1_184_classmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+      }
+
+      
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+
+using static TALNEDEX.Psharp.Lang.SymbolTerm;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    
+/// <summary>
+/// One fact: a System.Double instance method ToString taking a string and an IFormatProvider and
+/// returning a string.
+/// </summary>
+public class Dbtree__1__187Structmember__underscore1_5
+    : TALNEDEX.Psharp.Lang.Predicate
+{
+
+  public Term arg1;
+  public Term arg2;
+  public Term arg3;
+  public Term arg4;
+  public Term arg5;
+  
+  public Dbtree__1__187Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+  {
+    arg1 = a1;
+    arg2 = a2;
+    arg3 = a3;
+    arg4 = a4;
+    arg5 = a5;
+    this.cont = cont;
+  }
+
+  public Dbtree__1__187Structmember__underscore1_5()
+  {
+  }
+
+  public override void setArgument(Term[] args, Predicate cont)
+  {
+    arg1 = args[0];
+    arg2 = args[1];
+    arg3 = args[2];
+    arg4 = args[3];
+    arg5 = args[4];
+    this.cont = cont;
+  }
+
+  public override Predicate exec(Prolog engine)
+  {
+    // Must run before any unification so the engine has its cut barrier for this call.
+    engine.setB0();
+    Term a1 = this.arg1.Dereference();
+    Term a2 = this.arg2.Dereference();
+    Term a3 = this.arg3.Dereference();
+    Term a4 = this.arg4.Dereference();
+    Term a5 = this.arg5.Dereference();
+    // Fails at the first of the five arguments that does not unify, so later arguments are never
+    // bound; bindings already made are recorded on the trail for undoing on backtrack.
+    if (!(((Term)s1)).Unify(a1, engine.trail)) return engine.fail();
+    else if (!(((Term)s2)).Unify(a2, engine.trail)) return engine.fail();
+    else if (!(((Term)s3)).Unify(a3, engine.trail)) return engine.fail();
+    else if (!(((Term)s4)).Unify(a4, engine.trail)) return engine.fail();
+    else if (!(((Term)s8)).Unify(a5, engine.trail)) return engine.fail();
+    return this.cont;
+  }
+
+  public override int arity()
+  {
+    return 5;
+  }
+
+  public override string ToString()
+  {
+    // Prints the arguments as they are, not dereferenced, so unbound variables show as variables.
+    return "dbtree_1_187_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+  }
+
+  static internal readonly SymbolTerm s1 = MakeSymbol("System");
+  static internal readonly SymbolTerm s2 = MakeSymbol("System.Double");
+  static internal readonly SymbolTerm s3 = MakeSymbol("instance");
+  static internal readonly SymbolTerm s4 = MakeSymbol("method");
+  static internal readonly SymbolTerm f5 = MakeSymbol("ToString", 3);
+  static internal readonly SymbolTerm s6 = MakeSymbol("System.String");
+  static internal readonly SymbolTerm s7 = MakeSymbol("System.IFormatProvider");
+  static internal readonly Term[] h9 = {s6, s6, s7};
+  /// <summary>
+  /// Member signature term ToString(System.String, System.String, System.IFormatProvider): the last
+  /// argument is the result type, so arity 3 covers two parameters.
+  /// </summary>
+  static internal readonly StructureTerm s8 = new StructureTerm(f5, h9);
+}
+
+} /* TALNEDEX.Psharp.Predicates */

@@ -1,0 +1,91 @@
+using System;
+
+using static TALNEDEX.Psharp.Lang.SymbolTerm;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    
+/// <summary>
+/// One fact: the System.Double instance method GetTypeCode, with no parameters and returning
+/// System.TypeCode.
+/// </summary>
+public class Dbtree__1__188Structmember__underscore1_5
+    : TALNEDEX.Psharp.Lang.Predicate
+{
+
+  public Term arg1;
+  public Term arg2;
+  public Term arg3;
+  public Term arg4;
+  public Term arg5;
+  
+  public Dbtree__1__188Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+  {
+    arg1 = a1;
+    arg2 = a2;
+    arg3 = a3;
+    arg4 = a4;
+    arg5 = a5;
+    this.cont = cont;
+  }
+
+  public Dbtree__1__188Structmember__underscore1_5()
+  {
+  }
+
+  public override void setArgument(Term[] args, Predicate cont)
+  {
+    arg1 = args[0];
+    arg2 = args[1];
+    arg3 = args[2];
+    arg4 = args[3];
+    arg5 = args[4];
+    this.cont = cont;
+  }
+
+  public override Predicate exec(Prolog engine)
+  {
+    // Sets the cut barrier before unifying; keep this as the first step of exec.
+    engine.setB0();
+    Term a1 = this.arg1.Dereference();
+    Term a2 = this.arg2.Dereference();
+    Term a3 = this.arg3.Dereference();
+    Term a4 = this.arg4.Dereference();
+    Term a5 = this.arg5.Dereference();
+    // The five arguments are unified in order: namespace, type, instance or static, member kind,
+    // then signature. Stops at the first mismatch.
+    if (!(((Term)s1)).Unify(a1, engine.trail)) return engine.fail();
+    else if (!(((Term)s2)).Unify(a2, engine.trail)) return engine.fail();
+    else if (!(((Term)s3)).Unify(a3, engine.trail)) return engine.fail();
+    else if (!(((Term)s4)).Unify(a4, engine.trail)) return engine.fail();
+    else if (!(((Term)s7)).Unify(a5, engine.trail)) return engine.fail();
+    return this.cont;
+  }
+
+  public override int arity()
+  {
+    // Must equal the number of arguments that setArgument reads, which is 5.
+    return 5;
+  }
+
+  public override string ToString()
+  {
+    return "dbtree_1_188_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+  }
+
+  static internal readonly SymbolTerm s1 = MakeSymbol("System");
+  static internal readonly SymbolTerm s2 = MakeSymbol("System.Double");
+  static internal readonly SymbolTerm s3 = MakeSymbol("instance");
+  static internal readonly SymbolTerm s4 = MakeSymbol("method");
+  static internal readonly SymbolTerm f5 = MakeSymbol("GetTypeCode", 1);
+  static internal readonly SymbolTerm s6 = MakeSymbol("System.TypeCode");
+  static internal readonly Term[] h8 = {s6};
+  /// <summary>
+  /// GetTypeCode(System.TypeCode) has arity 1 because the only argument is the result type, so the
+  /// method has no parameters.
+  /// </summary>
+  static internal readonly StructureTerm s7 = new StructureTerm(f5, h8);
+}
+
+} /* TALNEDEX.Psharp.Predicates */

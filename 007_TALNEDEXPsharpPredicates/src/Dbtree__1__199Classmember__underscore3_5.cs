@@ -1,0 +1,77 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	//+System.NullReferenceException.HelpLink/1
+	public class Dbtree__1__199Classmember__underscore3_5: Predicate{ 
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.NullReferenceException");
+		/// <summary>
+		/// The kind atoms property and field keep this entry apart from the method facts of the
+		/// same class.
+		/// </summary>
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("HelpLink",1);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+		internal static readonly Term[] h8 = {s6};
+		/// <summary>
+		/// The stored shape is HelpLink(System.String), so unifying with HelpLink(T) binds T to the
+		/// property type.
+		/// </summary>
+		internal static readonly StructureTerm s7 = new StructureTerm(f5,h8);
+
+	public Term arg1;
+	public Term arg2;
+	public Term arg3;
+	public Term arg4;
+	public Term arg5;
+	public Dbtree__1__199Classmember__underscore3_5
+		(Term a1,Term a2,Term a3,Term a4,Term a5, Predicate cont){
+		arg1 = a1;
+		arg2 = a2;
+		arg3 = a3;
+		arg4 = a4;
+		arg5 = a5;
+		this.cont = cont;
+		}
+		public Dbtree__1__199Classmember__underscore3_5() {}
+	public override void setArgument(Term[] args,Predicate cont)
+	{
+		arg1= args[0];
+		arg2= args[1];
+		arg3= args[2];
+		arg4= args[3];
+		arg5= args[4];
+		this.cont = cont;
+	}
+	public override Predicate exec(Prolog engine)
+	{
+		// Marks the choice point before any binding so that failure can undo partial unification.
+		engine.setB0();
+		Term a = arg1.Dereference();
+		Term b = arg2.Dereference();
+		Term c = arg3.Dereference();
+		Term d = arg4.Dereference();
+		Term e = arg5.Dereference();
+		// Arguments are checked left to right and the first mismatch fails, leaving the later ones
+		// untouched.
+		if (!s1.Unify(a,engine.trail))  return engine.fail();
+		if (!s2.Unify(b,engine.trail))  return engine.fail();
+		if (!s3.Unify(c,engine.trail))  return engine.fail();
+		if (!s4.Unify(d,engine.trail))  return engine.fail();
+// use unify to enable pass-by-reference
+		if (!s7.Unify(e,engine.trail))  return engine.fail();
+		// Deterministic success once all five unify.
+		return cont;
+	}
+
+		public override int arity() => 5;
+
+	public override String ToString()
+	{
+		return "dbtree_1_199_classmember__3("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";
+	}
+	}
+}

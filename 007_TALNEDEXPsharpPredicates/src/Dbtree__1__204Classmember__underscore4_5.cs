@@ -1,0 +1,82 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+/// <summary>
+/// Fact for the Source property, recorded under System.TypeInitializationException rather than
+/// UnauthorizedAccessException, with the same five-field layout.
+/// </summary>
+public class Dbtree__1__204Classmember__underscore4_5 : Predicate {
+  public Term arg1, arg2, arg3, arg4, arg5;
+  public Dbtree__1__204Classmember__underscore4_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+    arg1 = a1;
+    arg2 = a2;
+    arg3 = a3;
+    arg4 = a4;
+    arg5 = a5;
+    this.cont = cont;
+  }
+  internal static readonly SymbolTerm s1 =
+            SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 =
+            SymbolTerm.MakeSymbol("System.TypeInitializationException");
+  internal static readonly SymbolTerm s3 =
+            SymbolTerm.MakeSymbol("property");
+  internal static readonly SymbolTerm s4 =
+            SymbolTerm.MakeSymbol("field");
+  internal static readonly SymbolTerm f5 =
+            SymbolTerm.MakeSymbol("Source", 1);
+  internal static readonly SymbolTerm s6 =
+            SymbolTerm.MakeSymbol("System.String");
+  internal static readonly Term[] h8 = new Term[]{ s6
+  };
+  internal static readonly StructureTerm s7 = 
+new StructureTerm(f5, h8);
+  public Dbtree__1__204Classmember__underscore4_5() {
+  }
+  public override void setArgument(Term[] args, Predicate cont) {
+    arg1 = args[0];
+    arg2 = args[1];
+    arg3 = args[2];
+    arg4 = args[3];
+    arg5 = args[4];
+    this.cont = cont;
+  }
+  public override Predicate exec(Prolog engine) {
+    // Records the choice point used by cuts downstream.
+    engine.setB0();
+    // Arguments are dereferenced so that bound values and variables are unified directly.
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    Term a3 = arg3.Dereference();
+    Term a4 = arg4.Dereference();
+    Term a5 = arg5.Dereference();
+    // Fields are matched from namespace to signature. The first failure returns the failure
+    // continuation, and bindings are kept on the trail for undoing.
+    if (!((Term)s1).Unify(a1, engine.trail)) return engine.fail();
+
+    if (!((Term)s2).Unify(a2, engine.trail)) return engine.fail();
+
+    if (!((Term)s3).Unify(a3, engine.trail)) return engine.fail();
+
+    if (!((Term)s4).Unify(a4, engine.trail)) return engine.fail();
+
+    // The signature term is Source(System.String).
+    if (!((Term)s7).Unify(a5, engine.trail)) return engine.fail();
+
+    return cont;
+  }
+  public override int arity() {
+    return 5;
+  }
+  public override string ToString() {
+      return
+        "dbtree_1_204_classmember__4(" +
+        arg1 + ", " +
+        arg2 + ", " +
+        arg3 + ", " +
+        arg4 + ", " +
+        arg5 +
+        ")";
+  }
+}
+}

@@ -1,0 +1,53 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp.Builtins;
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <summary>
+  /// Fact for the static explicit conversion from System.UIntPtr to System.Void*; the fifth
+  /// argument is op_Explicit(System.UIntPtr, System.Void*), source type first.
+  /// </summary>
+  public class Dbtree__1__20Structmember__underscore2_5 : Predicate
+{
+   public Term arg1, arg2, arg3, arg4, arg5;
+   public Dbtree__1__20Structmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+   {
+     arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont;
+   }
+   public Dbtree__1__20Structmember__underscore2_5() {}
+   public override void setArgument(Term[] args,Predicate cont)
+   {
+     arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont;
+   }
+   public override Predicate exec(Prolog engine)
+   {
+     // Records the choice point at entry, so a failed unification below backtracks to the state
+     // before this fact was tried.
+     engine.setB0();
+     Term h0 = arg1.Dereference();
+     Term h1 = arg2.Dereference();
+     Term h2 = arg3.Dereference();
+     Term h3 = arg4.Dereference();
+     Term h4 = arg5.Dereference();
+   // Each argument must unify with its constant in order; unbound arguments get bound and trailed,
+   // and the first mismatch fails the whole fact.
+   if (!((Term)s1).Unify(h0,engine.trail)) return engine.fail();
+   if (!((Term)s2).Unify(h1,engine.trail)) return engine.fail();
+   if (!((Term)s3).Unify(h2,engine.trail)) return engine.fail();
+   if (!((Term)s4).Unify(h3,engine.trail)) return engine.fail();
+   // The signature is matched as one structure, so both parameter positions must agree in order.
+   if (!((Term)s7).Unify(h4,engine.trail)) return engine.fail();
+   return cont;
+   }
+   public override int arity() { return 5; }
+   public override string ToString() { return "dbtree_1_20_structmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }
+   internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+   internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.UIntPtr");
+   internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+   internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+   internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("op_Explicit", 2);
+   internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Void*");
+   internal static readonly Term[] h8 = new Term[]{s2,s6};
+   internal static readonly StructureTerm s7 = new StructureTerm(f5,h8);
+}
+}

@@ -1,0 +1,54 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp.Builtins;
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <summary>
+  /// Fact for the static explicit conversion from System.UInt64 to System.UIntPtr; the argument
+  /// order is op_Explicit(System.UInt64, System.UIntPtr), the reverse of the Void* fact's layout.
+  /// </summary>
+  public class Dbtree__1__21Structmember__underscore2_5 : Predicate
+{
+   public Term arg1, arg2, arg3, arg4, arg5;
+   public Dbtree__1__21Structmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+   {
+     arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont;
+   }
+   public Dbtree__1__21Structmember__underscore2_5() {}
+   public override void setArgument(Term[] args,Predicate cont)
+   {
+     arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont;
+   }
+   public override Predicate exec(Prolog engine)
+   {
+     // Marks the backtrack point before any argument gets bound, so a failure undoes only this
+     // fact's bindings.
+     engine.setB0();
+     Term h0 = arg1.Dereference();
+     Term h1 = arg2.Dereference();
+     Term h2 = arg3.Dereference();
+     Term h3 = arg4.Dereference();
+     Term h4 = arg5.Dereference();
+   // Bindings made by earlier unifications stay on the trail when a later one fails, and
+   // engine.fail() undoes them.
+   if (!((Term)s1).Unify(h0,engine.trail)) return engine.fail();
+   if (!((Term)s2).Unify(h1,engine.trail)) return engine.fail();
+   if (!((Term)s3).Unify(h2,engine.trail)) return engine.fail();
+   if (!((Term)s4).Unify(h3,engine.trail)) return engine.fail();
+   // h8 lists the source type before the target type, which separates this fact from the UIntPtr
+   // to UInt64 one.
+   if (!((Term)s7).Unify(h4,engine.trail)) return engine.fail();
+   return cont;
+   }
+   public override int arity() { return 5; }
+   public override string ToString() { return "dbtree_1_21_structmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }
+   internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+   internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.UIntPtr");
+   internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+   internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+   internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("op_Explicit", 2);
+   internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.UInt64");
+   internal static readonly Term[] h8 = new Term[]{s6,s2};
+   internal static readonly StructureTerm s7 = new StructureTerm(f5,h8);
+}
+}

@@ -1,0 +1,69 @@
+namespace TALNEDEX.Psharp.Predicates {
+    using TALNEDEX.Psharp.Lang;
+    /// <summary>
+    /// Fact clause for the ToUInt16 overload taking a String and an IFormatProvider, the only
+    /// three-element signature among these facts.
+    /// </summary>
+    public class Dbtree__1__231Classmember__underscore2_5 : Predicate {
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        public Dbtree__1__231Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+        public Dbtree__1__231Classmember__underscore2_5() {}
+        override public void setArgument(Term[] args, Predicate cont) {
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+        /// <summary>
+        /// setB0 records the current choice point before any binding, so a failure here returns
+        /// control to the engine without leaving this clause half bound.
+        /// </summary>
+        override public Predicate exec(Prolog engine) {
+            engine.setB0();
+            Term h1 = this.arg1.Dereference();
+            Term h2 = this.arg2.Dereference();
+            Term h3 = this.arg3.Dereference();
+            Term h4 = this.arg4.Dereference();
+            Term h5 = this.arg5.Dereference();
+            if (!((Term)s1).Unify(h1, engine.trail)) { return engine.fail(); }
+            if (!((Term)s2).Unify(h2, engine.trail)) { return engine.fail(); }
+            if (!((Term)s3).Unify(h3, engine.trail)) { return engine.fail(); }
+            if (!((Term)s4).Unify(h4, engine.trail)) { return engine.fail(); }
+            // The signature term has the return type followed by two parameter types, so a query
+            // for ToUInt16 with two elements never matches this fact.
+            if (!((Term)s9).Unify(h5, engine.trail)) { return engine.fail(); }
+            else { return this.cont; }
+        }
+        public override int arity() { return 5; }
+        public override string ToString() {
+            return "dbtree_1_231_classmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Convert");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        /// <summary>
+        /// The arity is three because h10 holds return type, string and format provider; changing
+        /// one without the other breaks matching.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToUInt16", 3);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.UInt16");
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+        internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+        internal static readonly Term[] h10 = { s6, s7, s8, };
+        internal static readonly StructureTerm s9 = new StructureTerm(f5, h10);
+    }
+}

@@ -1,0 +1,66 @@
+namespace TALNEDEX.Psharp.Predicates {
+    using TALNEDEX.Psharp.Lang;
+    /// <summary>
+    /// Fact clause for the ToUInt16 overload taking a Single; it is selected over its neighbours
+    /// only by the second signature element.
+    /// </summary>
+    public class Dbtree__1__235Classmember__underscore2_5 : Predicate {
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        public Dbtree__1__235Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+        public Dbtree__1__235Classmember__underscore2_5() {}
+        override public void setArgument(Term[] args, Predicate cont) {
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+        override public Predicate exec(Prolog engine) {
+            // setB0 must come before any unification so that the cut barrier for this clause is
+            // the choice point active on entry.
+            engine.setB0();
+            Term h1 = this.arg1.Dereference();
+            Term h2 = this.arg2.Dereference();
+            Term h3 = this.arg3.Dereference();
+            Term h4 = this.arg4.Dereference();
+            Term h5 = this.arg5.Dereference();
+            if (!((Term)s1).Unify(h1, engine.trail)) { return engine.fail(); }
+            if (!((Term)s2).Unify(h2, engine.trail)) { return engine.fail(); }
+            if (!((Term)s3).Unify(h3, engine.trail)) { return engine.fail(); }
+            if (!((Term)s4).Unify(h4, engine.trail)) { return engine.fail(); }
+            // Any mismatch in the first four arguments returns before this structure is tried, so
+            // the signature is compared only after namespace, class and kind match.
+            if (!((Term)s8).Unify(h5, engine.trail)) { return engine.fail(); }
+            else { return this.cont; }
+        }
+        public override int arity() { return 5; }
+        public override string ToString() {
+            return "dbtree_1_235_classmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Convert");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToUInt16", 2);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.UInt16");
+        /// <summary>
+        /// Single is listed as the parameter type; replacing it without updating the other facts
+        /// could leave two facts with the same signature.
+        /// </summary>
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Single");
+        internal static readonly Term[] h9 = { s6, s7, };
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+    }
+}

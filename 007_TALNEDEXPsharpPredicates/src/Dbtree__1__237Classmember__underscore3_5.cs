@@ -1,0 +1,105 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+    using System;
+    using TALNEDEX.Psharp.Lang;
+
+    #region dbtree_1_237/5
+
+    /// <summary>
+    /// Fact for the instance accessor get_OffendingNumber of System.NotFiniteNumberException. Its
+    /// signature term lists only the return type System.Double, because a getter takes no
+    /// arguments.
+    /// </summary>
+    public class Dbtree__1__237Classmember__underscore3_5
+     : Predicate
+    {
+
+        public Term arg1, arg2, arg3, arg4, arg5;
+        public Dbtree__1__237Classmember__underscore3_5
+         (Term a1,
+          Term a2,
+          Term a3,
+          Term a4,
+          Term a5,
+          Predicate cont)
+        {
+              this.arg1 = a1; 
+              this.arg2 = a2; 
+              this.arg3 = a3; 
+              this.arg4 = a4; 
+              this.arg5 = a5; this.cont = cont;
+        }
+
+        //used by compiler
+        public Dbtree__1__237Classmember__underscore3_5()
+        {
+        }
+
+        public override void setArgument
+         (Term[] args,
+          Predicate cont)
+        {
+              this.arg1 = args[0]; 
+              this.arg2 = args[1]; 
+              this.arg3 = args[2]; 
+              this.arg4 = args[3]; 
+              this.arg5 = args[4]; 
+              this.cont = cont;
+        }
+
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.NotFiniteNumberException");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("get_OffendingNumber", 1);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Double");
+        internal static readonly Term[] h8 = new Term[]{s6};
+        /// <summary>
+        /// The signature term is shared and static. Unify binds caller variables to it; it never
+        /// alters the term itself.
+        /// </summary>
+        internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+
+        public override Predicate exec
+         (Prolog engine)
+        {
+            // Marks the current choice point, so engine.fail() can unwind the bindings this call
+            // has trailed.
+            engine.setB0();
+            Term t0 = arg1.Dereference();
+            Term t1 = arg2.Dereference();
+            Term t2 = arg3.Dereference();
+            Term t3 = arg4.Dereference();
+            Term t4 = arg5.Dereference();
+
+            // Any argument may come in unbound; it is then bound to the constant, so this fact can
+            // also enumerate members.
+            if (!s1.Unify(t0, engine.trail))
+              return engine.fail();
+            if (!s2.Unify(t1, engine.trail))
+              return engine.fail();
+            if (!s3.Unify(t2, engine.trail))
+              return engine.fail();
+            if (!s4.Unify(t3, engine.trail))
+              return engine.fail();
+            if (!s7.Unify(t4, engine.trail))
+              return engine.fail();
+            // Reaching this point means all five unifications held.
+            return cont;
+        }
+
+        /// <summary>
+        /// Must match the five fields and setArgument's indices 0 to 4.
+        /// </summary>
+        public override int arity() { return 5; }
+
+        public override string ToString()
+        {
+            return "dbtree_1_237_classmember__3(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+        }
+
+    }
+
+    #endregion dbtree_1_237/5
+
+}

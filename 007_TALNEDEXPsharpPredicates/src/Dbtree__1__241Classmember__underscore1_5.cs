@@ -1,0 +1,108 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+	using ARS = System.Runtime;
+	using TALNEDEX.Psharp.Lang;
+	using SYSTEM = System;
+	using SYS = System.IO;
+	using SID = System.Diagnostics;
+	using SIN = System.IO;
+	using SG = System.Globalization;
+	using CG = System.Collections.Generic;
+
+
+	/// <summary>
+	/// A fact for the four-slot CreateInstance overload: an ObjectHandle return, two strings and an
+	/// object array, matched only when all five arguments unify.
+	/// </summary>
+	public class Dbtree__1__241Classmember__underscore1_5 : Predicate
+	{
+
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+
+		public Dbtree__1__241Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			this.arg1 = a1;
+			this.arg2 = a2;
+			this.arg3 = a3;
+			this.arg4 = a4;
+			this.arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__241Classmember__underscore1_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			this.arg1 = args[0];
+			this.arg2 = args[1];
+			this.arg3 = args[2];
+			this.arg4 = args[3];
+			this.arg5 = args[4];
+			this.cont = cont;
+		}
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Activator");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		/// <summary>
+		/// The arity of 4 is the return type plus three parameters, the same as the length of h10.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("CreateInstance", 4);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Runtime.Remoting.ObjectHandle");
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+		internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.Object[]");
+		/// <summary>
+		/// The return type comes first; the two s7 entries are the two string parameters, given in
+		/// order.
+		/// </summary>
+		internal static readonly Term[] h10 = new Term[]{s6, s7, s7, s8};
+		internal static readonly StructureTerm s9 = new StructureTerm(f5, h10);
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Marks the choice point before any unification.
+			engine.setB0();
+			Term t1 = this.arg1.Dereference();
+			Term t2 = this.arg2.Dereference();
+			Term t3 = this.arg3.Dereference();
+			Term t4 = this.arg4.Dereference();
+			Term t5 = this.arg5.Dereference();
+			// Argument order decides which mismatch fails first, and the trail restores the
+			// bindings on backtracking.
+			if (!s1.Unify(t1, engine.trail))
+				return engine.fail();
+			else
+			if (!s2.Unify(t2, engine.trail))
+				return engine.fail();
+			else
+			if (!s3.Unify(t3, engine.trail))
+				return engine.fail();
+			else
+			if (!s4.Unify(t4, engine.trail))
+				return engine.fail();
+			else
+			if (!s9.Unify(t5, engine.trail))
+				return engine.fail();
+			// Deterministic success, so control returns the continuation.
+			return this.cont;
+		}
+		public override int arity()
+		{
+			// Must stay 5 to agree with setArgument and ToString.
+			return 5;
+		}
+
+		public override string ToString()
+		{
+			return "dbtree_1_241_classmember__1(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+		}
+
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates {
+/// <summary>
+/// Fact: System.MemberAccessException has a property StackTrace of type System.String. Each
+/// argument is unified with a fixed term; an unbound argument is bound, a bound one must match.
+/// </summary>
+public class Dbtree__1__250Classmember__underscore1_5 : Predicate {
+  public Term arg1;
+  public Term arg2;
+  public Term arg3;
+  public Term arg4;
+  public Term arg5;
+  public Dbtree__1__250Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+    arg1 = a1;
+    arg2 = a2;
+    arg3 = a3;
+    arg4 = a4;
+    arg5 = a5;
+    this.cont = cont;
+  }
+  public Dbtree__1__250Classmember__underscore1_5() {}
+  public override void setArgument(Term[] args, Predicate cont) {
+    arg1 = args[0];
+    arg2 = args[1];
+    arg3 = args[2];
+    arg4 = args[3];
+    arg5 = args[4];
+    this.cont = cont;
+  }
+  public override Predicate exec(Prolog engine) {
+    // Records the current choice point so a failure here backtracks to the caller's alternatives.
+    engine.setB0();
+    Term h1 = arg1.Dereference();
+    Term h2 = arg2.Dereference();
+    Term h3 = arg3.Dereference();
+    Term h4 = arg4.Dereference();
+    Term h5 = arg5.Dereference();
+    // Unification order matters only for which bindings are trailed before a failure;
+    // engine.fail() undoes them through the trail.
+    if (!s1.Unify(h1, engine.trail)) return engine.fail();
+    if (!s2.Unify(h2, engine.trail)) return engine.fail();
+    if (!s3.Unify(h3, engine.trail)) return engine.fail();
+    if (!s4.Unify(h4, engine.trail)) return engine.fail();
+    if (!s7.Unify(h5, engine.trail)) return engine.fail();
+    // All five arguments matched, so control passes to the continuation; the fact leaves no choice
+    // point of its own.
+    return cont;
+  }
+  public override int arity() { return 5;}
+  public override String ToString() {
+    return "dbtree_1_250_classmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+  }
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.MemberAccessException");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("StackTrace", 1);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+  internal static readonly Term[] h8 = new Term[] { s6
+  };
+  /// <summary>
+  /// Fifth argument is StackTrace(System.String): the member name as a one-argument structure
+  /// wrapping its type.
+  /// </summary>
+  internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+}
+}

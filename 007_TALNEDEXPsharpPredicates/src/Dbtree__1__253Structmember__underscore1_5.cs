@@ -1,0 +1,78 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+
+namespace TALNEDEX.Psharp.Predicates {
+/// <summary>
+/// Fact for the static method Round of System.Decimal taking a precision argument. It matches
+/// Round(System.Decimal, System.Decimal, System.Int32).
+/// </summary>
+public class Dbtree__1__253Structmember__underscore1_5 : Predicate {
+	public Term arg1;
+	public Term arg2;
+	public Term arg3;
+	public Term arg4;
+	public Term arg5;
+	public Dbtree__1__253Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+		this.arg1 = a1;
+		this.arg2 = a2;
+		this.arg3 = a3;
+		this.arg4 = a4;
+		this.arg5 = a5;
+		this.cont = cont;
+	}
+	public Dbtree__1__253Structmember__underscore1_5() {}
+	public override void setArgument(Term[] args, Predicate cont) {
+		this.arg1 = args[0];
+		this.arg2 = args[1];
+		this.arg3 = args[2];
+		this.arg4 = args[3];
+		this.arg5 = args[4];
+		this.cont = cont;
+	}
+	/// <summary>
+	/// The fields are dereferenced before unifying, so bound variables are compared by their
+	/// values. Unbound variables get bound, and the trail records each binding.
+	/// </summary>
+	public override Predicate exec(Prolog engine) {
+		engine.setB0();
+		Term a1 = this.arg1.Dereference();
+		Term a2 = this.arg2.Dereference();
+		Term a3 = this.arg3.Dereference();
+		Term a4 = this.arg4.Dereference();
+		Term a5 = this.arg5.Dereference();
+		if (!s1.Unify(a1, engine.trail))
+			return engine.fail();
+		if (!s2.Unify(a2, engine.trail))
+			return engine.fail();
+		if (!s3.Unify(a3, engine.trail))
+			return engine.fail();
+		if (!s4.Unify(a4, engine.trail))
+			return engine.fail();
+		if (!s7.Unify(a5, engine.trail))
+			return engine.fail();
+		return this.cont;
+	}
+	public override int arity() {
+		return 5;
+	}
+	public override String ToString() {
+		return "dbtree_1_253_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+	}
+static readonly internal SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+static readonly internal SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Decimal");
+static readonly internal SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+static readonly internal SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+/// <summary>
+/// The arity 3 counts the return type and two parameters. Other Round overloads have a different
+/// arity or types, so they do not match this fact.
+/// </summary>
+static readonly internal SymbolTerm f5 = SymbolTerm.MakeSymbol("Round", 3);
+static readonly internal SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+/// <summary>
+/// The order is the return type, then the value, then the Int32 digit count.
+/// </summary>
+static readonly internal Term[] h8 = {s2, s2, s6};
+static readonly internal StructureTerm s7 = new StructureTerm(f5, h8);
+}
+}

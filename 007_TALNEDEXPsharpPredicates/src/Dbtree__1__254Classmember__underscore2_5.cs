@@ -1,0 +1,84 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact for the System.Convert.ToInt16 overload that takes System.UInt64. Each argument unifies
+    /// with a fixed value, so the goal yields at most one answer.
+    /// </summary>
+    public class Dbtree__1__254Classmember__underscore2_5 : Predicate
+    {
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        public Dbtree__1__254Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__254Classmember__underscore2_5()
+        {
+        }
+
+        /// <summary>
+        /// Expects at least five terms, in this order: namespace, class, static-ness, member kind,
+        /// signature. A shorter array throws IndexOutOfRangeException.
+        /// </summary>
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Convert");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        /// <summary>
+        /// The arity-2 functor holds the return type and then the parameter type, as in
+        /// ToInt16(System.Int16, System.UInt64).
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToInt16", 2);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int16");
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.UInt64");
+        internal static readonly Term[] h9 = new Term[2] { s6, s7 };
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            Term a1 = this.arg1.Dereference();
+            Term a2 = this.arg2.Dereference();
+            Term a3 = this.arg3.Dereference();
+            Term a4 = this.arg4.Dereference();
+            Term a5 = this.arg5.Dereference();
+            // Fails at the first mismatch. Bindings from earlier checks are recorded on
+            // engine.trail so that backtracking can undo them.
+            if (!s1.Unify(a1, engine.trail)) return engine.fail();
+            if (!s2.Unify(a2, engine.trail)) return engine.fail();
+            if (!s3.Unify(a3, engine.trail)) return engine.fail();
+            if (!s4.Unify(a4, engine.trail)) return engine.fail();
+            if (!s8.Unify(a5, engine.trail)) return engine.fail();
+            return this.cont;
+        }
+
+        public override int arity() => 5;
+
+        public override string ToString()
+        {
+            return "dbtree_1_254_classmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+    }
+}

@@ -1,0 +1,70 @@
+namespace TALNEDEX.Psharp.Predicates {
+using TALNEDEX.Psharp.Lang;
+/// <summary>
+/// Fact for one member of System.MissingMethodException. Every argument is fixed, so the call
+/// either succeeds once or fails.
+/// </summary>
+public class Dbtree__1__259Classmember__underscore3_5:Predicate {
+public Term arg1;
+public Term arg2;
+public Term arg3;
+public Term arg4;
+public Term arg5;
+public Dbtree__1__259Classmember__underscore3_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont) {
+arg1=a1;
+arg2=a2;
+arg3=a3;
+arg4=a4;
+arg5=a5;
+this.cont=cont;
+}
+public Dbtree__1__259Classmember__underscore3_5() {
+}
+/// <summary>
+/// Only the first five entries of args are read; a shorter array throws.
+/// </summary>
+public override void setArgument(Term[] args, Predicate cont) {
+arg1 = args[0];
+arg2 = args[1];
+arg3 = args[2];
+arg4 = args[3];
+arg5 = args[4];
+this.cont = cont;
+}
+public override Predicate exec(Prolog engine) {
+engine.setB0();
+Term a = arg1.Dereference();
+Term b = arg2.Dereference();
+Term c = arg3.Dereference();
+Term d = arg4.Dereference();
+Term e = arg5.Dereference();
+// Arguments are matched in order, and the first mismatch fails the call. Bindings made before that
+// point stay on engine.trail, so backtracking can undo them.
+if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
+if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+if (!((Term)s3).Unify(c, engine.trail)) return engine.fail();
+if (!((Term)s4).Unify(d, engine.trail)) return engine.fail();
+if (!((Term)s7).Unify(e, engine.trail)) return engine.fail();
+return cont;
+}
+public override int arity() {
+return 5;
+}
+public override string ToString() {
+return "dbtree_1_259_classmember__3("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+
+arg5+")";
+}
+static internal readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+static internal readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.MissingMethodException");
+static internal readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+static internal readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+static internal readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor",1);
+static internal readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
+static internal readonly Term[] h8 = { s6 };
+/// <summary>
+/// This must stay below f5 and h8, because static fields are initialised in textual order. The
+/// result is the term constructor(void).
+/// </summary>
+static internal readonly StructureTerm s7 = new StructureTerm(f5, h8);
+}
+}

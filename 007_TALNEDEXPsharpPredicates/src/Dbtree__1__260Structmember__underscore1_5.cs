@@ -1,0 +1,60 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp.Predicates;
+ 
+namespace TALNEDEX.Psharp.Predicates {
+    /// <summary>
+    /// Fact for the static Parse member of System.Decimal that takes a string and a NumberStyles
+    /// value.
+    /// </summary>
+    public class Dbtree__1__260Structmember__underscore1_5 : Predicate {
+        public Term arg1, arg2, arg3, arg4, arg5;
+
+        public Dbtree__1__260Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+             arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont;
+        }
+
+        public Dbtree__1__260Structmember__underscore1_5() {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont) {
+	    arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine) {
+            // setB0 runs before any unification so the engine has its backtrack base in place for
+            // this call.
+            engine.setB0();
+            Term a = arg1.Dereference(), b = arg2.Dereference(), c = arg3.Dereference(), d = arg4.Dereference(), e = arg5.Dereference();
+            return
+                 !(s1.Unify(a, engine.trail)) ? engine.fail() :
+                 !(s2.Unify(b, engine.trail)) ? engine.fail() :
+                 !(s3.Unify(c, engine.trail)) ? engine.fail() :
+                 !(s4.Unify(d, engine.trail)) ? engine.fail() :
+                 !(s8.Unify(e, engine.trail)) ? engine.fail() :
+                 cont;
+        }
+
+        public override int arity() { return 5; }
+		
+        public override String ToString() {
+            return "dbtree_1_260_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Decimal");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        /// <summary>
+        /// The functor matches the 259 fact; only the third element of h9 differs, so unification
+        /// tells the two overloads apart.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Parse", 3);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Globalization.NumberStyles");
+        /// <summary>
+        /// Return type, then string and NumberStyles, in call order.
+        /// </summary>
+        internal static readonly Term[] h9 = {s2, s6, s7};
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+    }
+}

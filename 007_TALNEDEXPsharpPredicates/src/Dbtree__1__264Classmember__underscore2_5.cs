@@ -1,0 +1,94 @@
+ namespace TALNEDEX.Psharp.Predicates
+ {
+     using FailState = TALNEDEX.Psharp.Lang.FailState;
+     using Predicate=TALNEDEX.Psharp.Lang.Predicate;
+     using SymbolTerm=TALNEDEX.Psharp.Lang.SymbolTerm;
+     using Term = TALNEDEX.Psharp.Lang.Term;
+     using StructureTerm = TALNEDEX.Psharp.Lang.StructureTerm;
+     using TrailStack = TALNEDEX.Psharp.Lang.TrailStack;
+     using Prolog=TALNEDEX.Psharp.Lang.Prolog;
+
+     /// <summary>
+     /// Fact for the three-argument ToInt16 signature: System.Int16 result, System.Object value and
+     /// System.IFormatProvider.
+     /// </summary>
+     public class Dbtree__1__264Classmember__underscore2_5 : Predicate
+     {
+         public Term arg1; 
+         public Term arg2; 
+         public Term arg3; 
+         public Term arg4; 
+         public Term arg5; 
+         
+         public Dbtree__1__264Classmember__underscore2_5( Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont )
+         {
+             arg1 = a1; 
+             arg2 = a2; 
+             arg3 = a3; 
+             arg4 = a4; 
+             arg5 = a5; 
+             this.cont = cont;
+         }
+
+         public Dbtree__1__264Classmember__underscore2_5() { } 
+
+         /// <summary>
+         /// Expects five terms; fewer throw IndexOutOfRangeException.
+         /// </summary>
+         public override void setArgument( Term[] args, Predicate cont )
+         {
+             arg1 = args[0]; 
+             arg2 = args[1]; 
+             arg3 = args[2]; 
+             arg4 = args[3]; 
+             arg5 = args[4]; 
+             this.cont = cont; 
+         }
+
+         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Convert");
+         internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+         internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+         /// <summary>
+         /// Arity 3 here, unlike the neighbouring two-argument facts, because h10 holds three
+         /// types; arity and array length must agree.
+         /// </summary>
+         internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToInt16", 3);
+         internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int16");
+         internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Object");
+         internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+         internal static readonly Term[] h10 = new Term[] {s6, s7, s8};
+         /// <summary>
+         /// Built once and shared; an unbound fifth argument is bound to this structure.
+         /// </summary>
+         internal static readonly StructureTerm s9 = new StructureTerm(f5,h10);
+
+         public override Predicate exec(Prolog engine)
+         {
+             // Saves the choice point before unification so cut semantics hold.
+             engine.setB0(); 
+             // Unification works on the dereferenced value of each argument.
+             Term a = arg1.Dereference(); 
+             Term b = arg2.Dereference(); 
+             Term c = arg3.Dereference(); 
+             Term d = arg4.Dereference(); 
+             Term e = arg5.Dereference(); 
+             // Fails on the first mismatch; the signature term is checked last, after the four
+             // symbols.
+             if ( !s1.Unify(a, engine.trail) ) return engine.fail();
+             else if ( !s2.Unify(b, engine.trail) ) return engine.fail();
+             else if ( !s3.Unify(c, engine.trail) ) return engine.fail();
+             else if ( !s4.Unify(d, engine.trail) ) return engine.fail();
+             else if ( !s9.Unify(e, engine.trail) ) return engine.fail();
+             else
+                 return cont; 
+         }
+     
+         public override int arity() { return 5; }
+
+         public override string ToString()
+         {
+             return "dbtree_1_264_classmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; 
+         }
+     }
+ }

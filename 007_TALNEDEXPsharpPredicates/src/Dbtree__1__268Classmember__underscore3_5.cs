@@ -1,0 +1,90 @@
+using TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp.BuiltIn;
+using Charset = TALNEDEX.Psharp.BuiltIn.iso8859_1_Charset;
+
+
+namespace TALNEDEX.Psharp.Predicates {
+
+/// <summary>
+/// Fact for the System.MissingFieldException constructor that takes a String and an inner
+/// System.Exception. It has the same shape as the two-string fact and differs only in the last
+/// parameter type.
+/// </summary>
+public class Dbtree__1__268Classmember__underscore3_5 : Predicate
+{ public		Term arg1;
+  public		Term arg2;
+  public		Term arg3;
+  public		Term arg4;
+  public		Term arg5;
+
+
+    public		Dbtree__1__268Classmember__underscore3_5(Term a1, 
+	Term a2, 
+	Term a3, 
+	Term a4, 
+	Term a5, 
+	Predicate cont) 
+    { 
+	arg1=a1;
+	arg2=a2;
+	arg3=a3;
+	arg4=a4;
+	arg5=a5;
+	this.cont	= cont;
+	}
+    public		Dbtree__1__268Classmember__underscore3_5()
+    { }
+
+
+    public override void setArgument(Term[] args, Predicate cont) 
+    { arg1	= args[0];
+      arg2	= args[1];
+      arg3	= args[2];
+      arg4	= args[3];
+      arg5	= args[4];
+      this.cont	= cont; }
+
+
+    public override Predicate exec(Prolog engine)
+    { 
+	// Marks the choice point so engine.fail() restores the caller's bindings.
+	engine.setB0();
+	Term a0,a1,a2,a3,a4;
+	// Dereferencing lets already-bound query arguments be compared by value rather than as
+	// variable cells.
+	a0=arg1.Dereference(); a1=arg2.Dereference(); a2=arg3.Dereference(); a3=arg4.Dereference(); a4=arg5.Dereference(); 
+	if (!s1.Unify(a0,engine.trail)) return engine.fail();
+	if (!s2.Unify(a1,engine.trail)) return engine.fail();
+	if (!s3.Unify(a2,engine.trail)) return engine.fail();
+	if (!s4.Unify(a3,engine.trail)) return engine.fail();
+	// The fifth argument must unify with the whole constructor(void, String, Exception) structure.
+	// An unbound variable receives it, and a partial pattern binds only its open slots.
+	if (!s9.Unify(a4,engine.trail)) return engine.fail();
+	return cont;
+    }
+
+    public override int arity() 
+    { return 5; }
+
+
+    public override string ToString()
+    { return "" + "dbtree_1_268_classmember__3(" + arg1 + ", " + arg2  + ", " + arg3  + ", " + arg4  + ", " + arg5 + ")"; }
+    internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System"); 
+    internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.MissingFieldException"); 
+    internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor"); 
+    internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method"); 
+    /// <summary>
+    /// Arity 3 has to stay in step with h10, which holds the void return type and two parameter
+    /// types.
+    /// </summary>
+    internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor", 3); 
+    internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void"); 
+    internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String"); 
+    internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.Exception"); 
+    /// <summary>
+    /// Order matters: unification is positional, so swapping s7 and s8 would describe a different
+    /// signature.
+    /// </summary>
+    internal static readonly Term[] h10 = {s6, s7, s8}; 
+    internal static readonly StructureTerm s9 = new StructureTerm(f5, h10);  }
+}

@@ -1,0 +1,81 @@
+using TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp.BuiltIn;
+using Charset = TALNEDEX.Psharp.BuiltIn.iso8859_1_Charset;
+
+
+namespace TALNEDEX.Psharp.Predicates {
+
+/// <summary>
+/// Fact describing the Source member of System.MissingMemberException, listed with the kind
+/// "property" and the category "field".
+/// </summary>
+public class Dbtree__1__272Classmember__underscore3_5 : Predicate
+{ public		Term arg1;
+  public		Term arg2;
+  public		Term arg3;
+  public		Term arg4;
+  public		Term arg5;
+
+
+    public		Dbtree__1__272Classmember__underscore3_5(Term a1, 
+	Term a2, 
+	Term a3, 
+	Term a4, 
+	Term a5, 
+	Predicate cont) 
+    { 
+	arg1=a1;
+	arg2=a2;
+	arg3=a3;
+	arg4=a4;
+	arg5=a5;
+	this.cont	= cont;
+	}
+    public		Dbtree__1__272Classmember__underscore3_5()
+    { }
+
+
+    public override void setArgument(Term[] args, Predicate cont) 
+    { arg1	= args[0];
+      arg2	= args[1];
+      arg3	= args[2];
+      arg4	= args[3];
+      arg5	= args[4];
+      this.cont	= cont; }
+
+
+    public override Predicate exec(Prolog engine)
+    { 
+	// Records the choice point so that a failed match leaves no bindings behind.
+	engine.setB0();
+	Term a0,a1,a2,a3,a4;
+	// Dereferencing first means variables bound earlier in a query compare by their values.
+	a0=arg1.Dereference(); a1=arg2.Dereference(); a2=arg3.Dereference(); a3=arg4.Dereference(); a4=arg5.Dereference(); 
+	if (!s1.Unify(a0,engine.trail)) return engine.fail();
+	if (!s2.Unify(a1,engine.trail)) return engine.fail();
+	if (!s3.Unify(a2,engine.trail)) return engine.fail();
+	if (!s4.Unify(a3,engine.trail)) return engine.fail();
+	// The last argument must be Source(String). Its one slot is the member's type, and it unifies
+	// with a variable or a matching pattern.
+	if (!s7.Unify(a4,engine.trail)) return engine.fail();
+	return cont;
+    }
+
+    public override int arity() 
+    { return 5; }
+
+
+    public override string ToString()
+    { return "" + "dbtree_1_272_classmember__3(" + arg1 + ", " + arg2  + ", " + arg3  + ", " + arg4  + ", " + arg5 + ")"; }
+    internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System"); 
+    internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.MissingMemberException"); 
+    internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property"); 
+    internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field"); 
+    /// <summary>
+    /// Arity 1 must agree with h8, which holds just the property type.
+    /// </summary>
+    internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Source", 1); 
+    internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String"); 
+    internal static readonly Term[] h8 = {s6}; 
+    internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);  }
+}

@@ -1,0 +1,68 @@
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+    /*.dbtree(276,structmember,1).
+    .#[dbtree_1_276_structmember__1](...)=...*/
+    //System.Decimal:ToString(System.IFormatProvider):System.String:instance:method
+    public class Dbtree__1__276Structmember__underscore1_5 : Predicate
+    {
+        /// <summary>
+        /// Same five-column layout as the other member facts in this set.
+        /// </summary>
+        public Term arg1, arg2, arg3, arg4, arg5;
+        public Dbtree__1__276Structmember__underscore1_5(Term a1, Term a2, Term a3
+									, Term a4, Term a5, Predicate cont)
+        { 
+            // The continuation is returned when every column matches.
+            arg1 = a1; arg2 = a2; arg3 = a3;
+            arg4 = a4; arg5 = a5; this.cont = cont;
+        }
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Decimal");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        /// <summary>
+        /// Arity 2: return type plus the single format-provider parameter.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToString", 2);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+        /// <summary>
+        /// Return type first, parameter second; a query with the order swapped will not match.
+        /// </summary>
+        internal static readonly Term[] h9 = { s6, s7 };
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+        public Dbtree__1__276Structmember__underscore1_5() {}
+        public override void setArgument(Term[] args, Predicate cont) 
+        { 
+            arg1 = args[0]; arg2 = args[1]; arg3 = args[2];
+            arg4 = args[3]; arg5 = args[4]; this.cont = cont;
+        }
+        public override Predicate exec(Prolog engine)
+        {
+            // Marks the choice point so bindings made below can be undone on failure.
+            engine.setB0();
+            Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 =
+            arg3.Dereference(), a4 = arg4.Dereference(), a5 =
+            arg5.Dereference();
+            // Columns are checked left to right and any mismatch fails the fact, with trail
+            // entries undoing partial bindings.
+            if (!s1.Unify(a1, engine.trail))
+              { return engine.fail(); } else 
+            if (!s2.Unify(a2, engine.trail))
+              { return engine.fail(); } else 
+            if (!s3.Unify(a3, engine.trail))
+              { return engine.fail(); } else 
+            if (!s4.Unify(a4, engine.trail))
+              { return engine.fail(); } else 
+            if (!s8.Unify(a5, engine.trail))
+              { return engine.fail(); } else 
+              return cont;
+        }
+        /// <summary>
+        /// Five columns, matching setArgument and exec.
+        /// </summary>
+        public override int arity() { return 5; }
+        public override string ToString() { return "dbtree_1_276_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }
+    }
+}

@@ -1,0 +1,91 @@
+using TALNEDEX.Psharp.Lang;
+using System;
+
+namespace TALNEDEX.Psharp.Predicates {
+
+    /// <summary>
+    /// Fact for the ToSByte overload taking System.String: namespace System, type System.Convert,
+    /// static method, signature ToSByte(System.SByte, System.String) with the return type first.
+    /// </summary>
+    public class Dbtree__1__286Classmember__underscore2_5 : Predicate {
+
+    	public Term arg1;
+
+    	public Term arg2;
+
+    	public Term arg3;
+
+    	public Term arg4;
+
+    	public Term arg5;
+
+    	public Dbtree__1__286Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+    		this.arg1 = a1;
+    		this.arg2 = a2;
+    		this.arg3 = a3;
+    		this.arg4 = a4;
+    		this.arg5 = a5;
+    		this.cont = cont;
+    	}
+
+    	public Dbtree__1__286Classmember__underscore2_5() {}
+
+    	public override void setArgument(Term[] args, Predicate cont) {
+    		this.arg1 = args[0];
+    		this.arg2 = args[1];
+    		this.arg3 = args[2];
+    		this.arg4 = args[3];
+    		this.arg5 = args[4];
+    		this.cont = cont;
+    		return;
+    	}
+
+    	/// <summary>
+    	/// Succeeds once or fails; each argument must unify with its constant, so an unbound
+    	/// variable gets bound and a different bound value fails the call.
+    	/// </summary>
+    	public override Predicate exec(Prolog engine) {
+    		// Sets the cut barrier before any binding so a cut in the continuation stops at this
+    		// call.
+    		engine.setB0();
+    		Term a1 = arg1.Dereference();
+    		Term a2 = arg2.Dereference();
+    		Term a3 = arg3.Dereference();
+    		Term a4 = arg4.Dereference();
+    		Term a5 = arg5.Dereference();
+
+    		// Bindings made here are recorded on the trail, so a later failure undoes them on
+    		// backtracking.
+    		if (!s1.Unify(a1, engine.trail)) return engine.fail();
+    		if (!s2.Unify(a2, engine.trail)) return engine.fail();
+    		if (!s3.Unify(a3, engine.trail)) return engine.fail();
+    		if (!s4.Unify(a4, engine.trail)) return engine.fail();
+    		// The fifth argument must match the whole structure ToSByte(System.SByte,
+    		// System.String), both argument types included.
+    		if (!s8.Unify(a5, engine.trail)) return engine.fail();
+    		return this.cont;
+    	}
+
+    	public override int arity() {
+            return (int)(5);
+        }
+
+
+    	public override String ToString() {
+        return "dbtree_1_286_classmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+
+    	internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+    	internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Convert");
+    	internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+    	internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+    	internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToSByte", 2);
+    	internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.SByte");
+    	internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+    	/// <summary>
+    	/// Order matters: the return type comes before the parameter type.
+    	/// </summary>
+    	internal static readonly Term[] h9 = new Term[]{s6, s7};
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+
+	/// <summary>
+	/// Fact for the Sunday constant of System.DayOfWeek, kind static, category enum.
+	/// </summary>
+	public class Dbtree__1__288Structmember__underscore1_5 : Predicate {
+
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+
+		public Dbtree__1__288Structmember__underscore1_5( Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont ) {
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__288Structmember__underscore1_5() {}
+
+		public override void setArgument( Term[] args, Predicate cont ) {
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec( Prolog engine ) {
+			engine.setB0();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			// Argument checks proceed in the stored order; the first that fails stops the rest
+			// from running.
+			if (!s1.Unify( a1, engine.trail ))
+				return engine.fail();
+			else if (!s2.Unify( a2, engine.trail ))
+				return engine.fail();
+			else if (!s3.Unify( a3, engine.trail ))
+				return engine.fail();
+			else if (!s4.Unify( a4, engine.trail ))
+				return engine.fail();
+			else if (!s6.Unify( a5, engine.trail ))
+				return engine.fail();
+			else
+				return cont;
+		}
+
+		public override int arity() {
+			return 5;
+		}
+
+		public override string ToString() {
+			return "dbtree_1_288_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol( "System" );
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol( "System.DayOfWeek" );
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "static" );
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "enum" );
+		/// <summary>
+		/// Arity 1 has to agree with a6, which holds exactly one term.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "Sunday", 1 );
+		internal static readonly Term[] a6 = new Term[] { s2 };
+		/// <summary>
+		/// Fifth argument is the compound Sunday(System.DayOfWeek); both name and type must match.
+		/// </summary>
+		internal static readonly StructureTerm s6 = new StructureTerm( f5, a6 );
+	}
+}

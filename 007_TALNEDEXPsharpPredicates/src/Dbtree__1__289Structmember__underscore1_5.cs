@@ -1,0 +1,90 @@
+using System;
+
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+
+	/// <summary>
+	/// Fact for the value__ field of System.DayOfWeek: an instance member, unlike the static day
+	/// constants.
+	/// </summary>
+	public class Dbtree__1__289Structmember__underscore1_5 : Predicate {
+
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+
+		public Dbtree__1__289Structmember__underscore1_5( Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont ) {
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__289Structmember__underscore1_5() {}
+
+		public override void setArgument( Term[] args, Predicate cont ) {
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec( Prolog engine ) {
+			engine.setB0();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			// Success passes control to the continuation; a failure at any argument gives up and
+			// leaves backtracking to the engine.
+			if (!s1.Unify( a1, engine.trail ))
+				return engine.fail();
+			else if (!s2.Unify( a2, engine.trail ))
+				return engine.fail();
+			else if (!s3.Unify( a3, engine.trail ))
+				return engine.fail();
+			else if (!s4.Unify( a4, engine.trail ))
+				return engine.fail();
+			else if (!s7.Unify( a5, engine.trail ))
+				return engine.fail();
+			else
+				return cont;
+		}
+
+		public override int arity() {
+			return 5;
+		}
+
+		public override string ToString() {
+			return "dbtree_1_289_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol( "System" );
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol( "System.DayOfWeek" );
+		/// <summary>
+		/// Storage kind is instance, so a query asking for static members of this type returns only
+		/// the seven day facts.
+		/// </summary>
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "instance" );
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "enum" );
+		/// <summary>
+		/// Arity 1 pairs with the single System.Int32 term in a7.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "value__", 1 );
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol( "System.Int32" );
+		internal static readonly Term[] a7 = new Term[] { s6 };
+		/// <summary>
+		/// Here the member term is value__(System.Int32), naming the field's integer type rather
+		/// than the enum type.
+		/// </summary>
+		internal static readonly StructureTerm s7 = new StructureTerm( f5, a7 );
+	}
+}

@@ -1,0 +1,93 @@
+/* 
+ * Controller: dbtree_1_31_interfacemember__1/5 
+ * Entry:      dbtree_1_31_interfacemember__1/5 
+ * Generate:   det
+ * Schema:     controller 
+ */ 
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+    /// <summary>
+    /// Fact for System.IAppDomainSetup instance method get_DynamicBase; deterministic, one answer
+    /// at most.
+    /// </summary>
+    public class Dbtree__1__31Interfacemember__underscore1_5 : Predicate {
+        public Dbtree__1__31Interfacemember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+	     this.arg1 = a1; 
+	     this.arg2 = a2; 
+	     this.arg3 = a3; 
+	     this.arg4 = a4; 
+	     this.arg5 = a5; 
+	     this.cont = cont; 
+	} 
+	public Dbtree__1__31Interfacemember__underscore1_5() {
+        }
+	public Term arg1; 
+	public Term arg2; 
+	public Term arg3; 
+	public Term arg4; 
+	public Term arg5; 
+
+	/* wam.set_argument_list  */
+	public override void setArgument(Term[] args, Predicate cont) { 
+	    // Needs five or more terms in args; fewer throws IndexOutOfRangeException.
+	    arg1 = args[0]; 
+	    arg2 = args[1]; 
+	    arg3 = args[2]; 
+	    arg4 = args[3]; 
+	    arg5 = args[4]; 
+	    this.cont = cont; 
+	} 
+
+	/* wam.enter_in_body_first_clause  */
+	internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System"); 
+	internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.IAppDomainSetup"); 
+	internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance"); 
+	internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method"); 
+	/// <summary>
+	/// Arity 1 since a getter has no parameter; only return type System.String is listed.
+	/// </summary>
+	internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("get_DynamicBase", 1); 
+	internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String"); 
+	internal static readonly Term[] h8 = new Term[]{s6}; 
+	internal static readonly StructureTerm s7 = new StructureTerm(f5, h8); 
+	public override Predicate exec(Prolog engine) {
+	    // Marks the choice point before unification so partial bindings are undone on failure.
+	    engine.setB0();
+	    // Dereferencing makes bound variables compare by value and leaves unbound ones for Unify
+	    // to bind.
+	    Term s9 = arg1.Dereference(); 
+	    Term s10 = arg2.Dereference(); 
+	    Term s11 = arg3.Dereference(); 
+	    Term s12 = arg4.Dereference(); 
+	    Term s13 = arg5.Dereference(); 
+	    // First mismatch ends the call; an unbound arg5 becomes get_DynamicBase(System.String).
+	    if (!s1.Unify(s9, engine.trail))
+	        return engine.fail(); 
+	    /* wam.emit_instructions  */
+	    else if (!s2.Unify(s10, engine.trail))
+	        return engine.fail(); 
+	    /* wam.emit_instructions  */
+	    else if (!s3.Unify(s11, engine.trail))
+	        return engine.fail(); 
+	    /* wam.emit_instructions  */
+	    else if (!s4.Unify(s12, engine.trail))
+	        return engine.fail(); 
+	    /* wam.emit_instructions  */
+	    else if (!s7.Unify(s13, engine.trail))
+	        return engine.fail(); 
+	    /* wam.emit_instructions  */
+	    else
+	        return cont;
+	    /* wam.controller_void  */
+	} 
+
+	/* wam.arity  */
+	public override int arity() => 5; 
+
+	/* wam.predicate_to_string  */
+	public override String ToString() => "dbtree_1_31_interfacemember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; 
+
+    }
+}

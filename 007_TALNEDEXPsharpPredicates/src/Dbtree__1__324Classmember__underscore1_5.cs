@@ -1,0 +1,77 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+    /// <summary>
+    /// Fact dbtree_1_324_classmember__1, matching System.Exception property HelpLink, filed as a
+    /// field of type System.String.
+    /// </summary>
+    public class Dbtree__1__324Classmember__underscore1_5 : Predicate {
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Exception");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+        /// <summary>
+        /// The only argument of HelpLink(...) is the property type.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("HelpLink", 1);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+        internal static readonly Term[] h8 = { s6
+        };
+        internal static readonly StructureTerm s7 = new StructureTerm(f5, h8
+        );
+        public Dbtree__1__324Classmember__underscore1_5(Term a1,Term a2,Term a3,Term a4,Term a5,
+          Predicate cont) {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+        public Dbtree__1__324Classmember__underscore1_5() {}
+
+        /// <summary>
+        /// Expects args to hold at least five terms, in the same order the constructor takes them.
+        /// </summary>
+        public override void setArgument(Term[] args,Predicate cont) {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+        public override Predicate exec(Prolog engine) {
+            // Marks the choice point used by a cut in the continuation.
+            engine.setB0();
+            Term a = arg1.Dereference();
+            Term b = arg2.Dereference();
+            Term c = arg3.Dereference();
+            Term d = arg4.Dereference();
+            Term e = arg5.Dereference();
+            // The five checks run in order; the continuation runs only if all five arguments unify
+            // with the fact.
+            return ((Term)s1).Unify(a,engine.trail)
+                        ?((Term)s2).Unify(b,engine.trail)
+                        ?((Term)s3).Unify(c,engine.trail)
+                        ?((Term)s4).Unify(d,engine.trail)
+                        ?((Term)s7).Unify(e,engine.trail)
+                        ?cont:engine.fail()
+                        :engine.fail()
+                        :engine.fail()
+                        :engine.fail()
+                        :engine.fail();
+        }
+        public override int arity() { return 5;}
+        public override String ToString() {
+            return "dbtree_1_324_classmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+
+/// <summary>
+/// Fact with five fields: namespace, type, static, member kind, and an Abs structure over two
+/// System.Int16 symbols.
+/// </summary>
+public class Dbtree__1__328Classmember__underscore3_5 : Predicate
+{
+public Term arg1;
+public Term arg2;
+public Term arg3;
+public Term arg4;
+public Term arg5;
+public Dbtree__1__328Classmember__underscore3_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont)
+	{
+	arg1 = a1;
+	arg2 = a2;
+	arg3 = a3;
+	arg4 = a4;
+	arg5 = a5;
+	this.cont = cont;
+	}
+public Dbtree__1__328Classmember__underscore3_5()
+	{
+	}
+
+/// <summary>
+/// Needs at least five elements, since args[4] is read.
+/// </summary>
+public override void setArgument(Term[] args, Predicate cont)
+	{
+	arg1 = args[0];
+	arg2 = args[1];
+	arg3 = args[2];
+	arg4 = args[3];
+	arg5 = args[4];
+	this.cont = cont;
+	}
+
+/// <summary>
+/// Unifies the fields in order and fails on the first mismatch; only a full match returns the
+/// continuation.
+/// </summary>
+public override Predicate exec(Prolog engine)
+	{
+	// Runs before any unification or failure in this method.
+	engine.setB0();
+	Term a0_, a1_, a2_, a3_, a4_;
+	a0_ = arg1.Dereference();
+	a1_ = arg2.Dereference();
+	a2_ = arg3.Dereference();
+	a3_ = arg4.Dereference();
+	a4_ = arg5.Dereference();
+	if(!s1.Unify(a0_,engine.trail)) return engine.fail();
+	if(!s2.Unify(a1_,engine.trail)) return engine.fail();
+	if(!s3.Unify(a2_,engine.trail)) return engine.fail();
+	if(!s4.Unify(a3_,engine.trail)) return engine.fail();
+	if(!s7.Unify(a4_,engine.trail)) return engine.fail();
+	return cont;
+	}
+public override int arity()
+	{
+	return 5;
+	}
+public override string ToString()
+	{
+	return "dbtree_1_328_classmember__3(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+	}
+	internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+	internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Math");
+	internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+	internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+	/// <summary>
+	/// This arity of 2 must equal the length of h8.
+	/// </summary>
+	internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Abs",2);
+	internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int16");
+	internal static readonly Term[] h8 = { s6,s6 };
+	/// <summary>
+	/// Must stay below f5 and h8: static fields initialise in text order, so moved up it would read
+	/// nulls.
+	/// </summary>
+	internal static readonly StructureTerm s7 = new StructureTerm(f5,h8);
+	
+}
+}

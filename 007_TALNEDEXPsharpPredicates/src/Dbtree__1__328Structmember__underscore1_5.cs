@@ -1,0 +1,111 @@
+// SYSTEM [Char] :: instance ::: GetTypeCode( var_instance:t(System.Char), ::(System.TypeCode, :=(this,var_instance) ,null) ) 
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact naming System.Char's instance method GetTypeCode, which takes no parameters and returns
+    /// System.TypeCode.
+    /// </summary>
+    public class Dbtree__1__328Structmember__underscore1_5 : Predicate
+    {
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Char");
+
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+
+        /// <summary>
+        /// Arity 1 covers only the result type, because the method has no parameters.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("GetTypeCode", 1);
+
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.TypeCode");
+
+        /// <summary>
+        /// A single entry means zero parameters. Adding a parameter type here also means raising
+        /// the arity of f5.
+        /// </summary>
+        internal static readonly Term[] h8 = new Term[] { s6 };
+
+        internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+
+        public Term arg1;
+
+        public Term arg2;
+
+        public Term arg3;
+
+        public Term arg4;
+
+        public Term arg5;
+
+        public Dbtree__1__328Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__328Structmember__underscore1_5()
+        {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+        /// <summary>
+        /// Checks the arguments from namespace down to member signature. Any failure is returned to
+        /// the engine, which undoes the trailed bindings.
+        /// </summary>
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            Term a = arg1.Dereference();
+            Term b = arg2.Dereference();
+            Term c = arg3.Dereference();
+            Term d = arg4.Dereference();
+            Term e = arg5.Dereference();
+            if (!(s1).Unify(a, engine.trail))
+            {
+                return engine.fail();
+            }
+            else if (!(s2).Unify(b, engine.trail))
+            {
+                return engine.fail();
+            }
+            else if (!(s3).Unify(c, engine.trail))
+            {
+                return engine.fail();
+            }
+            else if (!(s4).Unify(d, engine.trail))
+            {
+                return engine.fail();
+            }
+            else if (!(s7).Unify(e, engine.trail))
+            {
+                return engine.fail();
+            }
+            else
+            {
+                return cont;
+            }
+        }
+
+        public override int arity() => 5;
+
+        public override string ToString() => "dbtree_1_328_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+    }
+}

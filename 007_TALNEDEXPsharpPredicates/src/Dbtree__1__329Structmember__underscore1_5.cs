@@ -1,0 +1,114 @@
+// SYSTEM [Char] :: instance ::: ToString( var_instance:t(System.Char), NONE, ::(System.String, ::(System.IFormatProvider, :=(this,var_instance) ,null) ,null) ) 
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact naming System.Char's instance ToString, which returns System.String and takes one
+    /// System.IFormatProvider parameter.
+    /// </summary>
+    public class Dbtree__1__329Structmember__underscore1_5 : Predicate
+    {
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Char");
+
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+
+        /// <summary>
+        /// Arity 2 counts the result plus the one parameter. The implicit receiver is not counted.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToString", 2);
+
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+
+        /// <summary>
+        /// The order is result then parameters, { String, IFormatProvider }. Swapping them would
+        /// describe a different signature.
+        /// </summary>
+        internal static readonly Term[] h9 = new Term[] { s6, s7 };
+
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+
+        public Term arg1;
+
+        public Term arg2;
+
+        public Term arg3;
+
+        public Term arg4;
+
+        public Term arg5;
+
+        public Dbtree__1__329Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__329Structmember__underscore1_5()
+        {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+        /// <summary>
+        /// Matching is positional. A caller that passes a bound arg5 with another ToString arity
+        /// fails at the last check, after the first four arguments were already bound and trailed.
+        /// </summary>
+        public override Predicate exec(Prolog engine)
+        {
+            // Must run before the unifications so that backtracking has a point to return to.
+            engine.setB0();
+            Term a = arg1.Dereference();
+            Term b = arg2.Dereference();
+            Term c = arg3.Dereference();
+            Term d = arg4.Dereference();
+            Term e = arg5.Dereference();
+            if (!(s1).Unify(a, engine.trail))
+            {
+                return engine.fail();
+            }
+            else if (!(s2).Unify(b, engine.trail))
+            {
+                return engine.fail();
+            }
+            else if (!(s3).Unify(c, engine.trail))
+            {
+                return engine.fail();
+            }
+            else if (!(s4).Unify(d, engine.trail))
+            {
+                return engine.fail();
+            }
+            else if (!(s8).Unify(e, engine.trail))
+            {
+                return engine.fail();
+            }
+            else
+            {
+                return cont;
+            }
+        }
+
+        public override int arity() => 5;
+
+        public override string ToString() => "dbtree_1_329_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+    }
+}

@@ -1,0 +1,106 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    
+    /// <summary>
+    /// Fact for System.Math.Log. Its member term has exactly two type entries, so a goal asking for
+    /// a three-entry Log term fails here.
+    /// </summary>
+    public class Dbtree__1__334Classmember__underscore3_5:Predicate{
+        
+        public   Term arg1;
+        
+        public   Term arg2;
+        
+        public   Term arg3;
+        
+        public   Term arg4;
+        
+        public   Term arg5;
+        
+        public  Dbtree__1__334Classmember__underscore3_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        :base()
+        {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+        
+        public  Dbtree__1__334Classmember__underscore3_5()
+        :base()
+        {
+        }
+        
+        /// <summary>
+        /// At least five terms are required in args. A shorter array throws, and any entries past
+        /// the fifth are ignored. This must stay in line with arity().
+        /// </summary>
+        public  override   void setArgument(Term[] args, Predicate cont){
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+        
+        public  override   Predicate exec(Prolog engine){
+            engine.setB0();
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
+            // The constants are unified in a fixed order, cheap atoms first and the structure
+            // last. Every binding made is trailed so that failure can reverse it.
+            if (!s1.Unify(a1,engine.trail)) {
+                return engine.fail();
+            } else if (!s2.Unify(a2,engine.trail)) {
+                return engine.fail();
+            } else if (!s3.Unify(a3,engine.trail)) {
+                return engine.fail();
+            } else if (!s4.Unify(a4,engine.trail)) {
+                return engine.fail();
+            } else if (!s7.Unify(a5,engine.trail)) {
+                return engine.fail();
+            } else {
+                // Reached only when all five arguments match. The fact has one answer.
+                return cont;
+            }
+        }
+        
+        public  override   int arity(){
+            return 5;
+        }
+        
+        public  override   System.String ToString(){
+            return "dbtree_1_334_classmember__3(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+        }
+        
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Math");
+        
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+        
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        
+        /// <summary>
+        /// The arity 2 has to agree with the two-element h8.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Log", 2);
+        
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Double");
+        
+        internal static readonly Term[] h8 = new Term[]{
+                s6,
+                s6
+            };
+        
+        internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+    }
+}

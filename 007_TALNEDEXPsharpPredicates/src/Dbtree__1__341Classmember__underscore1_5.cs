@@ -1,0 +1,74 @@
+using System;
+using TALNEDEX.Psharp;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates {
+    /// <summary>
+    /// Fact for dbtree_1_341_classmember__1: the System.Exception instance method set_Source, with
+    /// signature set_Source(System.Void, System.String).
+    /// </summary>
+    public class Dbtree__1__341Classmember__underscore1_5 : Predicate {
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        public Dbtree__1__341Classmember__underscore1_5(Term a1,
+             Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+        public Dbtree__1__341Classmember__underscore1_5() {}
+        public override void setArgument(Term[] args, Predicate cont) {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+        public override Predicate exec(Prolog engine) {
+            // Records the choice point first, so that a cut inside the continuation cannot reach
+            // past this call.
+            engine.setB0();
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
+            // Unification stops at the first argument that does not match; the trail rolls back
+            // the bindings made before it.
+            if (!s1.Unify(a1, engine.trail)) return engine.fail();
+            if (!s2.Unify(a2, engine.trail)) return engine.fail();
+            if (!s3.Unify(a3, engine.trail)) return engine.fail();
+            if (!s4.Unify(a4, engine.trail)) return engine.fail();
+            if (!s8.Unify(a5, engine.trail)) return engine.fail();
+            return cont;
+        }
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Exception");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        /// <summary>
+        /// Arity 2 counts the void return type plus the one string parameter, matching the two
+        /// elements of h9.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("set_Source", 2);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Void");
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+        internal static readonly Term[] h9 = { s6,  s7 };
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+        public override int arity() { return 5; }
+        public override String ToString() {
+            return "dbtree_1_341_classmember__1("+ this.arg1 +
+              ", "+ this.arg2 +
+              ", "+ this.arg3 +
+              ", "+ this.arg4 +
+              ", "+ this.arg5 +
+            ")";
+        }
+    }
+}

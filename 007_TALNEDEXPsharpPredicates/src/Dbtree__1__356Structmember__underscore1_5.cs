@@ -1,0 +1,83 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact for the enum member ReturnValue of System.AttributeTargets.
+    /// </summary>
+    public class Dbtree__1__356Structmember__underscore1_5 : Predicate
+    {
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        public Dbtree__1__356Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+        /// <summary>
+        /// Used when the arguments are filled later by setArgument. Calling exec before that
+        /// dereferences null.
+        /// </summary>
+        public Dbtree__1__356Structmember__underscore1_5()
+        {
+        }
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            Term t11 = arg1.Dereference();
+            Term t21 = arg2.Dereference();
+            Term t31 = arg3.Dereference();
+            Term t41 = arg4.Dereference();
+            Term t51 = arg5.Dereference();
+            // The four atom checks run before the structure check, so a wrong namespace, type,
+            // scope or kind fails without unifying arg5.
+            if (!s1.Unify(t11, engine.trail))
+                return engine.fail();
+            if (!s2.Unify(t21, engine.trail))
+                return engine.fail();
+            if (!s3.Unify(t31, engine.trail))
+                return engine.fail();
+            if (!s4.Unify(t41, engine.trail))
+                return engine.fail();
+            // ReturnValue(X) binds X to System.AttributeTargets; any other functor or arity fails.
+            if (!s6.Unify(t51, engine.trail))
+                return engine.fail();
+            return this.cont;
+        }
+        /// <summary>
+        /// 5 must match the argN fields and the indices read in setArgument.
+        /// </summary>
+        public override int arity()
+        {
+            return 5;
+        }
+        public override String ToString()
+        {
+            return "dbtree_1_356_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.AttributeTargets");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("enum");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ReturnValue", 1);
+        internal static readonly Term[] h7 = {
+               Dbtree__1__356Structmember__underscore1_5.s2};
+        internal static readonly StructureTerm s6 = new StructureTerm(Dbtree__1__356Structmember__underscore1_5.f5, Dbtree__1__356Structmember__underscore1_5.h7);
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact for the enum member Parameter of System.AttributeTargets.
+    /// </summary>
+    public class Dbtree__1__358Structmember__underscore1_5 : Predicate
+    {
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        public Dbtree__1__358Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+        public Dbtree__1__358Structmember__underscore1_5()
+        {
+        }
+        /// <summary>
+        /// args must hold at least five terms; only the first five are read.
+        /// </summary>
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            Term t11 = arg1.Dereference();
+            Term t21 = arg2.Dereference();
+            Term t31 = arg3.Dereference();
+            Term t41 = arg4.Dereference();
+            Term t51 = arg5.Dereference();
+            if (!s1.Unify(t11, engine.trail))
+                return engine.fail();
+            if (!s2.Unify(t21, engine.trail))
+                return engine.fail();
+            if (!s3.Unify(t31, engine.trail))
+                return engine.fail();
+            if (!s4.Unify(t41, engine.trail))
+                return engine.fail();
+            // Parameter(X) binds X to System.AttributeTargets. The structure must have exactly one
+            // argument to match.
+            if (!s6.Unify(t51, engine.trail))
+                return engine.fail();
+            return this.cont;
+        }
+        public override int arity()
+        {
+            return 5;
+        }
+        /// <summary>
+        /// Prints the predicate spelling dbtree_1_358_structmember__1, not the class name.
+        /// Arguments are printed undereferenced.
+        /// </summary>
+        public override String ToString()
+        {
+            return "dbtree_1_358_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.AttributeTargets");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("enum");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Parameter", 1);
+        internal static readonly Term[] h7 = {
+               Dbtree__1__358Structmember__underscore1_5.s2};
+        /// <summary>
+        /// Must stay below f5 and h7, since static initializers run top to bottom.
+        /// </summary>
+        internal static readonly StructureTerm s6 = new StructureTerm(Dbtree__1__358Structmember__underscore1_5.f5, Dbtree__1__358Structmember__underscore1_5.h7);
+    }
+}

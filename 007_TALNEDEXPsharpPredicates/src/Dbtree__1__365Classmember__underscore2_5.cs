@@ -1,0 +1,54 @@
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates {
+/// <summary>
+/// One fact of a five-argument predicate; it succeeds at most once, binding System, System.Console,
+/// static, method and a Write/2 term whose first element is the return type System.Void and second
+/// the parameter type System.Double.
+/// </summary>
+public class Dbtree__1__365Classmember__underscore2_5 : Predicate {
+  public Term arg1, arg2, arg3, arg4, arg5;
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Console");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Write", 2);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Void");
+  internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Double");
+  internal static readonly Term[] h9 = new Term[] {s6, s7};
+  /// <summary>
+  /// Built once and shared by every call, so unification binds caller variables to this term rather
+  /// than copying it.
+  /// </summary>
+  internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+  public Dbtree__1__365Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+    arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont;
+}
+  public Dbtree__1__365Classmember__underscore2_5() {}
+  public override void setArgument(Term[] args, Predicate cont) {
+    arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont;
+}
+  public override Predicate exec(Prolog engine) {
+	    // Records the choice point before unifying so the trailed bindings can be undone on
+	    // backtracking.
+	    engine.setB0();
+    Term t1 = arg1.Dereference();
+    Term t2 = arg2.Dereference();
+    Term t3 = arg3.Dereference();
+    Term t4 = arg4.Dereference();
+    Term t5 = arg5.Dereference();
+    // Checks run in argument order; any mismatch returns fail and later arguments are never
+    // touched.
+    if (!s1.Unify(t1, engine.trail)) return engine.fail();
+    if (!s2.Unify(t2, engine.trail)) return engine.fail();
+    if (!s3.Unify(t3, engine.trail)) return engine.fail();
+    if (!s4.Unify(t4, engine.trail)) return engine.fail();
+    if (!s8.Unify(t5, engine.trail)) return engine.fail();
+    // All five unified, so control passes to the continuation with the bindings left in place.
+    return this.cont;
+  }
+  public override int arity() {return 5;}
+  public override string ToString() {
+    return "dbtree_1_365_classmember__2("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5 +")";
+  }
+}
+}

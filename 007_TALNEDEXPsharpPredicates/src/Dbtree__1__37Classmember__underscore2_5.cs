@@ -1,0 +1,105 @@
+using System;
+using System.Numerics;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	public class Dbtree__1__37Classmember__underscore2_5 : Predicate
+	{
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+
+		public Dbtree__1__37Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			this.arg1 = a1;
+			this.arg2 = a2;
+			this.arg3 = a3;
+			this.arg4 = a4;
+			this.arg5 = a5;
+			this.cont = cont;
+		}
+		public Dbtree__1__37Classmember__underscore2_5()
+		{
+		}
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			this.arg1 = args[0];
+			this.arg2 = args[1];
+			this.arg3 = args[2];
+			this.arg4 = args[3];
+			this.arg5 = args[4];
+			this.cont = cont;
+		}
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		/// <summary>
+		/// Fact that System.Convert has a static method FromBase64CharArray taking a char array and
+		/// two Int32 values and returning a byte array.
+		/// </summary>
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Convert");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		/// <summary>
+		/// Arity 4 is the return type plus three parameters: System.Byte[], System.Char[],
+		/// System.Int32, System.Int32.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("FromBase64CharArray", 4);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Byte[]");
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Char[]");
+		internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.Int32");
+		/// <summary>
+		/// The shared s8 symbol fills both Int32 slots, so both positions must match System.Int32.
+		/// </summary>
+		internal static readonly Term [] h10 = new Term[] { s6, s7, s8, s8 };
+		internal static readonly StructureTerm s9 = new StructureTerm(f5, h10);
+		public override Predicate exec(Prolog engine)
+		{
+			// Sets the backtrack point before unification so earlier bindings can be undone if a
+			// later argument fails.
+			engine.setB0();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
+			Term a3 = this.arg3.Dereference();
+			Term a4 = this.arg4.Dereference();
+			Term a5 = this.arg5.Dereference();
+			// Each argument is dereferenced first so a bound variable is compared by its value,
+			// not by its reference cell.
+			if (!s1.Unify(a1, engine.trail))
+			{
+				return engine.fail();
+			}
+			if (!s2.Unify(a2, engine.trail))
+			{
+				return engine.fail();
+			}
+			if (!s3.Unify(a3, engine.trail))
+			{
+				return engine.fail();
+			}
+			if (!s4.Unify(a4, engine.trail))
+			{
+				return engine.fail();
+			}
+			// The signature is compared as one structure; a call with the wrong number of
+			// parameters fails because the arity differs.
+			if (!s9.Unify(a5, engine.trail))
+			{
+				return engine.fail();
+			}
+			return this.cont;
+		}
+		
+		public override int arity()
+		{
+			return 5;
+		}
+		public override String ToString()
+		{
+			return "dbtree_1_37_classmember__2(" + this.arg1
+				+ ", " + this.arg2 + ", " + this.arg3 + ", "
+				+ this.arg4 + ", " + this.arg5 + ")";
+		}
+	}
+}

@@ -1,0 +1,69 @@
+namespace TALNEDEX.Psharp.Predicates {
+  using TALNEDEX.Psharp.Lang;
+  /// <summary>
+  /// Fact for System.InvalidCastException with kinds "constructor" and "method", whose member term
+  /// is the one-argument constructor(void).
+  /// </summary>
+  public class Dbtree__1__380Classmember__underscore3_5: Predicate {
+    public Term arg1;
+    public Term arg2;
+    public Term arg3;
+    public Term arg4;
+    public Term arg5;
+    public Dbtree__1__380Classmember__underscore3_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+      this.arg1=a1;
+      this.arg2=a2;
+      this.arg3=a3;
+      this.arg4=a4;
+      this.arg5=a5;
+      this.cont=cont;
+    }
+    public Dbtree__1__380Classmember__underscore3_5() {}
+    public override void setArgument(Term[] args, Predicate cont) {
+      this.arg1=args[0];
+      this.arg2=args[1];
+      this.arg3=args[2];
+      this.arg4=args[3];
+      this.arg5=args[4];
+      this.cont=cont;
+    }
+    /// <summary>
+    /// A failed Unify returns engine.fail(), which backtracks. Bindings already made are undone
+    /// through the trail. On success, control goes to the stored continuation, not back to the
+    /// caller.
+    /// </summary>
+    public override Predicate exec(Prolog engine) {
+      engine.setB0();
+      Term s0, s1; 
+      // Dereferencing makes a variable bound earlier in the query unify by its value.
+      s0=this.arg1.Dereference();
+      s1=this.arg2.Dereference();
+      if(!s2.Unify(s0, engine.trail)) return engine.fail();
+      if(!s3.Unify(s1, engine.trail)) return engine.fail();
+      s0=this.arg3.Dereference();
+      s1=this.arg4.Dereference();
+      if(!s4.Unify(s0, engine.trail)) return engine.fail();
+      if(!s5.Unify(s1, engine.trail)) return engine.fail();
+      s0=this.arg5.Dereference();
+      if(!s7.Unify(s0, engine.trail)) return engine.fail();
+      return this.cont;
+    }
+    public override int arity() {
+      return 5;
+    }
+    public override string ToString() {
+      return "dbtree_1_380_classmember__3("+this.arg1+", "+this.arg2+", "+this.arg3+", "+this.arg4+", "+this.arg5+")";
+    }
+    internal static readonly SymbolTerm s2=SymbolTerm.MakeSymbol("System");
+    internal static readonly SymbolTerm s3=SymbolTerm.MakeSymbol("System.InvalidCastException");
+    internal static readonly SymbolTerm s4=SymbolTerm.MakeSymbol("constructor");
+    internal static readonly SymbolTerm s5=SymbolTerm.MakeSymbol("method");
+    /// <summary>
+    /// Arity 1 fits h8, which holds only void, and the structure is built once and shared.
+    /// </summary>
+    internal static readonly SymbolTerm f6=SymbolTerm.MakeSymbol("constructor", 1);
+    internal static readonly SymbolTerm s6=SymbolTerm.MakeSymbol("void");
+    internal static readonly Term[] h8={s6};
+    internal static readonly StructureTerm s7=new StructureTerm(f6, h8);
+  }
+}

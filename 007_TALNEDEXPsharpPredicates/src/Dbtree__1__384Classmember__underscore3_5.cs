@@ -1,0 +1,69 @@
+namespace TALNEDEX.Psharp.Predicates {
+  using TALNEDEX.Psharp.Lang;
+  /// <summary>
+  /// Fact for System.IndexOutOfRangeException with kinds "property" and "field", whose member term
+  /// is TargetSite(System.Reflection.MethodBase), the property name with its type.
+  /// </summary>
+  public class Dbtree__1__384Classmember__underscore3_5: Predicate {
+    public Term arg1;
+    public Term arg2;
+    public Term arg3;
+    public Term arg4;
+    public Term arg5;
+    public Dbtree__1__384Classmember__underscore3_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+      this.arg1=a1;
+      this.arg2=a2;
+      this.arg3=a3;
+      this.arg4=a4;
+      this.arg5=a5;
+      this.cont=cont;
+    }
+    public Dbtree__1__384Classmember__underscore3_5() {}
+    public override void setArgument(Term[] args, Predicate cont) {
+      this.arg1=args[0];
+      this.arg2=args[1];
+      this.arg3=args[2];
+      this.arg4=args[3];
+      this.arg5=args[4];
+      this.cont=cont;
+    }
+    /// <summary>
+    /// Arguments unify left to right against fixed symbols. Any mismatch returns engine.fail() and
+    /// backtracks, with the trail undoing partial bindings. When everything matches, execution
+    /// continues at cont.
+    /// </summary>
+    public override Predicate exec(Prolog engine) {
+      engine.setB0();
+      Term s0, s1; 
+      // Dereference so already bound variables are compared by their value.
+      s0=this.arg1.Dereference();
+      s1=this.arg2.Dereference();
+      if(!s2.Unify(s0, engine.trail)) return engine.fail();
+      if(!s3.Unify(s1, engine.trail)) return engine.fail();
+      s0=this.arg3.Dereference();
+      s1=this.arg4.Dereference();
+      if(!s4.Unify(s0, engine.trail)) return engine.fail();
+      if(!s5.Unify(s1, engine.trail)) return engine.fail();
+      s0=this.arg5.Dereference();
+      if(!s7.Unify(s0, engine.trail)) return engine.fail();
+      return this.cont;
+    }
+    public override int arity() {
+      return 5;
+    }
+    public override string ToString() {
+      return "dbtree_1_384_classmember__3("+this.arg1+", "+this.arg2+", "+this.arg3+", "+this.arg4+", "+this.arg5+")";
+    }
+    internal static readonly SymbolTerm s2=SymbolTerm.MakeSymbol("System");
+    internal static readonly SymbolTerm s3=SymbolTerm.MakeSymbol("System.IndexOutOfRangeException");
+    internal static readonly SymbolTerm s4=SymbolTerm.MakeSymbol("property");
+    internal static readonly SymbolTerm s5=SymbolTerm.MakeSymbol("field");
+    /// <summary>
+    /// Arity 1 agrees with h8, which holds only System.Reflection.MethodBase as the property type.
+    /// </summary>
+    internal static readonly SymbolTerm f6=SymbolTerm.MakeSymbol("TargetSite", 1);
+    internal static readonly SymbolTerm s6=SymbolTerm.MakeSymbol("System.Reflection.MethodBase");
+    internal static readonly Term[] h8={s6};
+    internal static readonly StructureTerm s7=new StructureTerm(f6, h8);
+  }
+}

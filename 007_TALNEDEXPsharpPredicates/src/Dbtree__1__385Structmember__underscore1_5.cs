@@ -1,0 +1,150 @@
+using TALNEDEX.Psharp;
+using TALNEDEX.Psharp.Lang;
+using System;
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact clause for the static method System.Enum.ToObject with parameters Object, Type and
+	/// UInt64, described as ToObject(System.Object, System.Type, System.UInt64).
+	/// </summary>
+	public class Dbtree__1__385Structmember__underscore1_5 : Predicate
+	{
+		public Term arg1;
+
+		public Term arg2;
+
+		public Term arg3;
+
+		public Term arg4;
+
+		public Term arg5;
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Enum");
+
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+
+		/// <summary>
+		/// Arity 3 must equal the length of h10; the structure's argument count comes from the
+		/// array.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToObject", 3);
+
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Object");
+
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Type");
+
+		internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.UInt64");
+
+		/// <summary>
+		/// Order matters: unification compares position by position, so a query listing Type before
+		/// Object would fail.
+		/// </summary>
+		internal static readonly Term[] h10 = new Term[]
+		{
+			Dbtree__1__385Structmember__underscore1_5.s6,
+			Dbtree__1__385Structmember__underscore1_5.s7,
+			Dbtree__1__385Structmember__underscore1_5.s8
+		};
+
+		/// <summary>
+		/// One shared ground term; callers may pass variables in any of its three slots and get
+		/// them bound.
+		/// </summary>
+		internal static readonly StructureTerm s9 = new StructureTerm(Dbtree__1__385Structmember__underscore1_5.f5, Dbtree__1__385Structmember__underscore1_5.h10);
+
+		public Dbtree__1__385Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			this.arg1 = a1;
+			this.arg2 = a2;
+			this.arg3 = a3;
+			this.arg4 = a4;
+			this.arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__385Structmember__underscore1_5()
+		{
+		}
+
+		/// <summary>
+		/// args must hold at least five terms; only the first five are read.
+		/// </summary>
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			this.arg1 = args[0];
+			this.arg2 = args[1];
+			this.arg3 = args[2];
+			this.arg4 = args[3];
+			this.arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Marks the cut barrier for this call before unifying.
+			engine.setB0();
+			Term term = this.arg1.Dereference();
+			Term term2 = this.arg2.Dereference();
+			Term term3 = this.arg3.Dereference();
+			Term term4 = this.arg4.Dereference();
+			Term term5 = this.arg5.Dereference();
+			// Namespace, type, scope and kind are checked before the signature, so a mismatch on
+			// the cheap atoms fails before the structure comparison.
+			if (!Dbtree__1__385Structmember__underscore1_5.s1.Unify(term, engine.trail))
+			{
+				return engine.fail();
+			}
+			if (!Dbtree__1__385Structmember__underscore1_5.s2.Unify(term2, engine.trail))
+			{
+				return engine.fail();
+			}
+			if (!Dbtree__1__385Structmember__underscore1_5.s3.Unify(term3, engine.trail))
+			{
+				return engine.fail();
+			}
+			if (!Dbtree__1__385Structmember__underscore1_5.s4.Unify(term4, engine.trail))
+			{
+				return engine.fail();
+			}
+			// This last check is the only part that tells this clause apart from its sibling
+			// ToObject overloads.
+			if (!Dbtree__1__385Structmember__underscore1_5.s9.Unify(term5, engine.trail))
+			{
+				return engine.fail();
+			}
+			// Returning the continuation lets the engine run the next goal without growing the C#
+			// stack.
+			return this.cont;
+		}
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		/// <summary>
+		/// Debug text using the Prolog predicate name, e.g. dbtree_1_385_structmember__1(System,
+		/// System.Enum, ...).
+		/// </summary>
+		public override string ToString()
+		{
+			object[] array = new object[11];
+			array[0] = "dbtree_1_385_structmember__1(";
+			array[1] = this.arg1;
+			array[2] = ", ";
+			array[3] = this.arg2;
+			array[4] = ", ";
+			array[5] = this.arg3;
+			array[6] = ", ";
+			array[7] = this.arg4;
+			array[8] = ", ";
+			array[9] = this.arg5;
+			array[10] = ")";
+			return string.Concat(array);
+		}
+	}
+}

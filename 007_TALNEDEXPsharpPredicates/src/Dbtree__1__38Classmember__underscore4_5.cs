@@ -1,0 +1,88 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for the set_Host accessor of System.UriBuilder; it succeeds only when each argument
+	/// unifies with its stored symbol.
+	/// </summary>
+	public class Dbtree__1__38Classmember__underscore4_5:Predicate
+	{
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.UriBuilder");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		/// <summary>
+		/// Arity 2 because the pattern holds the return type followed by the one parameter type.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol ("set_Host",2);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol ("System.Void");
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol ("System.String");
+		internal static readonly Term[] h9 = new Term[] {s6,s7};
+		/// <summary>
+		/// Fifth argument pattern set_Host(System.Void, System.String): the return type comes
+		/// first, then the parameter type, so the order in h9 matters.
+		/// </summary>
+		internal static readonly StructureTerm s8 = new StructureTerm (f5,h9);
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__38Classmember__underscore4_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+		public Dbtree__1__38Classmember__underscore4_5()
+		{
+		}
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			// The args array must hold at least five terms, or indexing throws; extra entries are
+			// ignored.
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			Term a;
+			Term b;
+			Term c;
+			Term d;
+			Term e;
+			a = arg1.Dereference();
+			b = arg2.Dereference();
+			c = arg3.Dereference();
+			d = arg4.Dereference();
+			e = arg5.Dereference();
+			// Each Unify binds an unbound argument or compares a bound one, and its bindings are
+			// recorded on engine.trail; the first mismatch returns engine.fail().
+			if(!((Term)s1).Unify(a, engine.trail)) return engine.fail();
+			else
+			if(!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+			else
+			if(!((Term)s3).Unify(c, engine.trail)) return engine.fail();
+			else
+			if(!((Term)s4).Unify(d, engine.trail)) return engine.fail();
+			else
+			if(!((Term)s8).Unify(e, engine.trail)) return engine.fail();
+			else
+			return cont;
+		}
+		public override int arity() { return 5; }
+		public override string ToString()
+		{
+			return "dbtree_1_38_classmember__4("  + arg1  + ", "  + arg2  + ", "  + arg3  + ", "  + arg4  + ", "  + arg5  + ")";
+		}
+	}
+}

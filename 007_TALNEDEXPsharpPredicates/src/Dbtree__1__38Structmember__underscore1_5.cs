@@ -1,0 +1,82 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for the instance method CompareTo on System.Single, taking an Object and returning
+	/// Int32. Each of the five arguments must unify with a fixed term, so a call either succeeds
+	/// once or fails.
+	/// </summary>
+	public class Dbtree__1__38Structmember__underscore1_5 : Predicate
+	{
+		public Term arg1, arg2, arg3, arg4, arg5;
+
+		public Dbtree__1__38Structmember__underscore1_5( Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont )
+		{
+			this.arg1 = a1;this.arg2 = a2;this.arg3 = a3;this.arg4 = a4;this.arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__38Structmember__underscore1_5(  )
+		{
+		}
+
+		public override void setArgument( Term[] args, Predicate cont )
+		{
+			this.arg1 = args[0];this.arg2 = args[1];this.arg3 = args[2];this.arg4 = args[3];this.arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec( Prolog engine )
+		{
+			// Called before any unification, as every predicate in this file does before touching
+			// its arguments.
+			engine.setB0(  );
+			Term a1_, a2_, a3_, a4_, a5_;
+			a1_ = arg1.Dereference(  );
+			a2_ = arg2.Dereference(  );
+			a3_ = arg3.Dereference(  );
+			a4_ = arg4.Dereference(  );
+			a5_ = arg5.Dereference(  );
+			// The do/while(false) runs exactly once; every path leaves through a return.
+			do {
+				if ( !s1.Unify( a1_, engine.trail ) )
+					return engine.fail(  );
+				if ( !s2.Unify( a2_, engine.trail ) )
+					return engine.fail(  );
+				if ( !s3.Unify( a3_, engine.trail ) )
+					return engine.fail(  );
+				if ( !s4.Unify( a4_, engine.trail ) )
+					return engine.fail(  );
+				// The fifth argument is matched against CompareTo(Int32, Object). The functor
+				// arity 2 must equal the length of h9, return type first.
+				if ( !s8.Unify( a5_, engine.trail ) )
+					return engine.fail(  );
+				return cont;
+			} while ( false );
+		}
+
+		public override int arity(  )
+		{
+			return 5;
+		}
+
+		public override string ToString(  )
+		{
+			return "dbtree_1_38_structmember__1(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+		}
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol( "System" );
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol( "System.Single" );
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "instance" );
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "method" );
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "CompareTo", 2 );
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol( "System.Int32" );
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol( "System.Object" );
+		/// <summary>
+		/// Return type comes first, then the parameter types in order.
+		/// </summary>
+		internal static readonly Term[] h9 = { s6, s7 };
+		internal static readonly StructureTerm s8 = new StructureTerm( f5, h9 );
+	}
+}

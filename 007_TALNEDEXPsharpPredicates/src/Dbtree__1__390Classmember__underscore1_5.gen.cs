@@ -1,0 +1,89 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+	using System;
+	using TALNEDEX.Psharp.Lang;
+
+	/// <summary>
+	/// Fact for System.String instance method LastIndexOfAny with two typed arguments; one
+	/// deterministic match against the stored entry.
+	/// </summary>
+	public class Dbtree__1__390Classmember__underscore1_5 : Predicate
+	{
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+
+		public Dbtree__1__390Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__390Classmember__underscore1_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Records the current choice point so a cut in the continuation cuts back to here.
+			engine.setB0();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			if (!((Term) s1).Unify(a1, engine.trail))
+				return engine.fail();
+			if (!((Term) s2).Unify(a2, engine.trail))
+				return engine.fail();
+			if (!((Term) s3).Unify(a3, engine.trail))
+				return engine.fail();
+			if (!((Term) s4).Unify(a4, engine.trail))
+				return engine.fail();
+			// An unbound fifth argument receives LastIndexOfAny of Int32 and Char[]; any other
+			// bound value fails.
+			if (!((Term) s8).Unify(a5, engine.trail))
+				return engine.fail();
+			return cont;
+		}
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override String ToString()
+		{
+			return "dbtree_1_390_classmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.String");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("LastIndexOfAny", 2);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Char[]");
+		/// <summary>
+		/// Types in signature order: Int32, Char[].
+		/// </summary>
+		internal static readonly Term[] h9 = new Term[] {s6, s7};
+		internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+	}
+}

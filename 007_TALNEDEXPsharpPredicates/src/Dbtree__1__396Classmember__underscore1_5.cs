@@ -1,0 +1,64 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+
+	/// <summary>
+	/// Fact for IndexOf with a single String parameter, the shortest IndexOf form listed among
+	/// these facts.
+	/// </summary>
+	public class Dbtree__1__396Classmember__underscore1_5 : Predicate {
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.String");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("IndexOf", 2);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+		internal static readonly Term[] h8 = new Term[] {s6, s2};
+		/// <summary>
+		/// The structure is IndexOf(Int32, String): return type, then the one parameter, so arity 2
+		/// equals the length of h8.
+		/// </summary>
+		internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+		public Term arg1, arg2, arg3, arg4, arg5;
+		public Dbtree__1__396Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+		public Dbtree__1__396Classmember__underscore1_5() {}
+		public override void setArgument(Term[] args, Predicate cont) {
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+		/// <summary>
+		/// On success control passes to cont with the trail bindings kept; on a mismatch
+		/// engine.fail() backtracks.
+		/// </summary>
+		public override Predicate exec(Prolog engine) {
+			engine.setB0();
+			Term a = arg1.Dereference();
+			Term b = arg2.Dereference();
+			Term c = arg3.Dereference();
+			Term d = arg4.Dereference();
+			Term e = arg5.Dereference();
+			// Each argument is dereferenced first so that a variable already bound elsewhere is
+			// compared by its value and not by the variable cell.
+			if (!s1.Unify(a, engine.trail)) return engine.fail();
+			if (!s2.Unify(b, engine.trail)) return engine.fail();
+			if (!s3.Unify(c, engine.trail)) return engine.fail();
+			if (!s4.Unify(d, engine.trail)) return engine.fail();
+			if (!s7.Unify(e, engine.trail)) return engine.fail();
+			return cont;
+		}
+		public override int arity() {return 5;}
+		public override String ToString() {return "dbtree_1_396_classmember__1(" + arg1 + ", " + arg2 + ", "+ arg3 + ", "+ arg4 + ", "+ arg5 + ")";}
+	}
+}

@@ -1,0 +1,75 @@
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+/// <summary>
+/// Fact with five arguments, matching System, System.IDisposable, instance, method and
+/// Dispose('System.Void'). There are no alternative clauses, so it succeeds at most once.
+/// </summary>
+public class Dbtree__1__3Interfacemember__underscore1_5 : Predicate
+{
+	public Term arg1;
+	public Term arg2;
+	public Term arg3;
+	public Term arg4;
+	public Term arg5;
+
+	public Dbtree__1__3Interfacemember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+	{
+		arg1 = a1;
+		arg2 = a2;
+		arg3 = a3;
+		arg4 = a4;
+		arg5 = a5;
+		this.cont = cont;
+	}
+
+	public Dbtree__1__3Interfacemember__underscore1_5()
+	{
+	}
+
+	/// <summary>
+	/// Expects at least five terms in args. A shorter array throws before cont is set.
+	/// </summary>
+	public override void setArgument(Term[] args, Predicate cont)
+	{
+		arg1 = args[0];
+		arg2 = args[1];
+		arg3 = args[2];
+		arg4 = args[3];
+		arg5 = args[4];
+		this.cont = cont;
+	}
+
+	internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+	internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.IDisposable");
+	internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+	internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+	internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Dispose", 1);
+	internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Void");
+	/// <summary>
+	/// The one element matches the arity of 1 given to f5. Changing either alone breaks the
+	/// structure.
+	/// </summary>
+	internal static readonly Term[] h8 = new Term[]{ s6 };
+	internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+
+	public override Predicate exec(Prolog engine)
+	{
+		// The choice point is recorded before unifying, so a partial match can be rolled back.
+		engine.setB0();
+		Term a1 = arg1.Dereference();
+		Term a2 = arg2.Dereference();
+		Term a3 = arg3.Dereference();
+		Term a4 = arg4.Dereference();
+		Term a5 = arg5.Dereference();
+		// Arguments are dereferenced first, so bound variables compare by their values. Unbound
+		// ones get bound to these constants through the trail.
+		return ((Term)s1).Unify(a1, engine.trail) ? ((Term)s2).Unify(a2, engine.trail) ? ((Term)s3).Unify(a3, engine.trail) ? ((Term)s4).Unify(a4, engine.trail) ? ((Term)s7).Unify(a5, engine.trail) ? cont : engine.fail() : engine.fail() : engine.fail() : engine.fail() : engine.fail();
+	}
+
+
+	public override int arity() => 5;
+
+	public override string ToString() => "dbtree_1_3_interfacemember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+}
+}

@@ -1,0 +1,118 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+	using Term = TALNEDEX.Psharp.Lang.Term;
+	using SymbolTerm = TALNEDEX.Psharp.Lang.SymbolTerm;
+	using StructureTerm = TALNEDEX.Psharp.Lang.StructureTerm;
+	using Predicate = TALNEDEX.Psharp.Lang.Predicate;
+	using Prolog = TALNEDEX.Psharp.Lang.Prolog;
+
+	/// <summary>
+	/// Fact clause for the one-argument OpenStandardError form, which holds only the Stream return
+	/// type.
+	/// </summary>
+	public class Dbtree__1__404Classmember__underscore2_5 : Predicate
+	{
+		public Term arg1;
+
+		public Term arg2;
+
+		public Term arg3;
+
+		public Term arg4;
+
+		public Term arg5;
+
+		public Dbtree__1__404Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__404Classmember__underscore2_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Sets the choice point first, so bindings from the four leading checks can be undone
+			// if the fifth one fails.
+			engine.setB0();
+			Term v1_14 = arg1.Dereference();
+			Term v2_17 = arg2.Dereference();
+			Term v3_22 = arg3.Dereference();
+			Term v4_28 = arg4.Dereference();
+			Term v5_35 = arg5.Dereference();
+			if (!s1.Unify(v1_14, engine.trail))
+			{
+				return engine.fail();
+			}
+			if (!s2.Unify(v2_17, engine.trail))
+			{
+				return engine.fail();
+			}
+			if (!s3.Unify(v3_22, engine.trail))
+			{
+				return engine.fail();
+			}
+			if (!s4.Unify(v4_28, engine.trail))
+			{
+				return engine.fail();
+			}
+			// s7 is the structure OpenStandardError(Stream). It never unifies with the
+			// two-argument form, because the arities differ.
+			if (!s7.Unify(v5_35, engine.trail))
+			{
+				return engine.fail();
+			}
+			return cont;
+		}
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override string ToString()
+		{
+			return "dbtree_1_404_classmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Console");
+
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+
+		/// <summary>
+		/// Arity 1 matches the single-element array h8. Changing one without the other breaks the
+		/// structure.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("OpenStandardError", 1);
+
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.IO.Stream");
+
+		internal static readonly Term[] h8 = new Term[]
+		{
+			s6
+		};
+
+		internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+	}
+
+}

@@ -1,0 +1,85 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+
+/// <summary>
+/// Fact for dbtree_1_409_classmember__1/5: the six-entry Compare overload, one Int32 result and
+/// five parameters, with no Boolean or CultureInfo.
+/// </summary>
+public class Dbtree__1__409Classmember__underscore1_5: Predicate
+{
+  public Term arg1, arg2, arg3, arg4, arg5;
+  
+  public Dbtree__1__409Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+  {
+    this.arg1=a1;
+    this.arg2=a2;
+    this.arg3=a3;
+    this.arg4=a4;
+    this.arg5=a5;
+    this.cont=cont;
+  }
+  
+  
+  public Dbtree__1__409Classmember__underscore1_5()
+  {
+  }
+  
+  
+  public override void setArgument(Term[] args, Predicate cont)
+  {
+    this.arg1=args[0];
+    this.arg2=args[1];
+    this.arg3=args[2];
+    this.arg4=args[3];
+    this.arg5=args[4];
+    this.cont=cont;
+  }
+
+
+
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.String");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+  /// <summary>
+  /// Arity 6 matches the six entries of h8; the two must change together.
+  /// </summary>
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Compare", 6);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+  /// <summary>
+  /// Only two symbols are used: Int32 for the result and the three Int32 parameters, and String for
+  /// both strings.
+  /// </summary>
+  internal static readonly Term[] h8 = { s6, s2, s6, s2, s6, s6 };
+  internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+
+  
+  public override Predicate exec(Prolog engine)
+  {
+    engine.setB0();
+    Term a1 = this.arg1.Dereference();
+    Term a2 = this.arg2.Dereference();
+    Term a3 = this.arg3.Dereference();
+    Term a4 = this.arg4.Dereference();
+    Term a5 = this.arg5.Dereference();
+    // Arguments are checked in order: namespace, class, static, method, then signature. The first
+    // one that does not unify fails the call.
+    if (!s1.Unify(a1,engine.trail)) return engine.fail();
+    if (!s2.Unify(a2,engine.trail)) return engine.fail();
+    if (!s3.Unify(a3,engine.trail)) return engine.fail();
+    if (!s4.Unify(a4,engine.trail)) return engine.fail();
+    if (!s7.Unify(a5,engine.trail)) return engine.fail();
+    return this.cont;
+  }
+  public override int arity() { return 5; }
+
+  
+  public override string ToString()
+  {
+    return "dbtree_1_409_classmember__1(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+  }
+
+}
+}

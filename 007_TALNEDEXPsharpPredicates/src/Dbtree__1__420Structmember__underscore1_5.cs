@@ -1,0 +1,104 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+
+namespace TALNEDEX.Psharp.Predicates
+{
+ /// <summary>
+ /// Fact for member Hour of System.DateTime: arguments are namespace, type, member kind, a fourth
+ /// category atom, and the signature term Hour(System.Int32).
+ /// </summary>
+ public class Dbtree__1__420Structmember__underscore1_5 : Predicate
+ {
+
+  public Term arg1;
+  public Term arg2;
+  public Term arg3;
+  public Term arg4;
+  public Term arg5;
+  public Dbtree__1__420Structmember__underscore1_5(Term a1, Term a2
+    , Term a3, Term a4, Term a5, Predicate cont)
+  {
+arg1 = a1;
+arg2 = a2;
+arg3 = a3;
+arg4 = a4;
+arg5 = a5;
+this.cont = cont;
+  }
+  public Dbtree__1__420Structmember__underscore1_5()
+  {
+  }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+  arg1 = args[0];
+  arg2 = args[1];
+  arg3 = args[2];
+  arg4 = args[3];
+  arg5 = args[4];
+  this.cont = cont;
+        }
+
+  internal static readonly SymbolTerm s1 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("System.DateTime");
+  internal static readonly SymbolTerm s3 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("property");
+  internal static readonly SymbolTerm s4 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("field");
+  internal static readonly SymbolTerm f5 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("Hour", 1);
+  internal static readonly SymbolTerm s6 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("System.Int32");
+  /// <summary>
+  /// The signature is a one-argument structure whose only argument names the member's type, so a
+  /// query must match both the functor Hour/1 and System.Int32.
+  /// </summary>
+  internal static readonly Term[] h8 = new Term[]{s6};
+  internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+
+  public override Predicate exec(Prolog engine)
+  {
+   // Set before any unification so a cut inside the continuation can cut back to this call.
+   engine.setB0();
+   Term a0 = arg1.Dereference();
+   Term a1 = arg2.Dereference();
+   Term a2 = arg3.Dereference();
+   Term a3 = arg4.Dereference();
+   Term a4 = arg5.Dereference();
+  // Arguments are checked in order and the first mismatch fails at once; bindings already made
+  // stay on the trail and are undone by the engine on backtracking.
+  if (!s1.Unify(a0,engine.trail))
+   return engine.fail();
+  else if (!s2.Unify(a1,engine.trail))
+   return engine.fail();
+  else if (!s3.Unify(a2,engine.trail))
+   return engine.fail();
+  else if (!s4.Unify(a3,engine.trail))
+   return engine.fail();
+  else if (!s7.Unify(a4,engine.trail))
+   return engine.fail();
+  else
+   return cont;
+  }
+
+  /// <summary>
+  /// Arity is fixed at five and must match the argument count that setArgument reads.
+  /// </summary>
+  public override int arity() {
+ return 5;}
+
+  public override String ToString() {
+ return "dbtree_1_420_structmember__1(" 
++arg1+", " 
++arg2+", " 
++arg3+", " 
++arg4+", " 
++arg5+")";
+  }
+
+ }
+
+}

@@ -1,0 +1,102 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+
+namespace TALNEDEX.Psharp.Predicates
+{
+ /// <summary>
+ /// Fact for member Date of System.DateTime; its signature reuses the type atom s2, so it reads
+ /// Date(System.DateTime).
+ /// </summary>
+ public class Dbtree__1__424Structmember__underscore1_5 : Predicate
+ {
+
+  public Term arg1;
+  public Term arg2;
+  public Term arg3;
+  public Term arg4;
+  public Term arg5;
+  public Dbtree__1__424Structmember__underscore1_5(Term a1, Term a2
+    , Term a3, Term a4, Term a5, Predicate cont)
+  {
+arg1 = a1;
+arg2 = a2;
+arg3 = a3;
+arg4 = a4;
+arg5 = a5;
+this.cont = cont;
+  }
+  public Dbtree__1__424Structmember__underscore1_5()
+  {
+  }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+  arg1 = args[0];
+  arg2 = args[1];
+  arg3 = args[2];
+  arg4 = args[3];
+  arg5 = args[4];
+  this.cont = cont;
+        }
+
+  internal static readonly SymbolTerm s1 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("System.DateTime");
+  internal static readonly SymbolTerm s3 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("property");
+  internal static readonly SymbolTerm s4 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("field");
+  internal static readonly SymbolTerm f5 =
+ (SymbolTerm)SymbolTerm.MakeSymbol("Date", 1);
+  /// <summary>
+  /// Reusing s2 ties the member's stated type to the same atom used for the declaring type in the
+  /// second argument.
+  /// </summary>
+  internal static readonly Term[] h7 = new Term[]{s2};
+  internal static readonly StructureTerm s6 = new StructureTerm(f5, h7);
+
+  public override Predicate exec(Prolog engine)
+  {
+   // Set before any unification so a cut inside the continuation can cut back to this call.
+   engine.setB0();
+   Term a0 = arg1.Dereference();
+   Term a1 = arg2.Dereference();
+   Term a2 = arg3.Dereference();
+   Term a3 = arg4.Dereference();
+   Term a4 = arg5.Dereference();
+  // Unification runs left to right and returns failure at the first mismatch; on success control
+  // passes to the continuation.
+  if (!s1.Unify(a0,engine.trail))
+   return engine.fail();
+  else if (!s2.Unify(a1,engine.trail))
+   return engine.fail();
+  else if (!s3.Unify(a2,engine.trail))
+   return engine.fail();
+  else if (!s4.Unify(a3,engine.trail))
+   return engine.fail();
+  else if (!s6.Unify(a4,engine.trail))
+   return engine.fail();
+  else
+   return cont;
+  }
+
+  /// <summary>
+  /// Arity is fixed at five and must match the argument count that setArgument reads.
+  /// </summary>
+  public override int arity() {
+ return 5;}
+
+  public override String ToString() {
+ return "dbtree_1_424_structmember__1(" 
++arg1+", " 
++arg2+", " 
++arg3+", " 
++arg4+", " 
++arg5+")";
+  }
+
+ }
+
+}

@@ -1,0 +1,87 @@
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+   /// <summary>
+   /// A fact clause for the System.Environment member UserDomainName. It is tagged property in the
+   /// third argument and field in the fourth.
+   /// </summary>
+   public class Dbtree__1__427Classmember__underscore3_5:Predicate
+   {
+ 
+      public Term arg1, arg2, arg3, arg4, arg5;
+ 
+ 
+      public Dbtree__1__427Classmember__underscore3_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+      {
+         arg1 = a1;
+         arg2 = a2;
+         arg3 = a3;
+         arg4 = a4;
+         arg5 = a5;
+         this.cont = cont;
+      }
+ 
+      public Dbtree__1__427Classmember__underscore3_5()
+      {}
+ 
+      public override void setArgument(Term[] args, Predicate cont)
+      {
+         arg1 = args[0];
+         arg2 = args[1];
+         arg3 = args[2];
+         arg4 = args[3];
+         arg5 = args[4];
+         this.cont = cont;
+      }
+ 
+      public override Predicate exec(Prolog engine)
+      {
+         // Marks the current choice point so that a failed unification below backtracks to the
+         // state at the call.
+         engine.setB0();
+ 
+         Term ta1 = arg1.Dereference();
+         Term ta2 = arg2.Dereference();
+         Term ta3 = arg3.Dereference();
+         Term ta4 = arg4.Dereference();
+         Term ta5 = arg5.Dereference();
+ 
+         if (!s1.Unify(ta1, engine.trail))
+            return engine.fail();
+         if (!s2.Unify(ta2, engine.trail))
+            return engine.fail();
+         if (!s3.Unify(ta3, engine.trail))
+            return engine.fail();
+         if (!s4.Unify(ta4, engine.trail))
+            return engine.fail();
+         // The last check matches the UserDomainName(String) structure. Every earlier check must
+         // already have succeeded.
+         if (!s7.Unify(ta5, engine.trail))
+            return engine.fail();
+
+         return cont;
+      }
+ 
+      public override int arity()
+      {
+         return 5;
+      }
+ 
+      public override string ToString()
+      {
+         return "dbtree_1_427_classmember__3(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+      }
+      internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+      internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Environment");
+      internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+      internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+      internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("UserDomainName", 1);
+      internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+      /// <summary>
+      /// A property carries only its type, so the signature array has one element and the functor
+      /// arity is 1.
+      /// </summary>
+      internal static readonly Term[] h8 = { s6 };
+      internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+   }
+}

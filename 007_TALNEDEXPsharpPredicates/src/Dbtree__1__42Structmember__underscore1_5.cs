@@ -1,0 +1,79 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for the static field NaN on System.Single. A field is stored as a structure holding
+	/// only its type.
+	/// </summary>
+	public class Dbtree__1__42Structmember__underscore1_5 : Predicate
+	{
+		public Term arg1, arg2, arg3, arg4, arg5;
+
+		public Dbtree__1__42Structmember__underscore1_5( Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont )
+		{
+			this.arg1 = a1;this.arg2 = a2;this.arg3 = a3;this.arg4 = a4;this.arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__42Structmember__underscore1_5(  )
+		{
+		}
+
+		public override void setArgument( Term[] args, Predicate cont )
+		{
+			this.arg1 = args[0];this.arg2 = args[1];this.arg3 = args[2];this.arg4 = args[3];this.arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec( Prolog engine )
+		{
+			// Called before any unification, as every predicate in this file does before touching
+			// its arguments.
+			engine.setB0(  );
+			Term a1_, a2_, a3_, a4_, a5_;
+			a1_ = arg1.Dereference(  );
+			a2_ = arg2.Dereference(  );
+			a3_ = arg3.Dereference(  );
+			a4_ = arg4.Dereference(  );
+			a5_ = arg5.Dereference(  );
+			do {
+				if ( !s1.Unify( a1_, engine.trail ) )
+					return engine.fail(  );
+				if ( !s2.Unify( a2_, engine.trail ) )
+					return engine.fail(  );
+				if ( !s3.Unify( a3_, engine.trail ) )
+					return engine.fail(  );
+				if ( !s4.Unify( a4_, engine.trail ) )
+					return engine.fail(  );
+				// Matches NaN(System.Single). The field's type reuses s2, the declaring type
+				// symbol.
+				if ( !s6.Unify( a5_, engine.trail ) )
+					return engine.fail(  );
+				return cont;
+			} while ( false );
+		}
+
+		public override int arity(  )
+		{
+			return 5;
+		}
+
+		public override string ToString(  )
+		{
+			return "dbtree_1_42_structmember__1(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+		}
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol( "System" );
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol( "System.Single" );
+		/// <summary>
+		/// Fields use the scope "static" and the kind "field", whereas the method facts use
+		/// "instance" and "method".
+		/// </summary>
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "static" );
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "field" );
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "NaN", 1 );
+		internal static readonly Term[] h7 = { s2 };
+		internal static readonly StructureTerm s6 = new StructureTerm( f5, h7 );
+	}
+}

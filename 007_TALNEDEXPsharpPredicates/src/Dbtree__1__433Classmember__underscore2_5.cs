@@ -1,0 +1,97 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+    using TALNEDEX.Psharp.Lang;
+
+    /// <summary>
+    /// Holds one fact of dbtree_1_433_classmember__2: namespace System, class
+    /// System.CannotUnloadAppDomainException, kind constructor, member type method, signature
+    /// constructor(void, System.String).
+    /// </summary>
+    public class Dbtree__1__433Classmember__underscore2_5 : Predicate
+    {
+
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        public Dbtree__1__433Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+
+        /// <summary>
+        /// The empty constructor leaves every argument null, so setArgument must run before exec.
+        /// </summary>
+        public Dbtree__1__433Classmember__underscore2_5()
+        {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+
+        /// <summary>
+        /// Succeeds once and returns cont, or fails on the first argument that does not unify;
+        /// earlier bindings stay on the trail for the engine to undo.
+        /// </summary>
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            // Arguments are dereferenced first so that bound variables are compared by their
+            // values, not as unbound cells.
+            Term t_1 = arg1.Dereference();
+            Term t_2 = arg2.Dereference();
+            Term t_3 = arg3.Dereference();
+            Term t_4 = arg4.Dereference();
+            Term t_5 = arg5.Dereference();
+            if (!s1.Unify(t_1, engine.trail)) return engine.fail();
+            if (!s2.Unify(t_2, engine.trail)) return engine.fail();
+            if (!s3.Unify(t_3, engine.trail)) return engine.fail();
+            if (!s4.Unify(t_4, engine.trail)) return engine.fail();
+            if (!s8.Unify(t_5, engine.trail)) return engine.fail();
+            return cont;
+        }
+
+        #region SymbolTerms
+
+        static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.CannotUnloadAppDomainException");
+        static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+        static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        /// <summary>
+        /// The functor arity 2 must equal the length of h9, so the signature carries the return
+        /// type and then each parameter type.
+        /// </summary>
+        static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor", 2);
+        static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
+        static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+        static readonly Term[] h9 = new Term[2] {s6, s7};
+        static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+
+        #endregion
+        public override int arity()
+        {
+            return 5;
+        }
+
+        public override string ToString()
+        {
+            return "dbtree_1_433_classmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+
+    }
+
+}

@@ -1,0 +1,95 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact for the instance overload GetDateTimeFormats that takes one IFormatProvider and returns
+    /// a String array.
+    /// </summary>
+    public class Dbtree__1__434Structmember__underscore1_5: Predicate
+    {
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.DateTime");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("GetDateTimeFormats", 2);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String[]");
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+        /// <summary>
+        /// String[] is the return type and IFormatProvider the single parameter, giving two
+        /// elements to match the arity 2 in f5.
+        /// </summary>
+        internal static readonly Term[] h9 = {
+        s6,
+        s7
+        };
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+
+        public Term arg1, arg2, arg3, arg4, arg5;
+
+
+        public Dbtree__1__434Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont;
+        }
+
+        public Dbtree__1__434Structmember__underscore1_5()
+        {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine)
+        {
+            // Sets the cut barrier before any argument is bound.
+            engine.setB0();
+            Term a, b, c, d, e, g;
+            a = arg1.Dereference();
+            b = arg2.Dereference();
+            c = arg3.Dereference();
+            d = arg4.Dereference();
+            e = arg5.Dereference();
+            // A bound argument must match exactly; an unbound one is bound and the binding is
+            // trailed for undo.
+            if (!(s1.Unify(a,engine.trail)))
+                return engine.fail();
+            if (!(s2.Unify(b,engine.trail)))
+                return engine.fail();
+            if (!(s3.Unify(c,engine.trail)))
+                return engine.fail();
+            if (!(s4.Unify(d,engine.trail)))
+                return engine.fail();
+            // The functor and arity are the same as the Char overload, so only the parameter
+            // element tells the two facts apart.
+            if (!(s8.Unify(e,engine.trail)))
+                return engine.fail();
+            // Deterministic success; control passes to the continuation.
+            return this.cont;
+        }
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+        public override string ToString()
+        {
+            string temp;
+            temp = "dbtree_1_434_structmember__1(";
+            temp += this.arg1;
+            temp += ", ";
+            temp += this.arg2;
+            temp += ", ";
+            temp += this.arg3;
+            temp += ", ";
+            temp += this.arg4;
+            temp += ", ";
+            temp += this.arg5;
+            temp += ")";
+            return temp;
+        }
+    }
+}

@@ -1,0 +1,93 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+    using TALNEDEX.Psharp.Lang;
+
+    /// <summary>
+    /// Holds the static method System.Buffer.ByteLength, with signature ByteLength(System.Int32,
+    /// System.Array).
+    /// </summary>
+    public class Dbtree__1__435Classmember__underscore2_5 : Predicate
+    {
+
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        public Dbtree__1__435Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__435Classmember__underscore2_5()
+        {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine)
+        {
+            // setB0 is called before any unification, ahead of the first bindings of this clause.
+            engine.setB0();
+            Term t_1 = arg1.Dereference();
+            Term t_2 = arg2.Dereference();
+            Term t_3 = arg3.Dereference();
+            Term t_4 = arg4.Dereference();
+            Term t_5 = arg5.Dereference();
+            // Checks run in column order, so a wrong namespace fails before the class name is ever
+            // compared.
+            if (!s1.Unify(t_1, engine.trail)) return engine.fail();
+            if (!s2.Unify(t_2, engine.trail)) return engine.fail();
+            if (!s3.Unify(t_3, engine.trail)) return engine.fail();
+            if (!s4.Unify(t_4, engine.trail)) return engine.fail();
+            if (!s8.Unify(t_5, engine.trail)) return engine.fail();
+            return cont;
+        }
+
+        #region SymbolTerms
+
+        static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Buffer");
+        static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+        static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        /// <summary>
+        /// The first slot of the signature is the return type, so arity 2 here means one return
+        /// type plus one parameter.
+        /// </summary>
+        static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ByteLength", 2);
+        static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+        static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Array");
+        static readonly Term[] h9 = new Term[2] {s6, s7};
+        static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+
+        #endregion
+        public override int arity()
+        {
+            return 5;
+        }
+
+        /// <summary>
+        /// ToString prints the predicate with the current, possibly unbound, argument terms.
+        /// </summary>
+        public override string ToString()
+        {
+            return "dbtree_1_435_classmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+
+    }
+
+}

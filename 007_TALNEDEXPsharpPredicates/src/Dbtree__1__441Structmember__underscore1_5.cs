@@ -1,0 +1,58 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using T = TALNEDEX.Psharp.Lang.Term;
+using P = TALNEDEX.Psharp.Lang.Predicate;
+namespace TALNEDEX.Psharp.Predicates {
+/// <summary>
+/// Fact for op_Equality on System.DateTime, stored as static method op_Equality(System.Boolean,
+/// System.DateTime, System.DateTime).
+/// </summary>
+public class Dbtree__1__441Structmember__underscore1_5 : Predicate {
+    public override void setArgument (Term[] args, Predicate cont) { arg1=args[0]; arg2=args[1]; arg3=args[2]; arg4=args[3]; arg5=args[4]; this.cont=cont; }
+    public override Predicate exec (Prolog engine) {
+        engine.setB0();
+        Term t1=arg1.Dereference ();
+        Term t2=arg2.Dereference ();
+        Term t3=arg3.Dereference ();
+        Term t4=arg4.Dereference ();
+        Term t5=arg5.Dereference ();
+        // Earlier bindings are left in place when a later field fails. Undoing them is left to the
+        // trail.
+        if (!s1.Unify(t1,engine.trail)) return engine.fail ();
+        if (!s2.Unify(t2,engine.trail)) return engine.fail ();
+        if (!s3.Unify(t3,engine.trail)) return engine.fail ();
+        if (!s4.Unify(t4,engine.trail)) return engine.fail ();
+        if (!s7.Unify(t5,engine.trail)) return engine.fail ();
+        return cont;
+    }
+
+    public override int arity () { return 5; }
+    /// <summary>
+    /// The name printed here must agree with the class number, or traces will point to the wrong
+    /// fact.
+    /// </summary>
+    public override string ToString () { return "dbtree_1_441_structmember__1(" +arg1+ ", " +arg2+ ", " +arg3+ ", " +arg4+ ", " +arg5+ ")"; }
+    public Term arg1;
+    public Term arg2;
+    public Term arg3;
+    public Term arg4;
+    public Term arg5;
+
+    public Dbtree__1__441Structmember__underscore1_5 (Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+      arg1=a1; arg2=a2; arg3=a3; arg4=a4; arg5=a5; this.cont=cont; }
+    public Dbtree__1__441Structmember__underscore1_5 () {
+    }
+    internal static readonly SymbolTerm s1=SymbolTerm.MakeSymbol("System");
+    internal static readonly SymbolTerm s2=SymbolTerm.MakeSymbol("System.DateTime");
+    internal static readonly SymbolTerm s3=SymbolTerm.MakeSymbol("static");
+    internal static readonly SymbolTerm s4=SymbolTerm.MakeSymbol("method");
+    /// <summary>
+    /// Arity 3: the result, then two operands.
+    /// </summary>
+    internal static readonly SymbolTerm f5=SymbolTerm.MakeSymbol("op_Equality",3);
+    internal static readonly SymbolTerm s6=SymbolTerm.MakeSymbol("System.Boolean");
+    internal static readonly Term[] h8= {s6,s2,s2};
+    internal static readonly StructureTerm s7=new StructureTerm(f5,h8);
+}
+
+}

@@ -1,0 +1,72 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for static DateTime op_Addition, with DateTime and TimeSpan operands and a DateTime
+	/// result.
+	/// </summary>
+	public class Dbtree__1__444Structmember__underscore1_5:Predicate
+	{
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__444Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1=a1;
+			arg2=a2;
+			arg3=a3;
+			arg4=a4;
+			arg5=a5;
+			this.cont=cont;
+		}
+		public Dbtree__1__444Structmember__underscore1_5(){}
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1=args[0];
+			arg2=args[1];
+			arg3=args[2];
+			arg4=args[3];
+			arg5=args[4];
+			this.cont=cont;
+		}
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			Term a=arg1.Dereference();
+			Term b=arg2.Dereference();
+			Term c=arg3.Dereference();
+			Term d=arg4.Dereference();
+			Term e=arg5.Dereference();
+			// An unbound argument binds to the stored constant through the trail, so backtracking
+			// undoes the binding.
+			if (!s1.Unify(a, engine.trail)) return engine.fail();
+			if (!s2.Unify(b, engine.trail)) return engine.fail();
+			if (!s3.Unify(c, engine.trail)) return engine.fail();
+			if (!s4.Unify(d, engine.trail)) return engine.fail();
+			if (!s7.Unify(e, engine.trail)) return engine.fail();
+			return cont;
+		}
+		public override int arity() { return 5; }
+		public override String ToString()
+		{
+			return "dbtree_1_444_structmember__1("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";
+		}
+		internal readonly static SymbolTerm s1=SymbolTerm.MakeSymbol("System");
+		internal readonly static SymbolTerm s2=SymbolTerm.MakeSymbol("System.DateTime");
+		internal readonly static SymbolTerm s3=SymbolTerm.MakeSymbol("static");
+		internal readonly static SymbolTerm s4=SymbolTerm.MakeSymbol("method");
+		/// <summary>
+		/// Arity 3 matches the three entries of h8: first operand, second operand, result.
+		/// </summary>
+		internal readonly static SymbolTerm f5=SymbolTerm.MakeSymbol("op_Addition", 3);
+		internal readonly static SymbolTerm s6=SymbolTerm.MakeSymbol("System.TimeSpan");
+		/// <summary>
+		/// Operand types come first and the result last, as in the subtraction fact.
+		/// </summary>
+		internal readonly static Term[] h8=new Term[]{s2, s2, s6};
+		internal readonly static StructureTerm s7=new StructureTerm(f5, h8);
+	}
+}

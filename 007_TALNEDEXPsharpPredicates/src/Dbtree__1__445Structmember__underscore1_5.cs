@@ -1,0 +1,71 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for instance method DateTime.ToUniversalTime, which takes no arguments and returns
+	/// DateTime.
+	/// </summary>
+	public class Dbtree__1__445Structmember__underscore1_5:Predicate
+	{
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__445Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1=a1;
+			arg2=a2;
+			arg3=a3;
+			arg4=a4;
+			arg5=a5;
+			this.cont=cont;
+		}
+		public Dbtree__1__445Structmember__underscore1_5(){}
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1=args[0];
+			arg2=args[1];
+			arg3=args[2];
+			arg4=args[3];
+			arg5=args[4];
+			this.cont=cont;
+		}
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			Term a=arg1.Dereference();
+			Term b=arg2.Dereference();
+			Term c=arg3.Dereference();
+			Term d=arg4.Dereference();
+			Term e=arg5.Dereference();
+			// A caller may leave any argument unbound to list members, or bind it to filter them.
+			if (!s1.Unify(a, engine.trail)) return engine.fail();
+			if (!s2.Unify(b, engine.trail)) return engine.fail();
+			if (!s3.Unify(c, engine.trail)) return engine.fail();
+			if (!s4.Unify(d, engine.trail)) return engine.fail();
+			if (!s6.Unify(e, engine.trail)) return engine.fail();
+			return cont;
+		}
+		public override int arity() { return 5; }
+		public override String ToString()
+		{
+			return "dbtree_1_445_structmember__1("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";
+		}
+		internal readonly static SymbolTerm s1=SymbolTerm.MakeSymbol("System");
+		internal readonly static SymbolTerm s2=SymbolTerm.MakeSymbol("System.DateTime");
+		/// <summary>
+		/// Instance rather than static, so the receiver is the DateTime and is not listed in the
+		/// signature.
+		/// </summary>
+		internal readonly static SymbolTerm s3=SymbolTerm.MakeSymbol("instance");
+		internal readonly static SymbolTerm s4=SymbolTerm.MakeSymbol("method");
+		/// <summary>
+		/// Arity 1 holds only the return type, since the method has no parameters.
+		/// </summary>
+		internal readonly static SymbolTerm f5=SymbolTerm.MakeSymbol("ToUniversalTime", 1);
+		internal readonly static Term[] h7=new Term[]{s2};
+		internal readonly static StructureTerm s6=new StructureTerm(f5, h7);
+	}
+}

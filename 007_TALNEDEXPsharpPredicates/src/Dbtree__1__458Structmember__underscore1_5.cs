@@ -1,0 +1,93 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for the static DateTime.ParseExact with a string, a format string and a format
+	/// provider. It succeeds once when all five arguments unify with the stored constants, and
+	/// fails otherwise.
+	/// </summary>
+	public class Dbtree__1__458Structmember__underscore1_5 : Predicate
+	{
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+
+		public Dbtree__1__458Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__458Structmember__underscore1_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			// Arguments may be variables bound to other terms, so each one is dereferenced before
+			// it is compared.
+			Term h1 = arg1.Dereference();
+			Term h2 = arg2.Dereference();
+			Term h3 = arg3.Dereference();
+			Term h4 = arg4.Dereference();
+			Term h5 = arg5.Dereference();
+			// Checks stop at the first mismatch. Any bindings made by earlier unifications are on
+			// the trail, so backtracking undoes them.
+			if (!s1.Unify(h1, engine.trail))
+				return engine.fail();
+			else if (!s2.Unify(h2, engine.trail))
+				return engine.fail();
+			else if (!s3.Unify(h3, engine.trail))
+				return engine.fail();
+			else if (!s4.Unify(h4, engine.trail))
+				return engine.fail();
+			else if (!s8.Unify(h5, engine.trail))
+				return engine.fail();
+			else
+				return cont;
+		}
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.DateTime");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ParseExact", 4);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+		/// <summary>
+		/// The first entry is the return type and the rest are parameter types. The count, 4, must
+		/// match the arity given to f5.
+		/// </summary>
+		internal static readonly Term[] h9 = {s2, s6, s6, s7};
+		internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override string ToString()
+		{
+			return "dbtree_1_458_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+}

@@ -1,0 +1,98 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// One fact of the member table: the static IndexOf overload whose signature term holds three
+	/// types. It differs from the four-type entry only in the arity.
+	/// </summary>
+	public class Dbtree__1__461Classmember__underscore1_5 : Predicate
+	{
+		public Term arg1, arg2, arg3, arg4, arg5;
+		public Dbtree__1__461Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__461Classmember__underscore1_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			Term term1 = arg1.Dereference();
+			Term term2 = arg2.Dereference();
+			Term term3 = arg3.Dereference();
+			Term term4 = arg4.Dereference();
+			Term term5 = arg5.Dereference();
+			// A mismatch in any field fails at once, and the engine moves on to the next clause. A
+			// full match returns cont, so the caller's goal continues.
+			if (!s1.Unify(term1, engine.trail))
+				return engine.fail();
+			else if (!s2.Unify(term2, engine.trail))
+				return engine.fail();
+			else if (!s3.Unify(term3, engine.trail))
+				return engine.fail();
+			else if (!s4.Unify(term4, engine.trail))
+				return engine.fail();
+			else if (!s8.Unify(term5, engine.trail))
+				return engine.fail();
+			else
+				return cont;
+		}
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override string ToString()
+		{
+			// The ToString arrays have eleven slots: the name, five arguments, four separators and
+			// the closing parenthesis.
+			object[] objs = new object[11];
+			objs[0] = "dbtree_1_461_classmember__1(";
+			objs[1] = arg1;
+			objs[2] = ", ";
+			objs[3] = arg2;
+			objs[4] = ", ";
+			objs[5] = arg3;
+			objs[6] = ", ";
+			objs[7] = arg4;
+			objs[8] = ", ";
+			objs[9] = arg5;
+			objs[10] = ")";
+			return string.Concat(objs);
+		}
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Array");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("IndexOf", 3);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Object");
+		/// <summary>
+		/// The result type comes first, so the term is IndexOf(Int32, Array, Object). Its length of
+		/// 3 must agree with the arity given to MakeSymbol.
+		/// </summary>
+		internal static readonly Term[] h9 = new Term[] { s6, s2, s7 };
+		internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+	}
+}

@@ -1,0 +1,91 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for the instance getter of the Year property on DateTime. The third argument is
+	/// "instance", so a query for static members skips it.
+	/// </summary>
+	public class Dbtree__1__463Structmember__underscore1_5 : Predicate
+	{
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+
+		public Dbtree__1__463Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__463Structmember__underscore1_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			// Dereferencing here lets the argument terms be variables bound elsewhere in the
+			// caller's clause.
+			Term h1 = arg1.Dereference();
+			Term h2 = arg2.Dereference();
+			Term h3 = arg3.Dereference();
+			Term h4 = arg4.Dereference();
+			Term h5 = arg5.Dereference();
+			// Failing early on the namespace or type avoids building the comparison for the fifth
+			// argument when it is not needed.
+			if (!s1.Unify(h1, engine.trail))
+				return engine.fail();
+			else if (!s2.Unify(h2, engine.trail))
+				return engine.fail();
+			else if (!s3.Unify(h3, engine.trail))
+				return engine.fail();
+			else if (!s4.Unify(h4, engine.trail))
+				return engine.fail();
+			else if (!s7.Unify(h5, engine.trail))
+				return engine.fail();
+			else
+				return cont;
+		}
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.DateTime");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("get_Year", 1);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+		/// <summary>
+		/// A property getter has no parameters, so the only entry is the Int32 return type. That
+		/// gives arity 1.
+		/// </summary>
+		internal static readonly Term[] h8 = {s6};
+		internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override string ToString()
+		{
+			return "dbtree_1_463_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+}

@@ -1,0 +1,88 @@
+using System; 
+using TALNEDEX.Psharp.Lang; 
+
+namespace TALNEDEX.Psharp.Predicates
+{ 
+	/// <summary>
+	/// Fact recording that System.ArgumentException has an InnerException property of type
+	/// System.Exception.
+	/// </summary>
+	public class Dbtree__1__46Classmember__underscore1_5: Predicate
+	{ 
+		public Term arg1; 
+		public Term arg2; 
+		public Term arg3; 
+		public Term arg4; 
+		public Term arg5; 
+		
+		/// <summary>
+		/// Stores the goal arguments and the continuation.
+		/// </summary>
+		public Dbtree__1__46Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) 
+		{ 
+			arg1 = a1; 
+			arg2 = a2; 
+			arg3 = a3; 
+			arg4 = a4; 
+			arg5 = a5; 
+			this.cont = cont; 
+		} 
+		
+		public Dbtree__1__46Classmember__underscore1_5() {} 
+		
+		/// <summary>
+		/// Copies five terms from args in goal order.
+		/// </summary>
+		public override void setArgument(Term[] args, Predicate cont) 
+		{ 
+			arg1 = args[0]; 
+			arg2 = args[1]; 
+			arg3 = args[2]; 
+			arg4 = args[3]; 
+			arg5 = args[4]; 
+			this.cont = cont; 
+		} 
+		
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System"); // System 
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.ArgumentException"); // System.ArgumentException 
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property"); // property 
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field"); // field 
+		/// <summary>
+		/// Property name as a one-argument functor whose argument is the property type.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("InnerException",1); // 'InnerException'('System.Exception') 
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Exception"); // System.Exception 
+		internal static readonly Term[] h8 = {s6}; 
+		/// <summary>
+		/// A goal 'InnerException'(T) binds T to 'System.Exception'.
+		/// </summary>
+		internal static readonly StructureTerm s7 = new StructureTerm(f5, h8); // 'InnerException'('System.Exception') 
+		
+		public override Predicate exec(Prolog engine) 
+		{ 
+			// Saves the choice point before unification.
+			engine.setB0(); 
+			Term h0 = arg1.Dereference(); // 'System' 
+			Term h1 = arg2.Dereference(); // 'System.ArgumentException' 
+			Term h2 = arg3.Dereference(); // 'property' 
+			Term h3 = arg4.Dereference(); // 'field' 
+			Term h4 = arg5.Dereference(); // 'InnerException'('System.Exception') 
+			// Arguments are unified one by one, and the first mismatch fails the goal.
+			if (!s1.Unify(h0,engine.trail)) return engine.fail(); 
+			if (!s2.Unify(h1,engine.trail)) return engine.fail(); 
+			if (!s3.Unify(h2,engine.trail)) return engine.fail(); 
+			if (!s4.Unify(h3,engine.trail)) return engine.fail(); 
+			if (!s7.Unify(h4,engine.trail)) return engine.fail(); 
+			// Success returns the continuation.
+			return cont;
+		} 
+		
+		public override int arity() { return 5; } 
+		
+		public override string ToString() 
+		{ 
+			return "dbtree_1_46_classmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; 
+		} 
+		
+	} 
+} 

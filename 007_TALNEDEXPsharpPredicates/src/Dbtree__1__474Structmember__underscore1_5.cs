@@ -1,0 +1,72 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <summary>
+  /// Fact dbtree_1_474_structmember__1/5: System.DateTime has an instance method get_DayOfYear
+  /// returning System.Int32. It holds exactly one clause, so it never leaves a choice point.
+  /// </summary>
+  public class Dbtree__1__474Structmember__underscore1_5: Predicate
+  {
+    public Term arg1;
+    public Term arg2;
+    public Term arg3;
+    public Term arg4;
+    public Term arg5;
+    
+    public Dbtree__1__474Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+    { arg1 = a1;
+      arg2 = a2;
+      arg3 = a3;
+      arg4 = a4;
+      arg5 = a5;
+      this.cont = cont;
+    }
+    
+    public Dbtree__1__474Structmember__underscore1_5()
+    {
+    }
+    
+    public override void setArgument(Term[] args, Predicate cont)
+    { arg1 = args[0];
+      arg2 = args[1];
+      arg3 = args[2];
+      arg4 = args[3];
+      arg5 = args[4];
+      this.cont = cont;
+    }
+    
+    public override Predicate exec(Prolog engine)
+    { engine.setB0();
+      Term  t0 = arg1.Dereference(), t1 = arg2.Dereference(), t2 = arg3.Dereference(), t3 = arg4.Dereference(), t4 = arg5.Dereference();
+      // Arguments unify in order: namespace, type, static-or-instance, kind, then the signature
+      // term. The first mismatch fails at once, and bindings already made are undone through the
+      // trail.
+      if (!s1.Unify(t0, engine.trail)) return engine.fail();
+      if (!s2.Unify(t1, engine.trail)) return engine.fail();
+      if (!s3.Unify(t2, engine.trail)) return engine.fail();
+      if (!s4.Unify(t3, engine.trail)) return engine.fail();
+      if (!s7.Unify(t4, engine.trail)) return engine.fail();
+      return cont;
+    }
+
+    public override int arity() { return 5;}
+
+    public override System.String ToString()
+    { return "dbtree_1_474_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+    }
+
+    internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+    internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.DateTime");
+    internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+    internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+    /// <summary>
+    /// Arity 1 because the signature term holds only the return type. An instance getter takes no
+    /// parameters.
+    /// </summary>
+    internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("get_DayOfYear", 1);
+    internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+    internal static readonly Term[] h8 = {s6};
+internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+  }
+}

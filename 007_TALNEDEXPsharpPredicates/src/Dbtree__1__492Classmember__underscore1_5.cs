@@ -1,0 +1,108 @@
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for System.Array instance method get_IsSynchronized returning System.Boolean; leaves no
+	/// alternative answers.
+	/// </summary>
+	public class Dbtree__1__492Classmember__underscore1_5 : Predicate
+	{
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Array");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		/// <summary>
+		/// Arity 1 pairs with the single return-type entry in h8.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("get_IsSynchronized", 1);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
+		internal static readonly Term[] h8 = {s6};
+		internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		/// <summary>
+		/// cont runs after a full five-argument match.
+		/// </summary>
+		public Dbtree__1__492Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__492Classmember__underscore1_5()
+		{
+		}
+
+		/// <summary>
+		/// args must contain at least five terms.
+		/// </summary>
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Sets the choice-point level before any binding occurs.
+			engine.setB0();
+			// Dereferenced terms let unbound query variables be bound to the stored values.
+			Term t1 = arg1.Dereference();
+			Term t2 = arg2.Dereference();
+			Term t3 = arg3.Dereference();
+			Term t4 = arg4.Dereference();
+			Term t5 = arg5.Dereference();
+			// A mismatch returns engine.fail(); partial bindings are trailed so they can be
+			// reverted.
+			if (!((Term)s1).Unify(t1, engine.trail))
+			{
+				return engine.fail();
+			}
+
+			if (!((Term)s2).Unify(t2, engine.trail))
+			{
+				return engine.fail();
+			}
+
+			if (!((Term)s3).Unify(t3, engine.trail))
+			{
+				return engine.fail();
+			}
+
+			if (!((Term)s4).Unify(t4, engine.trail))
+			{
+				return engine.fail();
+			}
+
+			if (!((Term)s7).Unify(t5, engine.trail))
+			{
+				return engine.fail();
+			}
+
+			// Success resumes the continuation.
+			return cont;
+		}
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override string ToString()
+		{
+			return "dbtree_1_492_classmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+
+}

@@ -1,0 +1,107 @@
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for the System.Object constructor; kind is "constructor", not "instance", and the
+	/// signature functor is also named constructor.
+	/// </summary>
+	public class Dbtree__1__494Classmember__underscore1_5 : Predicate
+	{
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Object");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		/// <summary>
+		/// Arity 1 matches h8, whose sole entry is the lowercase symbol void, not System.Void, so
+		/// queries must use that exact symbol.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor", 1);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
+		internal static readonly Term[] h8 = {s6};
+		internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		/// <summary>
+		/// cont runs only when all five arguments match.
+		/// </summary>
+		public Dbtree__1__494Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__494Classmember__underscore1_5()
+		{
+		}
+
+		/// <summary>
+		/// args needs at least five elements.
+		/// </summary>
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Sets the choice-point level before unification.
+			engine.setB0();
+			Term t1 = arg1.Dereference();
+			Term t2 = arg2.Dereference();
+			Term t3 = arg3.Dereference();
+			Term t4 = arg4.Dereference();
+			Term t5 = arg5.Dereference();
+			// A mismatch fails; trailed bindings from earlier checks can be undone.
+			if (!((Term)s1).Unify(t1, engine.trail))
+			{
+				return engine.fail();
+			}
+
+			if (!((Term)s2).Unify(t2, engine.trail))
+			{
+				return engine.fail();
+			}
+
+			if (!((Term)s3).Unify(t3, engine.trail))
+			{
+				return engine.fail();
+			}
+
+			if (!((Term)s4).Unify(t4, engine.trail))
+			{
+				return engine.fail();
+			}
+
+			if (!((Term)s7).Unify(t5, engine.trail))
+			{
+				return engine.fail();
+			}
+
+			// Success continues with cont.
+			return cont;
+		}
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override string ToString()
+		{
+			return "dbtree_1_494_classmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+
+}

@@ -1,0 +1,78 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates {
+ /// <summary>
+ /// Fact for the static method ReferenceEquals on System.Object, with arguments: namespace, owning
+ /// type, static-or-instance kind, member kind, signature.
+ /// </summary>
+ public class Dbtree__1__496Classmember__underscore1_5 : Predicate
+{
+ public Term arg1;
+ public Term arg2;
+ public Term arg3;
+ public Term arg4;
+ public Term arg5;
+ public Dbtree__1__496Classmember__underscore1_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont) {
+  arg1=a1;
+  arg2=a2;
+  arg3=a3;
+  arg4=a4;
+  arg5=a5;
+  this.cont = cont;
+ }
+ public Dbtree__1__496Classmember__underscore1_5() {
+ }
+ public override  void setArgument(Term[] args,Predicate cont) {
+  arg1=args[0];
+  arg2=args[1];
+  arg3=args[2];
+  arg4=args[3];
+  arg5=args[4];
+  this.cont = cont;
+ }
+ /// <summary>
+ /// Succeeds only if all five arguments unify with the stored constants. Unbound arguments get
+ /// bound, and the trail lets backtracking undo those bindings.
+ /// </summary>
+ public override Predicate exec(Prolog engine) {
+  engine.setB0();
+  Term h1,h2,h3,h4,h5;
+  h1=arg1.Dereference();
+  h2=arg2.Dereference();
+  h3=arg3.Dereference();
+  h4=arg4.Dereference();
+  h5=arg5.Dereference();
+  // Checks run in argument order and stop at the first mismatch, so later arguments stay unbound
+  // on failure.
+  if (!s1.Unify(h1,engine.trail))
+   return engine.fail();
+  if (!s2.Unify(h2,engine.trail))
+   return engine.fail();
+  if (!s3.Unify(h3,engine.trail))
+   return engine.fail();
+  if (!s4.Unify(h4,engine.trail))
+   return engine.fail();
+  if (!s7.Unify(h5,engine.trail))
+   return engine.fail();
+  return cont;
+ }
+ public override int arity() {
+  return 5;
+ }
+ public override string ToString() {
+  return  "dbtree_1_496_classmember__1(" +arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";
+ }
+static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Object");
+static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+/// <summary>
+/// Arity 3 holds the return type followed by the two parameter types, e.g.
+/// ReferenceEquals(System.Boolean, System.Object, System.Object).
+/// </summary>
+static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ReferenceEquals",3);
+static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
+static readonly Term[] h8 = { s6,s2,s2};
+static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+}
+}

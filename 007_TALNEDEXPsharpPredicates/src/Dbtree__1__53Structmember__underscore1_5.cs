@@ -1,0 +1,66 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates {
+/// <summary>
+/// Fact dbtree_1_53_structmember__1/5: the parameterless instance ToString on System.SByte, encoded
+/// as ToString(System.String).
+/// </summary>
+public class Dbtree__1__53Structmember__underscore1_5 : Predicate {
+internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.SByte");
+internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+/// <summary>
+/// Arity 1 separates this fact from ToString/2 in dbtree_1_52. A query with a ToString term of
+/// unspecified arity must be an unbound variable to match both.
+/// </summary>
+internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("ToString",1);
+internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+/// <summary>
+/// Holds only the leading System.String term, so this overload has no parameter entries.
+/// </summary>
+internal static readonly Term[] h8 = new Term[] {s6};
+internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+public Term arg1;
+public Term arg2;
+public Term arg3;
+public Term arg4;
+public Term arg5;
+public Dbtree__1__53Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+  arg1 = a1;
+  arg2 = a2;
+  arg3 = a3;
+  arg4 = a4;
+  arg5 = a5;
+  this.cont = cont;
+}
+public Dbtree__1__53Structmember__underscore1_5() {
+}
+public override void setArgument(Term[] args, Predicate cont) {
+  arg1 = args[0];
+  arg2 = args[1];
+  arg3 = args[2];
+  arg4 = args[3];
+  arg5 = args[4];
+this.cont = cont;
+}
+public override Predicate exec(Prolog engine) {
+engine.setB0();
+Term t1 = arg1.Dereference();
+Term t2 = arg2.Dereference();
+Term t3 = arg3.Dereference();
+Term t4 = arg4.Dereference();
+Term t5 = arg5.Dereference();
+// Unifies all arguments in order. Any mismatch returns engine.fail(), and full success continues
+// with cont.
+if(!s1.Unify(t1, engine.trail)) return engine.fail();
+else if(!s2.Unify(t2, engine.trail)) return engine.fail();
+else if(!s3.Unify(t3, engine.trail)) return engine.fail();
+else if(!s4.Unify(t4, engine.trail)) return engine.fail();
+else if(!s7.Unify(t5, engine.trail)) return engine.fail();
+else return cont;
+}
+public override int arity() { return 5; }
+public override System.String ToString() { return "dbtree_1_53_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";}
+}
+}

@@ -1,0 +1,72 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using SymbolTable = TALNEDEX.Psharp.Lang.SymbolTable;
+
+namespace TALNEDEX.Psharp.Predicates {
+	/// <summary>
+	/// Fact for get_Evidence, the getter method behind the Evidence property, recorded as an
+	/// instance method.
+	/// </summary>
+	public class Dbtree__1__55Interfacemember__underscore1_5:Predicate {
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System._AppDomain");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		/// <summary>
+		/// get_Evidence(System.Security.Policy.Evidence) holds only the return type. The property
+		/// itself is recorded separately with kind "field".
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("get_Evidence",1);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Security.Policy.Evidence");
+		internal static readonly Term[] h8 = {s6};
+		internal static readonly StructureTerm s7 = new StructureTerm(f5,h8);
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__55Interfacemember__underscore1_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont) {
+			this.arg1 = a1;
+			this.arg2 = a2;
+			this.arg3 = a3;
+			this.arg4 = a4;
+			this.arg5 = a5;
+			this.cont = cont;
+		}
+		public Dbtree__1__55Interfacemember__underscore1_5() {}
+		public override void setArgument(Term[] args,Predicate cont) {
+			this.arg1 = args[0];
+			this.arg2 = args[1];
+			this.arg3 = args[2];
+			this.arg4 = args[3];
+			this.arg5 = args[4];
+			this.cont = cont;
+		}
+		public override Predicate exec(Prolog engine) {
+			// Records the choice point at entry, before any unification binds the caller's
+			// variables.
+			engine.setB0();
+			Term a = this.arg1.Dereference();
+			Term b = this.arg2.Dereference();
+			Term c = this.arg3.Dereference();
+			Term d = this.arg4.Dereference();
+			Term e = this.arg5.Dereference();
+			// The first failed unification fails the call, and the trail holds earlier bindings
+			// for undo on backtracking.
+			if (!s1.Unify(a,engine.trail))return engine.fail();
+			if (!s2.Unify(b,engine.trail))return engine.fail();
+			if (!s3.Unify(c,engine.trail))return engine.fail();
+			if (!s4.Unify(d,engine.trail))return engine.fail();
+			if (!s7.Unify(e,engine.trail))return engine.fail();
+			// With all arguments matched, control passes to the continuation, and the fact yields
+			// one solution.
+			return this.cont;
+		}
+		public override int arity() {
+			return 5;
+		}
+		public override string ToString() {
+			return "dbtree_1_55_interfacemember__1(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+		}
+	}
+}

@@ -1,0 +1,60 @@
+using TALNEDEX.Psharp.Lang;
+ 
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <summary>
+  /// Fact clause dbtree_1_5_structmember__2 for System.UriHostNameType: a static enum member IPv6
+  /// whose argument is the enum type itself.
+  /// </summary>
+  public class Dbtree__1__5Structmember__underscore2_5 : Predicate
+  {
+
+    internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+    internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.UriHostNameType");
+    internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+    internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("enum");
+    internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("IPv6",1);
+    internal static readonly Term[] h7 = {s2};
+    /// <summary>
+    /// The argument reuses s2, so the fifth term is IPv6(System.UriHostNameType); an unbound fifth
+    /// argument gets this whole structure.
+    /// </summary>
+    internal static readonly StructureTerm s6 = new StructureTerm(f5,h7);
+ 
+    public Term arg1, arg2, arg3, arg4, arg5;
+
+    public Dbtree__1__5Structmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) { 
+      this.arg1 = a1; this.arg2 = a2; this.arg3 = a3; this.arg4 = a4; this.arg5 = a5; this.cont = cont;
+    }
+
+    public Dbtree__1__5Structmember__underscore2_5() { }
+
+    public override void setArgument(Term[] args, Predicate cont) {
+      this.arg1 = args[0]; this.arg2 = args[1]; this.arg3 = args[2]; this.arg4 = args[3]; this.arg5 = args[4]; this.cont = cont;
+    }
+
+    public override Predicate exec(Prolog engine) {
+      // setB0 records the choice point first, and dereferencing lets already bound variables match
+      // by value.
+      engine.setB0();Term t1 = arg1.Dereference();
+      Term t2 = arg2.Dereference();
+      Term t3 = arg3.Dereference();
+      Term t4 = arg4.Dereference();
+      Term t5 = arg5.Dereference();
+      if (!s1.Unify(t1,engine.trail)) return engine.fail();
+      if (!s2.Unify(t2,engine.trail)) return engine.fail();
+      if (!s3.Unify(t3,engine.trail)) return engine.fail();
+      if (!s4.Unify(t4,engine.trail)) return engine.fail();
+      // Checks run namespace, type, storage, kind, member; the first mismatch fails and the trail
+      // rolls back earlier bindings.
+      if (!s6.Unify(t5,engine.trail)) return engine.fail();
+      return cont;
+
+    }
+    public override int arity() { return 5; }
+
+    public override string ToString() {
+      return "dbtree_1_5_structmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+    }
+  }
+}

@@ -1,0 +1,52 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact for the static Parse overload of System.UInt16 that takes a string and a NumberStyles
+    /// value. It differs from the IFormatProvider fact only in the second parameter type.
+    /// </summary>
+    public class Dbtree__1__61Structmember__underscore2_5 : Predicate {
+        public Term arg1, arg2, arg3, arg4, arg5;
+        public Dbtree__1__61Structmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont;
+        }
+        public Dbtree__1__61Structmember__underscore2_5() {}
+        public override void setArgument(Term[] args, Predicate cont) {
+            arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont;
+        }
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.UInt16");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        /// <summary>
+        /// Arity 3 covers the return type plus two parameters, so the term is Parse(System.UInt16,
+        /// System.String, System.Globalization.NumberStyles).
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Parse", 3);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Globalization.NumberStyles");
+        internal static readonly Term[] h9 = new Term[]{s2,s6,s7};
+        /// <summary>
+        /// A ground term shared by all calls. A caller passing Parse(R, S, T) gets R, S and T bound
+        /// to these three type names.
+        /// </summary>
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+        public override Predicate exec(Prolog engine) {
+            // Marks the choice point so that the fail paths below restore only bindings made by
+            // this call.
+            engine.setB0();
+            Term a1_1 = arg1.Dereference(), a2_1 = arg2.Dereference(), a3_1 = arg3.Dereference(), a4_1 = arg4.Dereference(), a5_1 = arg5.Dereference();
+            // Namespace, type, static kind, member kind and signature must all unify. Any mismatch
+            // ends the call with no further solutions.
+            if (!s1.Unify(a1_1,engine.trail)) return engine.fail();
+            if (!s2.Unify(a2_1,engine.trail)) return engine.fail();
+            if (!s3.Unify(a3_1,engine.trail)) return engine.fail();
+            if (!s4.Unify(a4_1,engine.trail)) return engine.fail();
+            if (!s8.Unify(a5_1,engine.trail)) return engine.fail();
+            return cont;
+        }
+        public override int arity() { return 5; }
+        public override string ToString() { return "dbtree_1_61_structmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }
+    }
+}

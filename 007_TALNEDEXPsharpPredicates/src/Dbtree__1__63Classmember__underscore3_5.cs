@@ -1,0 +1,70 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+    /// <summary>
+    /// Fact stating that System.Type has the instance method get_TypeInitializer, the getter behind
+    /// the TypeInitializer property, returning System.Reflection.ConstructorInfo.
+    /// </summary>
+    public class Dbtree__1__63Classmember__underscore3_5 : Predicate {
+        public Term arg1, arg2, arg3, arg4, arg5;
+
+        public Dbtree__1__63Classmember__underscore3_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            this.arg1 = a1; this.arg2 = a2; this.arg3 = a3; this.arg4 = a4; this.arg5 = a5; this.cont = cont;
+        }
+
+        public Dbtree__1__63Classmember__underscore3_5() { }
+
+        public override void setArgument(Term[] args, Predicate cont) {
+            this.arg1 = args[0]; this.arg2 = args[1]; this.arg3 = args[2]; this.arg4 = args[3]; this.arg5 = args[4]; this.cont = cont;
+        }
+
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
+
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+
+        /// <summary>
+        /// Arity 1 holds only the return type, since the getter takes no parameters.
+        /// </summary>
+        internal static readonly SymbolTerm f5 =
+                  SymbolTerm.MakeSymbol("get_TypeInitializer", 1);
+
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Reflection.ConstructorInfo");
+
+        /// <summary>
+        /// A single-element array, because the method has no parameters and only the return type is
+        /// listed.
+        /// </summary>
+        internal static readonly Term[] h8 = new Term[] { s6 };
+
+        internal static readonly StructureTerm s7 =
+                  new StructureTerm(f5, h8);
+
+        public override Predicate exec(Prolog engine) {
+            engine.setB0();
+            Term t0 = arg1.Dereference();
+            Term t1 = arg2.Dereference();
+            Term t2 = arg3.Dereference();
+            Term t3 = arg4.Dereference();
+            Term t4 = arg5.Dereference();
+            // A mismatch on any of the five arguments fails at once, without checking the
+            // remaining arguments.
+            if (!s1.Unify(t0, engine.trail)) return engine.fail();
+            if (!s2.Unify(t1, engine.trail)) return engine.fail();
+            if (!s3.Unify(t2, engine.trail)) return engine.fail();
+            if (!s4.Unify(t3, engine.trail)) return engine.fail();
+            if (!s7.Unify(t4, engine.trail)) return engine.fail();
+            return cont;
+        }
+
+        public override int arity() =>
+                  5;
+
+        public override string ToString() {
+            return "dbtree_1_63_classmember__3(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact for the parameterless instance GetHashCode of System.UInt16, which returns a 32-bit
+    /// integer.
+    /// </summary>
+    public class Dbtree__1__66Structmember__underscore2_5 : Predicate {
+        public Term arg1, arg2, arg3, arg4, arg5;
+        public Dbtree__1__66Structmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont;
+        }
+        public Dbtree__1__66Structmember__underscore2_5() {}
+        public override void setArgument(Term[] args, Predicate cont) {
+            arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont;
+        }
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.UInt16");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        /// <summary>
+        /// Arity 1 holds only the return type, giving GetHashCode(System.Int32).
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("GetHashCode", 1);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int32");
+        internal static readonly Term[] h8 = new Term[]{s6};
+        /// <summary>
+        /// Built once. Concurrent or repeated calls all unify against this same term without
+        /// changing it.
+        /// </summary>
+        internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+        public override Predicate exec(Prolog engine) {
+            // Sets the backtrack point so that failure restores every binding made in this exec.
+            engine.setB0();
+            Term a1_1 = arg1.Dereference(), a2_1 = arg2.Dereference(), a3_1 = arg3.Dereference(), a4_1 = arg4.Dereference(), a5_1 = arg5.Dereference();
+            // Checks run in argument order and stop at the first mismatch. On success control
+            // passes to cont with no choice point left.
+            if (!s1.Unify(a1_1,engine.trail)) return engine.fail();
+            if (!s2.Unify(a2_1,engine.trail)) return engine.fail();
+            if (!s3.Unify(a3_1,engine.trail)) return engine.fail();
+            if (!s4.Unify(a4_1,engine.trail)) return engine.fail();
+            if (!s7.Unify(a5_1,engine.trail)) return engine.fail();
+            return cont;
+        }
+        public override int arity() { return 5; }
+        public override string ToString() { return "dbtree_1_66_structmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }
+    }
+}

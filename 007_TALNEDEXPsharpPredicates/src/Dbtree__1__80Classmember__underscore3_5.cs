@@ -1,0 +1,95 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fact for the static method GetTypeFromProgID taking a string and a bool; the functor arity
+	/// counts the return type as well as the parameters.
+	/// </summary>
+	public class Dbtree__1__80Classmember__underscore3_5 : Predicate
+	{
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("GetTypeFromProgID", 3);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+		internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Boolean");
+		/// <summary>
+		/// The first element is the return type, System.Type, followed by the parameter types in
+		/// declaration order.
+		/// </summary>
+		internal static readonly Term[] h9 = {s2, s6, s7};
+		internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+
+		public Dbtree__1__80Classmember__underscore3_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__80Classmember__underscore3_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Records the choice point before any unification so a failure can undo the bindings
+			// made so far.
+			engine.setB0();
+
+			Term t1 = this.arg1.Dereference();
+			Term t2 = this.arg2.Dereference();
+			Term t3 = this.arg3.Dereference();
+			Term t4 = this.arg4.Dereference();
+			Term t5 = this.arg5.Dereference();
+
+			// Arguments are matched in order, and the first mismatch fails the clause, undoing any
+			// earlier bindings through the trail.
+			if (!s1.Unify(t1, engine.trail))
+				return engine.fail();
+			if (!s2.Unify(t2, engine.trail))
+				return engine.fail();
+			if (!s3.Unify(t3, engine.trail))
+				return engine.fail();
+			if (!s4.Unify(t4, engine.trail))
+				return engine.fail();
+			if (!s8.Unify(t5, engine.trail))
+				return engine.fail();
+
+			// Success means every argument unified, and any unbound caller variables now hold
+			// these constants.
+			return this.cont;
+		}
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override string ToString()
+		{
+			return "dbtree_1_80_classmember__3" + "(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+		}
+	}
+}

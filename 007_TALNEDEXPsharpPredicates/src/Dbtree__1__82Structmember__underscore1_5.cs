@@ -1,0 +1,89 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+
+/// <summary>
+/// Fact for the static != operator on IntPtr. The descriptor lists the return type first, then both
+/// operand types: op_Inequality(Boolean, IntPtr, IntPtr).
+/// </summary>
+public class Dbtree__1__82Structmember__underscore1_5 : Predicate
+{
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.IntPtr");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("op_Inequality", 3);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
+  /// <summary>
+  /// s2 is reused for both operands, so the descriptor has arity 3: one return type plus two
+  /// parameters.
+  /// </summary>
+  internal static readonly Term[] h8 = new Term[] { s6, s2, s2 };
+  internal static readonly StructureTerm s7 = 
+  new StructureTerm(f5, h8);
+
+  public Term arg1;
+  public Term arg2;
+  public Term arg3;
+  public Term arg4;
+  public Term arg5;
+
+  public Dbtree__1__82Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+  {
+    arg1 = a1;
+    arg2 = a2;
+    arg3 = a3;
+    arg4 = a4;
+    arg5 = a5;
+    this.cont = cont;
+  }
+
+  public Dbtree__1__82Structmember__underscore1_5()
+  {
+  }
+
+  public override void setArgument(Term[] args, Predicate cont)
+  {
+    arg1 = args[0];
+    arg2 = args[1];
+    arg3 = args[2];
+    arg4 = args[3];
+    arg5 = args[4];
+    this.cont = cont;
+  }
+
+  public override Predicate exec(Prolog engine)
+  {
+    // B0 is recorded before unifying so that failure backtracks to the entry choice point.
+    engine.setB0();
+    Term a = arg1.Dereference();
+    Term b = arg2.Dereference();
+    Term c = arg3.Dereference();
+    Term d = arg4.Dereference();
+    Term e = arg5.Dereference();
+
+    // The fifth argument is checked last. A mismatch on any earlier argument avoids unifying the
+    // three-element descriptor.
+    if (!s1.Unify(a, engine.trail)) return engine.fail();
+    if (!s2.Unify(b, engine.trail)) return engine.fail();
+    if (!s3.Unify(c, engine.trail)) return engine.fail();
+    if (!s4.Unify(d, engine.trail)) return engine.fail();
+    if (!s7.Unify(e, engine.trail)) return engine.fail();
+    // The call returns the continuation without pushing an alternative.
+    return cont;
+  }
+
+  public override int arity()
+  {
+    return 5;
+  }
+
+  public override string ToString()
+  {
+    return @"dbtree_1_82_structmember__1(" + arg1 + @", " + arg2 + @", " + arg3 + @", " + arg4 + @", " + arg5 + ")";
+  }
+
+}
+
+}

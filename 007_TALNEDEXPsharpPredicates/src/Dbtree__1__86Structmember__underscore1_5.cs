@@ -1,0 +1,56 @@
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+	public class Dbtree__1__86Structmember__underscore1_5 : Predicate
+	{
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System"),
+		s2 = SymbolTerm.MakeSymbol("System.IntPtr"),
+		s3 = SymbolTerm.MakeSymbol("static"),
+		s4 = SymbolTerm.MakeSymbol("method"),
+		f5 = SymbolTerm.MakeSymbol("op_Explicit", 2),
+		s6 = SymbolTerm.MakeSymbol("System.Void*");
+		/// <summary>
+		/// The two type symbols keep this order inside the op_Explicit term. A query that gives
+		/// them in the other order does not match this fact.
+		/// </summary>
+		internal static readonly Term[] h8 = new Term[] {s6,s2};
+		internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+		public Term arg1, arg2, arg3, arg4, arg5; 
+		public Dbtree__1__86Structmember__underscore1_5(Term a1,Term a2,Term a3,Term a4,Term a5,Predicate cont)
+		{
+			arg1=a1; arg2=a2; arg3=a3; arg4=a4; arg5=a5; this.cont=cont; 
+		}
+		public Dbtree__1__86Structmember__underscore1_5() {}
+		public override void setArgument(Term[] args,Predicate cont)
+		{
+			arg1=args[0]; 
+			arg2=args[1]; 
+			arg3=args[2]; 
+			arg4=args[3]; 
+			arg5=args[4]; 		
+			this.cont=cont;
+		}
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			Term h1=arg1.Dereference();
+			Term h2=arg2.Dereference();
+			Term h3=arg3.Dereference();
+			Term h4=arg4.Dereference();
+			Term h5=arg5.Dereference();
+			if (!s1.Unify(h1,engine.trail)) return engine.fail();
+			if (!s2.Unify(h2,engine.trail)) return engine.fail();
+			if (!s3.Unify(h3,engine.trail)) return engine.fail();
+			if (!s4.Unify(h4,engine.trail)) return engine.fail();
+			// An unbound fifth argument is bound to the whole op_Explicit term. A caller can
+			// therefore query by signature or read the signature back.
+			if (!s7.Unify(h5,engine.trail)) return engine.fail();
+			return cont;
+		}
+		public override int arity() { return 5; }
+		public override string ToString()
+		{
+			return "dbtree_1_86_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+}

@@ -1,0 +1,103 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// dbtree(1, 8, classmember, _, _)
+	public class Dbtree__1__8Classmember__underscore3_5 : Predicate
+	{
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+		/// <summary>
+		/// Arity 1 here must equal the length of h7.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("DeclaringType", 1);
+		/// <summary>
+		/// Reuses s2, so the argument of DeclaringType is the same System.Type symbol as the second
+		/// argument.
+		/// </summary>
+		internal static readonly Term[] h7 = { s2 };
+		/// <summary>
+		/// The fifth argument is DeclaringType(System.Type).
+		/// </summary>
+		internal static readonly StructureTerm s6 = new StructureTerm(f5, h7);
+
+		public Term arg1;
+
+		public Term arg2;
+
+		public Term arg3;
+
+		public Term arg4;
+
+		public Term arg5;
+
+		public Dbtree__1__8Classmember__underscore3_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__8Classmember__underscore3_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Sets the cut barrier before unifying, so a failure rolls back only bindings made
+			// here.
+			engine.setB0();
+			Term a = arg1.Dereference();
+			Term a1 = arg2.Dereference();
+			Term a2 = arg3.Dereference();
+			Term a3 = arg4.Dereference();
+			Term a4 = arg5.Dereference();
+
+			// Order is fixed, first to fifth; the first mismatch returns engine.fail() and later
+			// arguments are left untouched.
+			if (!s1.Unify(a, engine.trail))
+				return engine.fail();
+
+			if (!s2.Unify(a1, engine.trail))
+				return engine.fail();
+
+			if (!s3.Unify(a2, engine.trail))
+				return engine.fail();
+
+			if (!s4.Unify(a3, engine.trail))
+				return engine.fail();
+
+			if (!s6.Unify(a4, engine.trail))
+				return engine.fail();
+
+			// All five matched; control passes to the continuation.
+			return cont;
+		}
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override string ToString()
+		{
+			return "dbtree_1_8_classmember__3(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+}

@@ -1,0 +1,85 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+/// <summary>
+/// Fact clause for the other constructor, whose signature is constructor(void) with a single
+/// element.
+/// </summary>
+public class Dbtree__1__8Classmember__underscore4_5 : Predicate
+{
+  public Term arg1;
+  public Term arg2;
+  public Term arg3;
+  public Term arg4;
+  public Term arg5;
+  public Dbtree__1__8Classmember__underscore4_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+  {
+    arg1 = a1;
+    arg2 = a2;
+    arg3 = a3;
+    arg4 = a4;
+    arg5 = a5;
+    this.cont = cont;
+  }
+  public Dbtree__1__8Classmember__underscore4_5()
+  {
+  }
+  public override void setArgument(Term[] args, Predicate cont)
+  {
+    arg1 = args[0];
+    arg2 = args[1];
+    arg3 = args[2];
+    arg4 = args[3];
+    arg5 = args[4];
+    this.cont = cont;
+  }
+  public override Predicate exec(Prolog engine)
+  {
+    // Record the choice point at entry, before unification.
+    engine.setB0();
+
+    // Take each argument to its bound value or final variable before comparing.
+    Term t1 = arg1.Dereference();
+    Term t2 = arg2.Dereference();
+    Term t3 = arg3.Dereference();
+    Term t4 = arg4.Dereference();
+    Term t5 = arg5.Dereference();
+
+    // Unify the arguments in order, with each binding trailed. On success the clause continues
+    // with cont.
+    if (!s1.Unify(t1, engine.trail))
+      return engine.fail();
+    else if (!s2.Unify(t2, engine.trail))
+      return engine.fail();
+    else if (!s3.Unify(t3, engine.trail))
+      return engine.fail();
+    else if (!s4.Unify(t4, engine.trail))
+      return engine.fail();
+    else if (!s7.Unify(t5, engine.trail))
+      return engine.fail();
+    else
+      return cont;
+  }
+  public override int arity()
+  {
+    return 5;
+  }
+  public override string ToString()
+  {
+    return "dbtree_1_8_classmember__4(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+  }
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.UriFormatException");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+  /// <summary>
+  /// Arity 1 equals the length of h8, which separates this term from the two-element constructor
+  /// term.
+  /// </summary>
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor", 1);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
+  internal static readonly Term[] h8 = new Term[] { s6 };
+  internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+}
+}

@@ -1,0 +1,74 @@
+using TALNEDEX.Psharp.Lang; // Prolog types.
+
+#pragma warning disable 219, 162
+
+namespace TALNEDEX.Psharp.Predicates
+{
+
+    // dbtree/1_97_interfacemember/1_5
+    public class Dbtree__1__97Interfacemember__underscore1_5 : Predicate
+    {
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        public Dbtree__1__97Interfacemember__underscore1_5(Term a1, Term a2, Term a3,
+              Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont;
+        }
+        public Dbtree__1__97Interfacemember__underscore1_5()
+        {
+        }
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4];
+            this.cont = cont;
+        }
+
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System._AppDomain");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("get_RelativeSearchPath", 1);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+        internal static readonly Term[] h8 = new Term[] { s6 };
+        internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+
+        /// <summary>
+        /// Fact for a member of System._AppDomain. Succeeds once and leaves no choice point, so
+        /// backtracking into it simply fails.
+        /// </summary>
+        public override Predicate exec(Prolog engine)
+        {
+            // Set the cut barrier before any binding is made.
+            engine.setB0();
+            // Dereference so that arguments already bound through variable chains are compared by
+            // value.
+            Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(),
+              a4 = arg4.Dereference(), a5 = arg5.Dereference();
+            // Each Unify either matches a bound argument or binds an unbound one, recording it on
+            // the trail. A later fail undoes bindings made by earlier lines.
+            if (!(s1).Unify(a1, engine.trail)) return engine.fail(); // system
+            if (!(s2).Unify(a2, engine.trail)) return engine.fail(); // _AppDomain
+            if (!(s3).Unify(a3, engine.trail)) return engine.fail(); // instance
+            if (!(s4).Unify(a4, engine.trail)) return engine.fail(); // method
+            // The compound's arity, 1, equals the length of h8. Its first element is the return
+            // type.
+            if (!(s7).Unify(a5, engine.trail)) return engine.fail(); // get_RelativeSearchPath/1
+
+            return cont;
+        }
+
+        /// <summary>
+        /// Must stay 5 to match setArgument, which reads args[0] to args[4].
+        /// </summary>
+        public override int arity() { return 5; }
+        public override string ToString()
+        {
+            return "dbtree_1_97_interfacemember__1("
+            +arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";
+        }
+    }
+}

@@ -1,0 +1,96 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact recording static Int64.Parse(string, IFormatProvider) returning System.Int64.
+    /// </summary>
+    public class Dbtree__1__97Structmember__underscore1_5 : Predicate
+    {
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        public Dbtree__1__97Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__97Structmember__underscore1_5() { }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Int64");
+
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+
+        /// <summary>
+        /// Same name and arity as the NumberStyles overload; only the third element of the
+        /// signature distinguishes the two facts.
+        /// </summary>
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Parse", 3);
+
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+
+        /// <summary>
+        /// Return type, then the string, then the format provider.
+        /// </summary>
+        internal static readonly Term[] h9 = new Term[] { s2, s6, s7 };
+
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+
+        /// <summary>
+        /// A query leaving the signature unbound gets this overload as one of several answers, one
+        /// per Parse fact.
+        /// </summary>
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            var a = arg1.Dereference();
+            var b = arg2.Dereference();
+            var c = arg3.Dereference();
+            var d = arg4.Dereference();
+            var e = arg5.Dereference();
+            if (!s1.Unify(a, engine.trail))
+                return engine.fail();
+            else if (!s2.Unify(b, engine.trail))
+                return engine.fail();
+            else if (!s3.Unify(c, engine.trail))
+                return engine.fail();
+            else if (!s4.Unify(d, engine.trail))
+                return engine.fail();
+            else if (!s8.Unify(e, engine.trail))
+                return engine.fail();
+            else
+                return cont;
+        }
+
+        public override int arity() => 5;
+
+        public override string ToString()
+        {
+            return "dbtree_1_97_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+    }
+}

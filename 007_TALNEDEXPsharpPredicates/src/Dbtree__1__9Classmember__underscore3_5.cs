@@ -1,0 +1,101 @@
+using System;
+using System.Reflection;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// dbtree(1, 9, classmember, _, _)
+	public class Dbtree__1__9Classmember__underscore3_5 : Predicate
+	{
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+		/// <summary>
+		/// Arity 1 matches the single type in h8.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("MemberType", 1);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Reflection.MemberTypes");
+		internal static readonly Term[] h8 = { s6 };
+		/// <summary>
+		/// The fifth argument is MemberType(System.Reflection.MemberTypes), the property name
+		/// wrapping its type.
+		/// </summary>
+		internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+
+		public Term arg1;
+
+		public Term arg2;
+
+		public Term arg3;
+
+		public Term arg4;
+
+		public Term arg5;
+
+		public Dbtree__1__9Classmember__underscore3_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__9Classmember__underscore3_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Records the choice point before any binding, so a failed unify can restore state
+			// from the trail.
+			engine.setB0();
+			Term a = arg1.Dereference();
+			Term a1 = arg2.Dereference();
+			Term a2 = arg3.Dereference();
+			Term a3 = arg4.Dereference();
+			Term a4 = arg5.Dereference();
+
+			// Checked first to fifth; any mismatch fails at once and skips the rest.
+			if (!s1.Unify(a, engine.trail))
+				return engine.fail();
+
+			if (!s2.Unify(a1, engine.trail))
+				return engine.fail();
+
+			if (!s3.Unify(a2, engine.trail))
+				return engine.fail();
+
+			if (!s4.Unify(a3, engine.trail))
+				return engine.fail();
+
+			if (!s7.Unify(a4, engine.trail))
+				return engine.fail();
+
+			// Success continues with cont and leaves no alternative to backtrack into.
+			return cont;
+		}
+
+		public override int arity()
+		{
+			// Must match the five slots filled by setArgument.
+			return 5;
+		}
+
+		public override string ToString()
+		{
+			return "dbtree_1_9_classmember__3(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Ninth alternative clause. It reads the five dereferenced registers and the continuation,
+    /// then hands them to 422 as the following goal.
+    /// </summary>
+    internal sealed class Dbtree__2__430Classmember__underscore2_5_9 : Dbtree__2__430Classmember__underscore2_5
+    {
+        public override Predicate exec(Prolog engine)
+        {
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
+            Term a3 = engine.aregs[3].Dereference();
+            Term a4 = engine.aregs[4].Dereference();
+            Term a5 = engine.aregs[5].Dereference();
+            Predicate a6 = engine.cont;
+            return new Dbtree__1__422Classmember__underscore2_5(a1,a2,a3,a4,a5,a6);
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+    using System;
+
+    /// <summary>
+    /// Fact stating that System.AppDomain has instance method add_DomainUnload, which returns
+    /// System.Void and takes one System.EventHandler. It succeeds at most once.
+    /// </summary>
+    public class Dbtree__1__145Classmember__underscore1_5 : Predicate
+    {
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        public Dbtree__1__145Classmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+        public Dbtree__1__145Classmember__underscore1_5()
+        {
+        }
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+        internal readonly static SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+
+        internal readonly static SymbolTerm s2 = SymbolTerm.MakeSymbol("System.AppDomain");
+
+        internal readonly static SymbolTerm s3 = SymbolTerm.MakeSymbol("instance");
+
+        internal readonly static SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+
+        /// <summary>
+        /// The arity of 2 is the return type followed by one parameter type, in that order,
+        /// matching h9.
+        /// </summary>
+        internal readonly static SymbolTerm f5 = SymbolTerm.MakeSymbol("add_DomainUnload", 2);
+
+        internal readonly static SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Void");
+
+        internal readonly static SymbolTerm s7 = SymbolTerm.MakeSymbol("System.EventHandler");
+
+        internal readonly static Term[] h9 = {
+                s6, s7};
+
+        internal readonly static StructureTerm s8 = new StructureTerm(f5, h9);
+        public override Predicate exec(Prolog engine)
+        {
+            // Records the choice point before unification starts.
+            engine.setB0();
+            // Matches arguments one to five in order and fails at the first mismatch. Bindings go
+            // on the trail so backtracking restores unbound variables. The fifth argument must be
+            // add_DomainUnload(System.Void, System.EventHandler).
+            Term a_1 = arg1.Dereference(); Term a_2 = arg2.Dereference(); Term a_3 = arg3.Dereference(); Term a_4 = arg4.Dereference(); Term a_5 = arg5.Dereference(); if (!s1.Unify(a_1, engine.trail)) return engine.fail(); if (!s2.Unify(a_2, engine.trail)) return engine.fail(); if (!s3.Unify(a_3, engine.trail)) return engine.fail(); if (!s4.Unify(a_4, engine.trail)) return engine.fail(); if (!s8.Unify(a_5, engine.trail)) return engine.fail(); return cont;
+        }
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+        public override String ToString()
+        {
+            // The printed name differs from the class name.
+            return "dbtree_1_145_classmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Constructor fact whose only element is void, tagged method.
+	/// </summary>
+	public class Dbtree__1__17Classmember__underscore2_5: Predicate
+	{
+		internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+		internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.DivideByZeroException");
+		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+		/// <summary>
+		/// Arity 1: the term is constructor(void). A query that uses an unbound variable for the
+		/// fifth argument receives this term.
+		/// </summary>
+		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor", 1);
+		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
+		internal static readonly Term[] h8 = { s6 };
+		internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+
+		public Dbtree__1__17Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__17Classmember__underscore2_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Records the backtrack point before any binding, so a failed match can be reverted.
+			engine.setB0();
+			Term a= arg1.Dereference();
+			Term b= arg2.Dereference();
+			Term c= arg3.Dereference();
+			Term d= arg4.Dereference();
+			Term e= arg5.Dereference();
+			// Checked in order; the first mismatch fails at once, and the engine's trail undoes
+			// any bindings made so far.
+			if(!s1.Unify(a, engine.trail))
+				return engine.fail();
+			if(!s2.Unify(b, engine.trail))
+				return engine.fail();
+			if(!s3.Unify(c, engine.trail))
+				return engine.fail();
+			if(!s4.Unify(d, engine.trail))
+				return engine.fail();
+			if(!s7.Unify(e, engine.trail))
+				return engine.fail();
+			// A deterministic success with no alternative left to retry.
+			return cont;
+		}
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override String ToString()
+		{
+			return "dbtree_1_17_classmember__2(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+}

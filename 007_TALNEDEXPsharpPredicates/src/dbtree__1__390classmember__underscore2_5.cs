@@ -1,0 +1,76 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+    /// <summary>
+    /// Fact matching System, System.Console, static, method and WriteLine(System.Void,
+    /// System.Char[]). Any bound argument that differs makes the call fail.
+    /// </summary>
+    public class Dbtree__1__390Classmember__underscore2_5: Predicate {
+
+        public Term arg1, arg2, arg3, arg4, arg5;
+
+        public Dbtree__1__390Classmember__underscore2_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+
+        /// <summary>
+        /// Leaves the arguments null, so setArgument must run before exec.
+        /// </summary>
+        public Dbtree__1__390Classmember__underscore2_5(): base() {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont) {
+             this.arg1 = args[0];
+             this.arg2 = args[1];
+             this.arg3 = args[2];
+             this.arg4 = args[3];
+             this.arg5 = args[4];
+             this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine) {
+            engine.setB0();
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
+            // Stops at the first mismatch. Bindings already made stay on the trail for
+            // backtracking to undo.
+            if(! s1.Unify(a1, engine.trail)) return engine.fail();
+            if(! s2.Unify(a2, engine.trail)) return engine.fail();
+            if(! s3.Unify(a3, engine.trail)) return engine.fail();
+            if(! s4.Unify(a4, engine.trail)) return engine.fail();
+            if(! s8.Unify(a5, engine.trail)) return engine.fail();
+            return this.cont;
+        }
+
+        public override int arity() {
+            return 5;
+        }
+
+        public override string ToString() {
+            return "dbtree_1_390_classmember__2("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";
+        }
+
+        internal static readonly SymbolTerm   s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm   s2 = SymbolTerm.MakeSymbol("System.Console");
+        internal static readonly SymbolTerm   s3 = SymbolTerm.MakeSymbol("static");
+        internal static readonly SymbolTerm   s4 = SymbolTerm.MakeSymbol("method");
+        internal static readonly SymbolTerm   f5 = SymbolTerm.MakeSymbol("WriteLine", 2);
+        internal static readonly SymbolTerm   s6 = SymbolTerm.MakeSymbol("System.Void");
+        internal static readonly SymbolTerm   s7 = SymbolTerm.MakeSymbol("System.Char[]");
+        /// <summary>
+        /// Static initializers run in textual order, so s6 and s7 must stay above this line. The
+        /// length must match f5's arity of 2.
+        /// </summary>
+        internal static readonly Term[]       h9 = new Term[] {s6, s7};
+        internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
+    }
+}
