@@ -1,0 +1,35 @@
+using System.IO;
+using Xunit;
+
+namespace TALNEDEX.Tests
+{
+	public class SplitIntoPredicatesTests
+	{
+		[Fact]
+		public void WritesOneFilePerPredicateHoldingItsLines()
+		{
+			string dir = ProgramRunner.NewFolder();
+			try
+			{
+				File.WriteAllLines(Path.Combine(dir, "x.pl"), new[]
+				{
+					"parent(tom, bob).",
+					"grand(X, Z) :- parent(X, Y), parent(Y, Z).",
+					"parent(bob, ann).",
+				});
+
+				int rc = ProgramRunner.Run("SplitIntoPredicates.exe", "x.pl", dir, out string output);
+				Assert.True(rc == 0, output);
+
+				Assert.Equal(new[] { "parent(tom, bob).", "parent(bob, ann)." },
+					File.ReadAllLines(Path.Combine(dir, "x~parent.pl")));
+				Assert.Equal(new[] { "grand(X, Z) :- parent(X, Y), parent(Y, Z)." },
+					File.ReadAllLines(Path.Combine(dir, "x~grand.pl")));
+			}
+			finally
+			{
+				Directory.Delete(dir, true);
+			}
+		}
+	}
+}
