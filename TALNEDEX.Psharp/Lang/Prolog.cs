@@ -116,9 +116,9 @@ namespace TALNEDEX.Psharp.Lang
     public FcoPredicate GetEntryCode(Type key) { return entryCode[key]; }
 
     /// <summary>
-    /// Runs goal until it succeeds into the ReturnCs or null continuation (true) or every choice
-    /// point down to the current level has failed (false). Choice points the goal leaves stay
-    /// on the stack; Redo resumes them.
+    /// Runs a top-level goal until it succeeds into the ReturnCs or null continuation (true) or
+    /// every choice point has failed (false, with every binding undone). Choice points the goal
+    /// leaves stay on the stack; PrologInterface.Redo resumes them.
     /// </summary>
     public bool Run(Predicate goal)
     {
@@ -128,7 +128,10 @@ namespace TALNEDEX.Psharp.Lang
         if (p == null || p is ReturnCs)
           return true;
         if (ReferenceEquals(p, Failure))
+        {
+          trail.Undo(0);
           return false;
+        }
         p = p.exec(this);
       }
     }
