@@ -97,7 +97,7 @@ return new dollar_append_3(arg1, arg2, arg3, this.cont);
         public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
             // Clause one is tried first, with a choice point that falls through to clause two on
             // backtracking.
-            return engine.jtry(CollapseExtent_2.CollapseExtent_2_1, CollapseExtent_2_var.CollapseExtent_2_var_1);
+            return engine.jtry(CollapseExtent_2.CollapseExtent_2_1, CollapseExtent_2_var_1);
         }
     }
 
@@ -127,8 +127,8 @@ return new dollar_append_3(arg1, arg2, arg3, this.cont);
 
             // First clause only matches the empty list; a non-empty list fails here and the second
             // clause is tried.
-            if (!(((TALNEDEX.Psharp.Lang.Term)CollapseExtent_2_1.s1).Unify(s0, engine.trail))) return engine.fail();
-            if (!(((TALNEDEX.Psharp.Lang.Term)CollapseExtent_2_1.s5).Unify(s2, engine.trail))) return engine.fail();
+            if (!(((TALNEDEX.Psharp.Lang.Term)s1).Unify(s0, engine.trail))) return engine.fail();
+            if (!(((TALNEDEX.Psharp.Lang.Term)s5).Unify(s2, engine.trail))) return engine.fail();
             // The neck cut removes the choice point for the second clause, so an empty list yields
             // exactly one answer.
             return new dollar_neckCut_0(s7);
@@ -163,7 +163,7 @@ return new dollar_append_3(arg1, arg2, arg3, this.cont);
             // Each element must be an extent/3 term; any other functor fails this clause rather
             // than being skipped.
             if (s3.IsStructure()) {
-                if (CollapseExtent_2_2.f1 != ((TALNEDEX.Psharp.Lang.StructureTerm)s3).functor) return engine.fail();
+                if (f1 != ((TALNEDEX.Psharp.Lang.StructureTerm)s3).functor) return engine.fail();
                 s4_ary = ((TALNEDEX.Psharp.Lang.StructureTerm)s3).args;
                 s5 = s4_ary[0]; s6 = s4_ary[1]; s7 = s4_ary[2];
             }
@@ -175,12 +175,12 @@ return new dollar_append_3(arg1, arg2, arg3, this.cont);
                 s10_ary[0] = s5;
                 s10_ary[1] = s6;
                 s10_ary[2] = s7;
-                if (!(s3.Unify(new TALNEDEX.Psharp.Lang.StructureTerm(CollapseExtent_2_2.f1, s10_ary), engine.trail))) return engine.fail();
+                if (!(s3.Unify(new TALNEDEX.Psharp.Lang.StructureTerm(f1, s10_ary), engine.trail))) return engine.fail();
             }
             else return engine.fail();
 
             if (s2.IsStructure()) {
-                if (CollapseExtent_2_2.f1 != ((TALNEDEX.Psharp.Lang.StructureTerm)s2).functor) return engine.fail();
+                if (f1 != ((TALNEDEX.Psharp.Lang.StructureTerm)s2).functor) return engine.fail();
                 s4_ary = ((TALNEDEX.Psharp.Lang.StructureTerm)s2).args;
                 s8 = s4_ary[0]; s9 = s4_ary[1]; s11 = s4_ary[2];
             }
@@ -192,7 +192,7 @@ return new dollar_append_3(arg1, arg2, arg3, this.cont);
                 s10_ary[0] = s8;
                 s10_ary[1] = s9;
                 s10_ary[2] = s11;
-                if (!(s2.Unify(new TALNEDEX.Psharp.Lang.StructureTerm(CollapseExtent_2_2.f1, s10_ary), engine.trail))) return engine.fail();
+                if (!(s2.Unify(new TALNEDEX.Psharp.Lang.StructureTerm(f1, s10_ary), engine.trail))) return engine.fail();
             }
             else return engine.fail();
 
@@ -205,7 +205,7 @@ return new dollar_append_3(arg1, arg2, arg3, this.cont);
             s10_ary[0] = s10;
             s10_ary[1] = s14;
             s10_ary[2] = s12;
-            TALNEDEX.Psharp.Lang.Term t14 = new TALNEDEX.Psharp.Lang.StructureTerm(CollapseExtent_2_2.f1, s10_ary);
+            TALNEDEX.Psharp.Lang.Term t14 = new TALNEDEX.Psharp.Lang.StructureTerm(f1, s10_ary);
             // Continuations are built innermost first, so at run time min runs, then max, then
             // plus, then the caller's continuation.
             TALNEDEX.Psharp.Lang.Predicate t15 = new dollar_plus_3(s7, s12, s11, s13);
@@ -480,7 +480,7 @@ return new DesignPrime_3(arg1, arg2, arg3, this.cont);
         static readonly TALNEDEX.Psharp.Lang.Predicate DoApp_4_var_1 = new DoApp_4_var_1();
 
         public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
-            return engine.jtry(DoApp_4.DoApp_4_1, DoApp_4_var.DoApp_4_var_1);
+            return engine.jtry(DoApp_4.DoApp_4_1, DoApp_4_var_1);
         }
     }
 
@@ -502,7 +502,7 @@ return new DesignPrime_3(arg1, arg2, arg3, this.cont);
 
             // An empty list ends the recursion; the other three arguments are dereferenced but not
             // checked.
-            if (!(((TALNEDEX.Psharp.Lang.Term)DoApp_4_1.s1).Unify(s0, engine.trail))) return engine.fail();
+            if (!(((TALNEDEX.Psharp.Lang.Term)s1).Unify(s0, engine.trail))) return engine.fail();
             return new dollar_neckCut_0(s7);
         }
     }
@@ -547,7 +547,7 @@ return new DesignPrime_3(arg1, arg2, arg3, this.cont);
             // segment from y to y plus 10 at the child's absolute x.
             s15 = new Drawline_4(s12, s4, s12, s5, s14);
             s16 = new dollar_plus_3(s4, s13, s5, s15);
-            s17 = new dollar_unify_2(s13, DoApp_4_2.s1, s16);
+            s17 = new dollar_unify_2(s13, s1, s16);
             // The child's absolute x is the parent base x plus the relative x taken from the list
             // element by pickx.
             s18 = new dollar_plus_3(s3, s11, s12, s17);
@@ -689,7 +689,7 @@ return new DesignPrime_3(arg1, arg2, arg3, this.cont);
 
             // When the fourth argument is the empty list, the accumulator in argument six becomes
             // the result in argument five; the first three arguments are ignored.
-            if (!(((TALNEDEX.Psharp.Lang.Term)DoDraw2Map_6_1.s1).Unify(s0, engine.trail))) return engine.fail();
+            if (!(((TALNEDEX.Psharp.Lang.Term)s1).Unify(s0, engine.trail))) return engine.fail();
             if (!(s3.Unify(s4, engine.trail))) return engine.fail();
             return new dollar_neckCut_0(s17);
         }
