@@ -1,6 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using C = TALNEDEX.Psharp.Builtin.Clause;
 
 namespace TALNEDEX.Psharp.Predicates
 {

@@ -1,7 +1,6 @@
 using System;
 using Object = System.Object;
 using String = System.String;
-using Compare = TALNEDEX.Psharp.Runtime.Compare;
 using TALNEDEX.Psharp.Lang;
 
 namespace TALNEDEX.Psharp.Predicates

@@ -1,6 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using c = TALNEDEX.Psharp.Lang.SpecialChars;
 
 namespace TALNEDEX.Psharp.Predicates
 {

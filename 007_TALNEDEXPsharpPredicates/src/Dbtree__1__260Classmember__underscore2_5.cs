@@ -1,11 +1,9 @@
  namespace TALNEDEX.Psharp.Predicates
  {
-     using FailState = TALNEDEX.Psharp.Lang.FailState;
      using Predicate=TALNEDEX.Psharp.Lang.Predicate;
      using SymbolTerm=TALNEDEX.Psharp.Lang.SymbolTerm;
      using Term = TALNEDEX.Psharp.Lang.Term;
      using StructureTerm = TALNEDEX.Psharp.Lang.StructureTerm;
-     using TrailStack = TALNEDEX.Psharp.Lang.TrailStack;
      using Prolog=TALNEDEX.Psharp.Lang.Prolog;
 
      /// <summary>

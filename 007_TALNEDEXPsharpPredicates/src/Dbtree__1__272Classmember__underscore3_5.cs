@@ -1,6 +1,5 @@
 using TALNEDEX.Psharp.Lang;
 using TALNEDEX.Psharp.BuiltIn;
-using Charset = TALNEDEX.Psharp.BuiltIn.iso8859_1_Charset;
 
 
 namespace TALNEDEX.Psharp.Predicates {

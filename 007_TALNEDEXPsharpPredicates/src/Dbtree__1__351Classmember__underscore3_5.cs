@@ -5,7 +5,6 @@ using Term=TALNEDEX.Psharp.Lang.Term;
 using Predicate=TALNEDEX.Psharp.Lang.Predicate;
 using Prolog=TALNEDEX.Psharp.Lang.Prolog;
 using SymbolTerm=TALNEDEX.Psharp.Lang.SymbolTerm;
-using AtomTerm=TALNEDEX.Psharp.Lang.AtomTerm;
 using StructureTerm=TALNEDEX.Psharp.Lang.StructureTerm;
 /// <summary>
 /// Fact for Acos of System.Math: a static method mapping System.Double to System.Double.

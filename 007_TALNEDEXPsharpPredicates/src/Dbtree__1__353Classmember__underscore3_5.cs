@@ -5,7 +5,6 @@ using Term=TALNEDEX.Psharp.Lang.Term;
 using Predicate=TALNEDEX.Psharp.Lang.Predicate;
 using Prolog=TALNEDEX.Psharp.Lang.Prolog;
 using SymbolTerm=TALNEDEX.Psharp.Lang.SymbolTerm;
-using AtomTerm=TALNEDEX.Psharp.Lang.AtomTerm;
 using StructureTerm=TALNEDEX.Psharp.Lang.StructureTerm;
 /// <summary>
 /// Fact for PI of System.Math, described as a static field rather than a method.

@@ -2,7 +2,6 @@ using System;
 using System.Net.Sockets;
 using TALNEDEX.Psharp.Lang;
 using TALNEDEX.Psharp.Builtins;
-using Type = TALNEDEX.Psharp.Lang.Type;
 using String = System.String;
 
 namespace TALNEDEX.Psharp.Predicates

@@ -3,7 +3,6 @@ using System.Net.Sockets;
 using System.Collections;
 using TALNEDEX.Psharp.Lang;
 using TALNEDEX.Psharp.Builtins;
-using Type = TALNEDEX.Psharp.Lang.Type;
 using String = System.String;
 
 namespace TALNEDEX.Psharp.Predicates

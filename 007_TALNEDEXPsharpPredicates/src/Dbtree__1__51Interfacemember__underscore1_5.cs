@@ -1,6 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using SymbolTable = TALNEDEX.Psharp.Lang.SymbolTable;
 
 namespace TALNEDEX.Psharp.Predicates {
 	/// <summary>

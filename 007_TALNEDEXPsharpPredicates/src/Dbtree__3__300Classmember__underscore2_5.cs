@@ -1,12 +1,6 @@
 using System;
 using TALNEDEX.Psharp.Lang;
 using Term=TALNEDEX.Psharp.Lang.Term;
-using TermType=TALNEDEX.Psharp.Lang.TermType;
-using Atom=TALNEDEX.Psharp.Lang.Atom;
-using Struct=TALNEDEX.Psharp.Lang.Struct;
-using Variable=TALNEDEX.Psharp.Lang.Variable;
-using TermError=TALNEDEX.Psharp.Lang.TermError;
-using PrologException=TALNEDEX.Psharp.Lang.PrologException;
 
 namespace TALNEDEX.Psharp.Predicates {
   /*********************************

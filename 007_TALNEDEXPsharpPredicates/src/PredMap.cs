@@ -5,8 +5,8 @@ namespace TALNEDEX.Psharp.Predicates
 {
 	/// <summary>
 	/// Five-argument rule made of ten alternatives. Each alternative hands the same five arguments
-	/// to one more specific rule: 180 tries targets 180, 176, 174, 167, 166, 165, 164, 163, 162,
-	/// 161 in that order.
+	/// to one more specific rule: 180 tries targets 180, 179, 178 and so on down
+	/// to 171 in that order.
 	/// </summary>
 	public class Dbtree__2__180Classmember__underscore4_5 : Predicate
 	{
@@ -169,7 +169,7 @@ namespace TALNEDEX.Psharp.Predicates
 	}
 
 	/// <summary>
-	/// Second alternative, reached only after the first fails; it calls rule 176.
+	/// Second alternative, reached only after the first fails; it calls rule 179.
 	/// </summary>
 	internal sealed class Dbtree__2__180Classmember__underscore4_5_2 : Dbtree__2__180Classmember__underscore4_5
 	{
@@ -181,7 +181,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term4 = (engine.aregs[4]).Dereference();
 			Term term5 = (engine.aregs[5]).Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__176Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
+			return new Dbtree__1__179Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
 		}
 	}
 
@@ -196,7 +196,7 @@ namespace TALNEDEX.Psharp.Predicates
 	}
 
 	/// <summary>
-	/// Third alternative; it calls rule 174.
+	/// Third alternative; it calls rule 178.
 	/// </summary>
 	internal sealed class Dbtree__2__180Classmember__underscore4_5_3 : Dbtree__2__180Classmember__underscore4_5
 	{
@@ -208,7 +208,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term4 = (engine.aregs[4]).Dereference();
 			Term term5 = (engine.aregs[5]).Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__174Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
+			return new Dbtree__1__178Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
 		}
 	}
 
@@ -223,7 +223,7 @@ namespace TALNEDEX.Psharp.Predicates
 	}
 
 	/// <summary>
-	/// Fourth alternative; it calls rule 167.
+	/// Fourth alternative; it calls rule 177.
 	/// </summary>
 	internal sealed class Dbtree__2__180Classmember__underscore4_5_4 : Dbtree__2__180Classmember__underscore4_5
 	{
@@ -235,7 +235,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term4 = (engine.aregs[4]).Dereference();
 			Term term5 = (engine.aregs[5]).Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__167Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
+			return new Dbtree__1__177Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
 		}
 	}
 
@@ -250,7 +250,7 @@ namespace TALNEDEX.Psharp.Predicates
 	}
 
 	/// <summary>
-	/// Fifth alternative; it calls rule 166.
+	/// Fifth alternative; it calls rule 176.
 	/// </summary>
 	internal sealed class Dbtree__2__180Classmember__underscore4_5_5 : Dbtree__2__180Classmember__underscore4_5
 	{
@@ -262,7 +262,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term4 = (engine.aregs[4]).Dereference();
 			Term term5 = (engine.aregs[5]).Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__166Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
+			return new Dbtree__1__176Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
 		}
 	}
 
@@ -277,7 +277,7 @@ namespace TALNEDEX.Psharp.Predicates
 	}
 
 	/// <summary>
-	/// Sixth alternative; it calls rule 165.
+	/// Sixth alternative; it calls rule 175.
 	/// </summary>
 	internal sealed class Dbtree__2__180Classmember__underscore4_5_6 : Dbtree__2__180Classmember__underscore4_5
 	{
@@ -289,7 +289,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term4 = (engine.aregs[4]).Dereference();
 			Term term5 = (engine.aregs[5]).Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__165Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
+			return new Dbtree__1__175Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
 		}
 	}
 
@@ -304,7 +304,7 @@ namespace TALNEDEX.Psharp.Predicates
 	}
 
 	/// <summary>
-	/// Seventh alternative; it calls rule 164.
+	/// Seventh alternative; it calls rule 174.
 	/// </summary>
 	internal sealed class Dbtree__2__180Classmember__underscore4_5_7 : Dbtree__2__180Classmember__underscore4_5
 	{
@@ -316,7 +316,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term4 = (engine.aregs[4]).Dereference();
 			Term term5 = (engine.aregs[5]).Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__164Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
+			return new Dbtree__1__174Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
 		}
 	}
 
@@ -331,7 +331,7 @@ namespace TALNEDEX.Psharp.Predicates
 	}
 
 	/// <summary>
-	/// Eighth alternative; it calls rule 163.
+	/// Eighth alternative; it calls rule 173.
 	/// </summary>
 	internal sealed class Dbtree__2__180Classmember__underscore4_5_8 : Dbtree__2__180Classmember__underscore4_5
 	{
@@ -343,7 +343,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term4 = (engine.aregs[4]).Dereference();
 			Term term5 = (engine.aregs[5]).Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__163Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
+			return new Dbtree__1__173Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
 		}
 	}
 
@@ -358,7 +358,7 @@ namespace TALNEDEX.Psharp.Predicates
 	}
 
 	/// <summary>
-	/// Ninth alternative; it calls rule 162.
+	/// Ninth alternative; it calls rule 172.
 	/// </summary>
 	internal sealed class Dbtree__2__180Classmember__underscore4_5_9 : Dbtree__2__180Classmember__underscore4_5
 	{
@@ -370,7 +370,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term4 = (engine.aregs[4]).Dereference();
 			Term term5 = (engine.aregs[5]).Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__162Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
+			return new Dbtree__1__172Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
 		}
 	}
 
@@ -386,7 +386,7 @@ namespace TALNEDEX.Psharp.Predicates
 	}
 
 	/// <summary>
-	/// Tenth and final alternative; it calls rule 161 with no choice point left for this call.
+	/// Tenth and final alternative; it calls rule 171 with no choice point left for this call.
 	/// </summary>
 	internal sealed class Dbtree__2__180Classmember__underscore4_5_10 : Dbtree__2__180Classmember__underscore4_5
 	{
@@ -398,7 +398,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term4 = (engine.aregs[4]).Dereference();
 			Term term5 = (engine.aregs[5]).Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__161Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
+			return new Dbtree__1__171Classmember__underscore4_5(term, term2, term3, term4, term5, cont);
 		}
 	}
 

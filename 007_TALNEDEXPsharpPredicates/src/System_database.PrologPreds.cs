@@ -2,11 +2,8 @@ namespace TALNEDEX.Psharp.Predicates
 {
     using value = TALNEDEX.Psharp.Lang.Term;
     using values = TALNEDEX.Psharp.Lang.Term[];
-    using nstr = TALNEDEX.Psharp.Lang.NilStructureTerm;
-    using cons = TALNEDEX.Psharp.Lang.PairStructureTerm;
     using symb = TALNEDEX.Psharp.Lang.SymbolTerm;
     using str = TALNEDEX.Psharp.Lang.StructureTerm;
-    using int_value = TALNEDEX.Psharp.Lang.IntTerm;
     using var = TALNEDEX.Psharp.Lang.VariableTerm;
     using pred = TALNEDEX.Psharp.Lang.Predicate;
  using Prolog = TALNEDEX.Psharp.Lang.Prolog;

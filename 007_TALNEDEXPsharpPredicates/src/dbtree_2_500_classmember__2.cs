@@ -238,7 +238,7 @@ namespace TALNEDEX.Psharp.Predicates
 	{
 		override public Predicate exec(Prolog engine)
 		{
-			return new dbtree_1_491_classmember__2(engine.aregs[1].Dereference(), engine.aregs[2].Dereference(), engine.aregs[3].Dereference(), engine.aregs[4].Dereference(), engine.aregs[5].Dereference(), engine.cont);
+			return new Dbtree__1__491Classmember__underscore2_5(engine.aregs[1].Dereference(), engine.aregs[2].Dereference(), engine.aregs[3].Dereference(), engine.aregs[4].Dereference(), engine.aregs[5].Dereference(), engine.cont);
 		}
 	}
 }
