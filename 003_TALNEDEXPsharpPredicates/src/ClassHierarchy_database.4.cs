@@ -3,12 +3,8 @@ using TALNEDEX.Psharp.Lang;
 
 namespace TALNEDEX.Psharp.Predicates
 {
-    using V = Variable;
     using T = SymbolTerm;
     using P = Predicate;
-    using L = CompoundTerm;
-    using S = StructureSharingNode;
-    using M = TALNEDEX.Psharp.Lang.Exception;
 
     /// <summary>
     /// One fact of the derives table: succeeds only when arg1 unifies with System.Delegate and arg2

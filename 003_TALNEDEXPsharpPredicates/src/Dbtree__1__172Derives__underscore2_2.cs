@@ -2,11 +2,7 @@ using System;
 using PJT=TALNEDEX.Psharp.Lang.Term;
 using PJS=TALNEDEX.Psharp.Lang.Prolog;
 using PJP=TALNEDEX.Psharp.Lang.Predicate;
-using PJF=TALNEDEX.Psharp.Lang.Frame;
-using PJR=TALNEDEX.Psharp.Lang.Rule;
 using PJV=TALNEDEX.Psharp.Lang.VariableTerm;
-using PJA=TALNEDEX.Psharp.Lang.AtomTerm;
-using PJB=TALNEDEX.Psharp.Lang.BindingEntry;
 	namespace TALNEDEX.Psharp.Predicates
 {
 

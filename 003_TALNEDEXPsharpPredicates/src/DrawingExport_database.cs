@@ -1,26 +1,7 @@
 using System; 
 using TALNEDEX.Psharp.Lang; 
 using term = TALNEDEX.Psharp.Lang.Term; 
-using atom = TALNEDEX.Psharp.Lang.Atom; 
-using variable = TALNEDEX.Psharp.Lang.Variable; 
 using symbol = TALNEDEX.Psharp.Lang.SymbolTerm; 
-using constant = TALNEDEX.Psharp.Lang.Constant; 
-using stringconstant = TALNEDEX.Psharp.Lang.StringConstant; 
-using doubleconstant = TALNEDEX.Psharp.Lang.DoubleConstant; 
-using floatconstant = TALNEDEX.Psharp.Lang.FloatConstant; 
-using longconstant = TALNEDEX.Psharp.Lang.LongConstant; 
-using intconstant = TALNEDEX.Psharp.Lang.IntConstant; 
-using shortconstant = TALNEDEX.Psharp.Lang.ShortConstant; 
-using byteconstant = TALNEDEX.Psharp.Lang.ByteConstant; 
-using charconstant = TALNEDEX.Psharp.Lang.CharConstant; 
-using booleanconstant = TALNEDEX.Psharp.Lang.BooleanConstant; 
-using virtualtuple = TALNEDEX.Psharp.Lang.VirtualTuple; 
-using builtin = TALNEDEX.Psharp.Lang.BuiltIn; 
-using binarybuiltin = TALNEDEX.Psharp.Lang.BinaryBuiltIn; 
-using trinarybuiltin = TALNEDEX.Psharp.Lang.TrinaryBuiltIn; 
-using unarybuiltin = TALNEDEX.Psharp.Lang.UnaryBuiltIn; 
-using emptybuiltin = TALNEDEX.Psharp.Lang.EmptyBuiltIn; 
-using cut = TALNEDEX.Psharp.Lang.Cut; 
 using predicate = TALNEDEX.Psharp.Lang.Predicate; 
 namespace TALNEDEX.Psharp.Predicates {
 /// <summary>

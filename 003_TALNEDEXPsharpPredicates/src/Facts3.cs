@@ -1,10 +1,7 @@
 namespace TALNEDEX.Psharp.Predicates{
     using Pred = TALNEDEX.Psharp.Lang.Predicate;
     using Term = TALNEDEX.Psharp.Lang.Term;
-	using Ulist = TALNEDEX.Psharp.Lang.UnifiableList;
 	using Prolog = TALNEDEX.Psharp.Lang.Prolog;
-	using ITrail = TALNEDEX.Psharp.Lang.ITrail;
-	using ICutParent = TALNEDEX.Psharp.Lang.ICutParent;
 	using Sterm = TALNEDEX.Psharp.Lang.SymbolTerm;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using TALNEDEX.Psharp.Lang;
-using TALNEDEX.Psharp.System;
 
 namespace TALNEDEX.Psharp.Predicates
 {

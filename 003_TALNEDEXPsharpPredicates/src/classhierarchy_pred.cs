@@ -1,13 +1,7 @@
 using System;
 using Term = TALNEDEX.Psharp.Lang.Term;
 using Predicate = TALNEDEX.Psharp.Lang.Predicate;
-using PInt = TALNEDEX.Psharp.Lang.Int;
-using PFloat = TALNEDEX.Psharp.Lang.Float;
-using PChar = TALNEDEX.Psharp.Lang.Char;
-using PCons = TALNEDEX.Psharp.Lang.Cons;
-using PNil = TALNEDEX.Psharp.Lang.Nil;
 using Prolog = TALNEDEX.Psharp.Lang.Prolog;
-using PRef = TALNEDEX.Psharp.Lang.Ref;
 
 namespace TALNEDEX.Psharp.Predicates
 {

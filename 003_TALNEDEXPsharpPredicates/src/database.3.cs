@@ -3,13 +3,7 @@ using System.Numerics;
 using TALNEDEX.Psharp.Lang;
 using TALNEDEX.Psharp.Lang.Sequences;
 using TALNEDEX.Psharp.Predicates;
-using Type=TALNEDEX.Psharp.Predicates.Type;
 using static System.Console;
-using static TALNEDEX.Psharp.Lang.Utils.Global;
-using static TALNEDEX.Psharp.Lang.Utils.Class;
-using static TALNEDEX.Psharp.Lang.Utils.DatetimeUtil;
-using static TALNEDEX.Psharp.Lang.Utils.SymbolUtil;
-using static TALNEDEX.Psharp.Lang.Utils.VectorUtil;
 
 namespace TALNEDEX.Psharp.Predicates
 {

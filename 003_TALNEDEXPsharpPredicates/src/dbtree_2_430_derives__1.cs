@@ -2,11 +2,7 @@ using System;
 using TALNEDEX.Psharp.Lang;
 using TALNEDEX.Psharp.Builtins;
 
-using CONST = TALNEDEX.Psharp.Lang.ConstantTerm;
-using FLOAT = TALNEDEX.Psharp.Lang.FloatingPointTerm;
 using INT = TALNEDEX.Psharp.Lang.IntegerTerm;
-using LIST = TALNEDEX.Psharp.Builtins.ListTerm;
-using STRING = TALNEDEX.Psharp.Lang.StringTerm;
 using STRUCT = TALNEDEX.Psharp.Lang.StructureTerm;
 using VAR = TALNEDEX.Psharp.Lang.VariableTerm;
 

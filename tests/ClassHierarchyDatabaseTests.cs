@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using System.Linq;
+using TALNEDEX.Psharp.Lang;
+using Xunit;
+
+namespace TALNEDEX.Tests
+{
+	// Runs alone: Prolog.Lookup takes the latest registered database, and 007 defines derives/2 too.
+	[CollectionDefinition("ClassHierarchy_database", DisableParallelization = true)]
+	public class ClassHierarchyDatabaseCollection { }
+
+	// Job 4 for part 003: ClassHierarchy_database answers derives/2 once loaded by name.
+	[Collection("ClassHierarchy_database")]
+	public class ClassHierarchyDatabaseTests
+	{
+		// Records each answer (the dereferenced arguments) and fails, so the engine backtracks to the next.
+		class Collect : Predicate
+		{
+			readonly Term[] args;
+			public readonly List<string> Answers = new List<string>();
+			public Collect(Term[] args) { this.args = args; }
+			public override Predicate exec(Prolog engine)
+			{
+				Answers.Add(string.Join(", ", args.Select(a => a.Dereference().ToString())));
+				return engine.fail();
+			}
+		}
+
+		static List<string> Derives(Term parent, Term child)
+		{
+			Prolog.LoadAssembly("ClassHierarchy_database");
+			Predicate p = Prolog.Lookup("derives", 2);
+			Term[] args = { parent, child };
+			var c = new Collect(args);
+			p.setArgument(args, c);
+			var pi = new PrologInterface();
+			pi.SetPredicate(p);
+			Assert.False(pi.Call());
+			return c.Answers;
+		}
+
+		// Fact 438 of chunk 1, reached through derives__1, dbtree_4_500 and the level-3 node 500.
+		[Fact]
+		public void TypeLoadExceptionHasDllNotFoundExceptionAsChild()
+		{
+			List<string> answers = Derives(SymbolTerm.MakeSymbol("System.TypeLoadException"), new VariableTerm());
+			Assert.Contains("'System.TypeLoadException', 'System.DllNotFoundException'", answers);
+		}
+
+		// The part ships 1,265 derives facts over its six chunks (chunk 6 had no entry before).
+		[Fact]
+		public void EnumeratesEveryShippedPairOnce()
+		{
+			List<string> answers = Derives(new VariableTerm(), new VariableTerm());
+			Assert.Equal(1265, answers.Count);
+			Assert.Equal(1265, answers.Distinct().Count());
+		}
+	}
+}
