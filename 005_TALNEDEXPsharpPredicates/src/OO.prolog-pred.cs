@@ -488,7 +488,7 @@ namespace TALNEDEX.Psharp.Predicates
 			if (t_2.IsList())
 			{
 				t_3 = ((global::TALNEDEX.Psharp.Lang.ListTerm)t_2).car;
-				if (!OoSearchClassDefinesPrime_2_1.s1.Unify(((global::TALNEDEX.Psharp.Lang.ListTerm)t_2).cdr, engine.trail))
+				if (!s1.Unify(((global::TALNEDEX.Psharp.Lang.ListTerm)t_2).cdr, engine.trail))
 				{
 					return engine.fail();
 				}
@@ -496,7 +496,7 @@ namespace TALNEDEX.Psharp.Predicates
 			else if (t_2.IsVariable())
 			{
 				t_3 = engine.makeVariable();
-				if (!t_2.Unify(new global::TALNEDEX.Psharp.Lang.ListTerm(t_3, OoSearchClassDefinesPrime_2_1.s1), engine.trail))
+				if (!t_2.Unify(new global::TALNEDEX.Psharp.Lang.ListTerm(t_3, s1), engine.trail))
 				{
 					return engine.fail();
 				}
@@ -602,7 +602,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return
 				engine.retry(
 				OoSearchClassDefines_4.OoSearchClassDefines_4_2, 
-				OoSearchClassDefines_4.OoSearchClassDefines_4_sub_2);
+				OoSearchClassDefines_4_sub_2);
 		}
 		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_2 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_sub_2();
 		
@@ -616,7 +616,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return
 				engine.retry(
 				OoSearchClassDefines_4.OoSearchClassDefines_4_3, 
-				OoSearchClassDefines_4.OoSearchClassDefines_4_sub_3);
+				OoSearchClassDefines_4_sub_3);
 		}
 		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_3 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_sub_3();
 		
@@ -630,7 +630,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return
 				engine.retry(
 				OoSearchClassDefines_4.OoSearchClassDefines_4_4, 
-				OoSearchClassDefines_4.OoSearchClassDefines_4_sub_4);
+				OoSearchClassDefines_4_sub_4);
 		}
 		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_4 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_sub_4();
 		
@@ -667,12 +667,12 @@ namespace TALNEDEX.Psharp.Predicates
 			global::TALNEDEX.Psharp.Lang.Predicate p_9;
 			global::TALNEDEX.Psharp.Lang.Predicate p_10 = engine.cont;
 			// Runs only when the third argument is [] or unbound; an unbound one becomes [] here.
-			if (!OoSearchClassDefines_4_1.s1.Unify(t_3, engine.trail))
+			if (!s1.Unify(t_3, engine.trail))
 			{
 				return engine.fail();
 			}
 			t_5 = new global::TALNEDEX.Psharp.Lang.StructureTerm(
-				OoSearchClassDefines_4_1.f2, 
+				f2, 
 				new global::TALNEDEX.Psharp.Lang.Term[]{
 				t_1,
 				t_2,
@@ -681,7 +681,7 @@ namespace TALNEDEX.Psharp.Predicates
 				engine.makeVariable()
 			});
 			t_6 = new global::TALNEDEX.Psharp.Lang.StructureTerm(
-				OoSearchClassDefines_4_1.f4, 
+				f4, 
 				new global::TALNEDEX.Psharp.Lang.Term[]{t_2});
 			// Pulse_2 hands arg4 and class(Name) on for reporting; the continuation then receives
 			// the rest of the search.
@@ -732,7 +732,7 @@ namespace TALNEDEX.Psharp.Predicates
 			if (t_3.IsList())
 			{
 				t_5 = ((global::TALNEDEX.Psharp.Lang.ListTerm)t_3).car;
-				if (!OoSearchClassDefines_4_2.s1.Unify(((global::TALNEDEX.Psharp.Lang.ListTerm)t_3).cdr, engine.trail))
+				if (!s1.Unify(((global::TALNEDEX.Psharp.Lang.ListTerm)t_3).cdr, engine.trail))
 				{
 					return engine.fail();
 				}
@@ -740,7 +740,7 @@ namespace TALNEDEX.Psharp.Predicates
 			else if (t_3.IsVariable())
 			{
 				t_5 = engine.makeVariable();
-				if (!t_3.Unify(new global::TALNEDEX.Psharp.Lang.ListTerm(t_5, OoSearchClassDefines_4_2.s1), engine.trail))
+				if (!t_3.Unify(new global::TALNEDEX.Psharp.Lang.ListTerm(t_5, s1), engine.trail))
 				{
 					return engine.fail();
 				}
@@ -751,7 +751,7 @@ namespace TALNEDEX.Psharp.Predicates
 			}
 			t_6 = engine.makeVariable();
 			t_7 = new global::TALNEDEX.Psharp.Lang.StructureTerm(
-				OoSearchClassDefines_4_2.f3, 
+				f3, 
 				new global::TALNEDEX.Psharp.Lang.Term[]{
 				t_1,
 				t_2,
@@ -763,7 +763,7 @@ namespace TALNEDEX.Psharp.Predicates
 			// b) the list is [f, a, b] and Pattern must be f.
 			t_8 = new global::TALNEDEX.Psharp.Lang.ListTerm(t_5, engine.makeVariable());
 			t_10 = new global::TALNEDEX.Psharp.Lang.StructureTerm(
-				OoSearchClassDefines_4_2.f5, 
+				f5, 
 				new global::TALNEDEX.Psharp.Lang.Term[]{
 				t_6,
 				t_8
@@ -771,13 +771,13 @@ namespace TALNEDEX.Psharp.Predicates
 			// The members lookup and the =.. test are joined into one conjunction so Once_1
 			// commits to the first member that passes both.
 			t_9 = new global::TALNEDEX.Psharp.Lang.StructureTerm(
-				OoSearchClassDefines_4_2.f2, 
+				f2, 
 				new global::TALNEDEX.Psharp.Lang.Term[]{
 				t_7,
 				t_10
 			});
 			t_11 = new global::TALNEDEX.Psharp.Lang.StructureTerm(
-				OoSearchClassDefines_4_2.f8, 
+				f8, 
 				new global::TALNEDEX.Psharp.Lang.Term[]{t_2});
 			p_12 = new Pulse_2(
 			   t_4, 
@@ -829,13 +829,13 @@ namespace TALNEDEX.Psharp.Predicates
 			global::TALNEDEX.Psharp.Lang.Predicate p_24;
 			global::TALNEDEX.Psharp.Lang.Predicate p_23 = engine.cont;
 			// Like the first clause, this accepts only [] or an unbound third argument.
-			if (!OoSearchClassDefines_4_3.s1.Unify(t_3, engine.trail))
+			if (!s1.Unify(t_3, engine.trail))
 			{
 				return engine.fail();
 			}
 			t_5 = engine.makeVariable();
 			t_7 = new global::TALNEDEX.Psharp.Lang.StructureTerm(
-				OoSearchClassDefines_4_3.f3, 
+				f3, 
 				new global::TALNEDEX.Psharp.Lang.Term[]{
 				t_1,
 				t_5,
@@ -844,17 +844,17 @@ namespace TALNEDEX.Psharp.Predicates
 				engine.makeVariable()
 			});
 			t_6 = new global::TALNEDEX.Psharp.Lang.StructureTerm(
-				OoSearchClassDefines_4_3.f2, 
+				f2, 
 				new global::TALNEDEX.Psharp.Lang.Term[]{t_7});
 			t_8 = engine.makeVariable();
 			t_9 = engine.makeVariable();
 			t_11 = engine.makeVariable();
 			t_10 = new global::TALNEDEX.Psharp.Lang.StructureTerm(
-				OoSearchClassDefines_4_3.f6, 
+				f6, 
 				new global::TALNEDEX.Psharp.Lang.Term[]{t_11});
 			t_13 = engine.makeVariable();
 			t_12 = new global::TALNEDEX.Psharp.Lang.StructureTerm(
-				OoSearchClassDefines_4_3.f8, 
+				f8, 
 				new global::TALNEDEX.Psharp.Lang.Term[]{t_13});
 			t_14 = engine.makeVariable();
 			t_15 = engine.makeVariable();

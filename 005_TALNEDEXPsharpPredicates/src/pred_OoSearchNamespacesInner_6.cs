@@ -91,7 +91,7 @@ namespace TALNEDEX.Psharp.Predicates {
             // list.
             return engine.jtry (
                 OoSearchNamespacesInner_6.OoSearchNamespacesInner_6_1,
-                OoSearchNamespacesInner_6_var.OoSearchNamespacesInner_6_var_1
+                OoSearchNamespacesInner_6_var_1
                 );
         }
 
