@@ -36,7 +36,7 @@ namespace TALNEDEX.Psharp.Predicates
         {
           new Prolog(pi).Run(new dollar_call_1(g, null));
         }
-        catch (Exception e)
+        catch (Exception e) when (!(e is ThreadAbortException))
         {
           pi.Err.WriteLine("Forked goal " + g + ": " + e.Message);
         }
