@@ -58,6 +58,7 @@ namespace TALNEDEX.OOSearchExample
 			}
 
 			PrintingSink sink = new PrintingSink();
+			Term thread = new VariableTerm();
 			pi.SetPredicate(new OoSearchNamespaces_9(
 				namespaces,
 				SymbolTerm.MakeSymbol("meth_args"),
@@ -67,15 +68,18 @@ namespace TALNEDEX.OOSearchExample
 				sink,
 				new IntegerTerm(10),
 				lck,
-				new VariableTerm(),
+				thread,
 				new ReturnCs(pi)));
 			if (!pi.Call())
 			{
 				Console.Error.WriteLine("oo_search_namespaces failed");
 				return 1;
 			}
-			// The search runs in the thread that fork/2 started; it ends by pulsing 0.
+			// The search runs in the thread that fork/2 started; it ends by pulsing 0, then unlocks
+			// the Lock, and wait_for waits for that thread.
 			sink.End.WaitOne();
+			pi.SetPredicate(new WaitFor_1(thread, new ReturnCs(pi)));
+			pi.Call();
 			Console.WriteLine("End of answers");
 			return 0;
 		}
