@@ -75,7 +75,11 @@ namespace TALNEDEX.Psharp.Lang
         t = v.val;
       return t;
     }
-    public override bool IsVariable() { return val == null; }
+    /// <summary>
+    /// A type test, true even when bound: compiled clauses test list heads without dereferencing,
+    /// and a bound variable must take their unify branch. Dereference first to ask for unbound.
+    /// </summary>
+    public override bool IsVariable() { return true; }
     public void Bind(Term t, Trail trail)
     {
       val = t;
