@@ -13,31 +13,7 @@ namespace TALNEDEX.Tests
 	[Collection("ClassHierarchy_database")]
 	public class ClassHierarchyDatabaseTests
 	{
-		// Records each answer (the dereferenced arguments) and fails, so the engine backtracks to the next.
-		class Collect : Predicate
-		{
-			readonly Term[] args;
-			public readonly List<string> Answers = new List<string>();
-			public Collect(Term[] args) { this.args = args; }
-			public override Predicate exec(Prolog engine)
-			{
-				Answers.Add(string.Join(", ", args.Select(a => a.Dereference().ToString())));
-				return engine.fail();
-			}
-		}
-
-		static List<string> Derives(Term parent, Term child)
-		{
-			Prolog.LoadAssembly("ClassHierarchy_database");
-			Predicate p = Prolog.Lookup("derives", 2);
-			Term[] args = { parent, child };
-			var c = new Collect(args);
-			p.setArgument(args, c);
-			var pi = new PrologInterface();
-			pi.SetPredicate(p);
-			Assert.False(pi.Call());
-			return c.Answers;
-		}
+		static List<string> Derives(Term parent, Term child) => Answers.All("ClassHierarchy_database", "derives", parent, child);
 
 		// Fact 438 of chunk 1, reached through derives__1, dbtree_4_500 and the level-3 node 500.
 		[Fact]

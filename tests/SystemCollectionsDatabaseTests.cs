@@ -15,19 +15,6 @@ namespace TALNEDEX.Tests
 	[Collection("System.Collections_database")]
 	public class SystemCollectionsDatabaseTests
 	{
-		// Records each answer (the dereferenced arguments) and fails, so the engine backtracks to the next.
-		class Collect : Predicate
-		{
-			readonly Term[] args;
-			public readonly List<string> Answers = new List<string>();
-			public Collect(Term[] args) { this.args = args; }
-			public override Predicate exec(Prolog engine)
-			{
-				Answers.Add(string.Join(", ", args.Select(a => a.Dereference().ToString())));
-				return engine.fail();
-			}
-		}
-
 		static bool Run(string name, Term[] args, Func<PrologInterface, Predicate> cont)
 		{
 			Prolog.LoadAssembly("System.Collections_database");
@@ -54,23 +41,19 @@ namespace TALNEDEX.Tests
 		[Fact]
 		public void InterfacememberEnumeratesEachShippedFactOnce()
 		{
-			Term[] args = InNamespace();
-			var c = new Collect(args);
-			Assert.False(Run("interfacemember", args, pi => c));
-			Assert.Equal(16, c.Answers.Distinct().Count());
-			Assert.Equal(16, c.Answers.Count);
-			Assert.Equal(6, c.Answers.Count(a => a.Contains("System.Collections.IDictionaryEnumerator")));
+			List<string> answers = Answers.All("System.Collections_database", "interfacemember", InNamespace());
+			Assert.Equal(16, answers.Distinct().Count());
+			Assert.Equal(16, answers.Count);
+			Assert.Equal(6, answers.Count(a => a.Contains("System.Collections.IDictionaryEnumerator")));
 		}
 
 		// Every level-2 and level-3 node of the classmember tree leads to its facts: all 60 are reached once.
 		[Fact]
 		public void ClassmemberEnumeratesEachShippedFactOnce()
 		{
-			Term[] args = InNamespace();
-			var c = new Collect(args);
-			Assert.False(Run("classmember", args, pi => c));
-			Assert.Equal(60, c.Answers.Distinct().Count());
-			Assert.Equal(60, c.Answers.Count);
+			List<string> answers = Answers.All("System.Collections_database", "classmember", InNamespace());
+			Assert.Equal(60, answers.Distinct().Count());
+			Assert.Equal(60, answers.Count);
 		}
 	}
 }

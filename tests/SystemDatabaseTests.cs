@@ -14,30 +14,7 @@ namespace TALNEDEX.Tests
 	[Collection("System_database")]
 	public class SystemDatabaseTests
 	{
-		// Records each answer (the dereferenced arguments) and fails, so the engine backtracks to the next.
-		class Collect : Predicate
-		{
-			readonly Term[] args;
-			public readonly List<string> Answers = new List<string>();
-			public Collect(Term[] args) { this.args = args; }
-			public override Predicate exec(Prolog engine)
-			{
-				Answers.Add(string.Join(", ", args.Select(a => a.Dereference().ToString())));
-				return engine.fail();
-			}
-		}
-
-		static List<string> All(string name, params Term[] args)
-		{
-			Prolog.LoadAssembly("System_database");
-			Predicate p = Prolog.Lookup(name, 5);
-			var c = new Collect(args);
-			p.setArgument(args, c);
-			var pi = new PrologInterface();
-			pi.SetPredicate(p);
-			Assert.False(pi.Call());
-			return c.Answers;
-		}
+		static List<string> All(string name, params Term[] args) => Answers.All("System_database", name, args);
 
 		static Term Sym(string name) => SymbolTerm.MakeSymbol(name);
 
