@@ -116,46 +116,47 @@ namespace TALNEDEX.Psharp.Predicates
     }
   }
 
-  /// <summary>'$plus'(A, B, C): C is A + B.</summary>
-  public class dollar_plus_3 : BuiltinPredicate
+  /// <summary>C is the value of the binary expression F(A, B): the shared work of $plus, $minus, $multi, $max, $min.</summary>
+  public abstract class BinaryArithmetic : BuiltinPredicate
   {
-    private static readonly SymbolTerm F = SymbolTerm.MakeSymbol("+", 2);
-    public dollar_plus_3() : base(3) { }
-    public dollar_plus_3(Term a1, Term a2, Term a3, Predicate cont) : base(cont, a1, a2, a3) { }
-    protected override string Name { get { return "$plus"; } }
+    protected BinaryArithmetic() : base(3) { }
+    protected BinaryArithmetic(Predicate cont, Term a1, Term a2, Term a3) : base(cont, a1, a2, a3) { }
+    protected abstract SymbolTerm F { get; }
 
     public override Predicate exec(Prolog engine)
     {
       return Unify(engine, args[2], Arith.Eval(new StructureTerm(F, new Term[] { args[0], args[1] })));
     }
+  }
+
+  /// <summary>'$plus'(A, B, C): C is A + B.</summary>
+  public class dollar_plus_3 : BinaryArithmetic
+  {
+    private static readonly SymbolTerm Op = SymbolTerm.MakeSymbol("+", 2);
+    protected override SymbolTerm F { get { return Op; } }
+    public dollar_plus_3() { }
+    public dollar_plus_3(Term a1, Term a2, Term a3, Predicate cont) : base(cont, a1, a2, a3) { }
+    protected override string Name { get { return "$plus"; } }
   }
 
   /// <summary>'$minus'(A, B, C): C is A - B.</summary>
-  public class dollar_minus_3 : BuiltinPredicate
+  public class dollar_minus_3 : BinaryArithmetic
   {
-    private static readonly SymbolTerm F = SymbolTerm.MakeSymbol("-", 2);
-    public dollar_minus_3() : base(3) { }
+    private static readonly SymbolTerm Op = SymbolTerm.MakeSymbol("-", 2);
+    protected override SymbolTerm F { get { return Op; } }
+    public dollar_minus_3() { }
     public dollar_minus_3(Term a1, Term a2, Term a3, Predicate cont) : base(cont, a1, a2, a3) { }
     protected override string Name { get { return "$minus"; } }
-
-    public override Predicate exec(Prolog engine)
-    {
-      return Unify(engine, args[2], Arith.Eval(new StructureTerm(F, new Term[] { args[0], args[1] })));
-    }
   }
 
   /// <summary>'$multi'(A, B, C): C is A * B.</summary>
-  public class dollar_multi_3 : BuiltinPredicate
+  public class dollar_multi_3 : BinaryArithmetic
   {
-    private static readonly SymbolTerm F = SymbolTerm.MakeSymbol("*", 2);
-    public dollar_multi_3() : base(3) { }
+    private static readonly SymbolTerm Op = SymbolTerm.MakeSymbol("*", 2);
+    protected override SymbolTerm F { get { return Op; } }
+    public dollar_multi_3() { }
     public dollar_multi_3(Term a1, Term a2, Term a3, Predicate cont) : base(cont, a1, a2, a3) { }
     protected override string Name { get { return "$multi"; } }
-
-    public override Predicate exec(Prolog engine)
-    {
-      return Unify(engine, args[2], Arith.Eval(new StructureTerm(F, new Term[] { args[0], args[1] })));
-    }
   }
 
   /// <summary>'$float_quotient'(A, B, C): C is A / B, always a float.</summary>
@@ -185,31 +186,23 @@ namespace TALNEDEX.Psharp.Predicates
   }
 
   /// <summary>'$max'(A, B, C): C is max(A, B).</summary>
-  public class dollar_max_3 : BuiltinPredicate
+  public class dollar_max_3 : BinaryArithmetic
   {
-    private static readonly SymbolTerm F = SymbolTerm.MakeSymbol("max", 2);
-    public dollar_max_3() : base(3) { }
+    private static readonly SymbolTerm Op = SymbolTerm.MakeSymbol("max", 2);
+    protected override SymbolTerm F { get { return Op; } }
+    public dollar_max_3() { }
     public dollar_max_3(Term a1, Term a2, Term a3, Predicate cont) : base(cont, a1, a2, a3) { }
     protected override string Name { get { return "$max"; } }
-
-    public override Predicate exec(Prolog engine)
-    {
-      return Unify(engine, args[2], Arith.Eval(new StructureTerm(F, new Term[] { args[0], args[1] })));
-    }
   }
 
   /// <summary>'$min'(A, B, C): C is min(A, B).</summary>
-  public class dollar_min_3 : BuiltinPredicate
+  public class dollar_min_3 : BinaryArithmetic
   {
-    private static readonly SymbolTerm F = SymbolTerm.MakeSymbol("min", 2);
-    public dollar_min_3() : base(3) { }
+    private static readonly SymbolTerm Op = SymbolTerm.MakeSymbol("min", 2);
+    protected override SymbolTerm F { get { return Op; } }
+    public dollar_min_3() { }
     public dollar_min_3(Term a1, Term a2, Term a3, Predicate cont) : base(cont, a1, a2, a3) { }
     protected override string Name { get { return "$min"; } }
-
-    public override Predicate exec(Prolog engine)
-    {
-      return Unify(engine, args[2], Arith.Eval(new StructureTerm(F, new Term[] { args[0], args[1] })));
-    }
   }
 
   /// <summary>A &lt; B, arithmetic.</summary>
