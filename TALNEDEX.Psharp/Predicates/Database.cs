@@ -172,17 +172,11 @@ namespace TALNEDEX.Psharp.Predicates
   }
 
   /// <summary>assertz/1: the same as assert/1.</summary>
-  public class Assertz_1 : BuiltinPredicate
+  public class Assertz_1 : Assert_1
   {
-    public Assertz_1() : base(1) { }
-    public Assertz_1(Term a1, Predicate cont) : base(cont, a1) { }
+    public Assertz_1() { }
+    public Assertz_1(Term a1, Predicate cont) : base(a1, cont) { }
     protected override string Name { get { return "assertz"; } }
-
-    public override Predicate exec(Prolog engine)
-    {
-      ClauseStore.Local(engine).Add(args[0]);
-      return cont;
-    }
   }
 
   /// <summary>retractall/1: removes every clause whose head unifies with the argument; always succeeds.</summary>
