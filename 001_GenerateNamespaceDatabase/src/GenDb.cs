@@ -20,7 +20,14 @@ namespace Generate_Namespace_Database
 				assembly = Assembly.LoadWithPartialName( assemblyname );
 				if ( null == assembly )
 				{
-					assembly = Assembly.Load( assemblyname );
+					try
+					{
+						assembly = Assembly.Load( assemblyname );
+					}
+					catch ( FileNotFoundException )
+					{
+						assembly = null;
+					}
 				}
 				if ( null == assembly )
 				{
