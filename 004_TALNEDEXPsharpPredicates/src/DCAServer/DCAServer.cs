@@ -57,6 +57,7 @@ namespace DCAServer
           default:
             throw new Exception();
             
+          case XmlNodeType.Comment:
           case XmlNodeType.Whitespace:
             break;
             
@@ -97,6 +98,7 @@ namespace DCAServer
           default:
               throw new Exception();
             
+          case XmlNodeType.Comment:
           case XmlNodeType.Whitespace:
             break;
         }
@@ -122,6 +124,10 @@ namespace DCAServer
               }
               break;
             
+            case XmlNodeType.XmlDeclaration:
+            case XmlNodeType.Comment:
+              break;
+
             case XmlNodeType.SignificantWhitespace:
             default:
               throw new Exception();
@@ -341,6 +347,7 @@ namespace DCAServer
       PrologInterface pce = new PrologInterface();
 
       ArrayList claims    = new ArrayList();
+      int slot = -1;
 
       for(int i = 0; i < MAX_AGENTS+1; i++)
       {
@@ -352,12 +359,14 @@ namespace DCAServer
           Console.WriteLine("Allocated new agent to slot " + i);
           writer.Write("id( " + i + " ).");
           agents[i] = new AgentConnection(i);
+          slot = i;
           break;
         }
       }
 
       string instring;
 
+      try {
       /** Listen for retractions from new agent. */
       while(!((instring = reader.ReadString()).Equals("!retractions")))
       {
@@ -384,6 +393,11 @@ namespace DCAServer
       pce.Call();
 
       writer.Write("ok.");
+      }
+      catch (Exception) {
+        agents[slot] = null;
+        throw;
+      }
       Console.Out.WriteLine("ok.");
 
       try {
