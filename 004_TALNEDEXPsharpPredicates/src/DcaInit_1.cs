@@ -33,16 +33,16 @@ namespace TALNEDEX.Psharp.Predicates {
 
         internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol ("form1", 1);
         internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol ("fact");
-        internal static readonly Term[] h12 = { s7, s3 };
+        internal static readonly Term[] h12 = { s7, new IntegerTerm (2) };
         internal static readonly StructureTerm s8 = new StructureTerm (f1, h12);
         internal static readonly SymbolTerm s9 = SymbolTerm.MakeSymbol ("pred");
-        internal static readonly Term[] h13 = { s9, s3 };
+        internal static readonly Term[] h13 = { s9, new IntegerTerm (2) };
         internal static readonly StructureTerm s10 = new StructureTerm (f1, h13);
 
         /// <summary>
-        /// Steps run in order: abolish form1/1, assert form1(Arg), then abolish fact/1 and pred/1.
-        /// Abolishing first leaves exactly one form1 fact. The arity-1 abolishes clear the store of
-        /// the given name and arity, so they do not touch fact/2 or pred/2 terms.
+        /// Steps run in order: abolish form1/1, assert form1(Arg), then abolish fact/2 and pred/2.
+        /// Abolishing first leaves exactly one form1 fact. The arity-2 abolishes clear the store of
+        /// the given name and arity, so the stored fact/2 and pred/2 terms are removed.
         /// </summary>
         public override Predicate exec (Prolog engine) {
             engine.setB0 ();
