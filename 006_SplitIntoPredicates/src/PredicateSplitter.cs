@@ -61,7 +61,7 @@ namespace SplitIntoPredicates
 				if (files[key] == null)
 				{
 					FileInfo newfi = new FileInfo(prefix + "~" + head + fi.Extension);
-					StreamWriter sw = new StreamWriter(newfi.OpenWrite());
+					StreamWriter sw = new StreamWriter(newfi.Open(FileMode.Create, FileAccess.Write));
 					files[key] = sw;
 					array.Add(sw);
 				}
