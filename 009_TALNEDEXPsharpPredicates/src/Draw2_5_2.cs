@@ -141,9 +141,11 @@ namespace TALNEDEX.Psharp.Predicates
 				}
 			}
 			Term term15;
+			Term term16;
 			if (term5.IsList())
 			{
 				term15 = ((ListTerm)term5).car;
+				term16 = ((ListTerm)term5).cdr;
 			}
 			else
 			{
@@ -152,7 +154,8 @@ namespace TALNEDEX.Psharp.Predicates
 					return engine.fail();
 				}
 				term15 = engine.makeVariable();
-				ListTerm tailN6 = new ListTerm(term15, engine.makeVariable());
+				term16 = engine.makeVariable();
+				ListTerm tailN6 = new ListTerm(term15, term16);
 				bool flag = term5.Unify(tailN6, engine.trail);
 				if (!flag)
 				{
@@ -203,7 +206,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term26 = engine.makeVariable();
 			Term term27 = engine.makeVariable();
 			Predicate cont = engine.cont;
-			Predicate cont2 = new DoDraw2Map_5(term18, term27, term7, term10, engine.makeVariable(), cont);
+			Predicate cont2 = new DoDraw2Map_5(term18, term27, term7, term10, term16, cont);
 			Predicate cont3 = new DoApp_4(term10, term18, term21, term27, cont2);
 			Predicate cont4 = new Drawline_4(term18, term26, term18, term21, cont3);
 			Predicate cont5 = new dollar_plus_3(term2, term8, term26, cont4);
