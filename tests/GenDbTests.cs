@@ -11,8 +11,10 @@ namespace TALNEDEX.Tests
 			string dir = ProgramRunner.NewFolder();
 			try
 			{
-				int rc = ProgramRunner.Run("GenDb.exe", "System.Xml", dir, out string output);
+				// A name that no assembly has is reported and skipped; the names after it are still read.
+				int rc = ProgramRunner.Run("GenDb.exe", "NoSuchAssembly System.Xml", dir, out string output);
 				Assert.True(rc == 0, output);
+				Assert.Contains("NoSuchAssembly does not seem to exist as an Assembly.", output);
 
 				string ns = File.ReadAllText(Path.Combine(dir, "System.Xml_database.pl"));
 				Assert.Contains("derives( 'System.Xml.XmlNode', 'System.Xml.XmlDocument' ).", ns);
