@@ -25,6 +25,12 @@ namespace TALNEDEX.Tests
 					File.ReadAllLines(Path.Combine(dir, "x~parent.pl")));
 				Assert.Equal(new[] { "grand(X, Z) :- parent(X, Y), parent(Y, Z)." },
 					File.ReadAllLines(Path.Combine(dir, "x~grand.pl")));
+
+				// Split again after the file shrank: each predicate's file holds only the new lines.
+				File.WriteAllLines(Path.Combine(dir, "x.pl"), new[] { "parent(amy, joe)." });
+				rc = ProgramRunner.Run("SplitIntoPredicates.exe", "x.pl", dir, out output);
+				Assert.True(rc == 0, output);
+				Assert.Equal(new[] { "parent(amy, joe)." }, File.ReadAllLines(Path.Combine(dir, "x~parent.pl")));
 			}
 			finally
 			{
