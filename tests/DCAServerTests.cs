@@ -9,15 +9,19 @@ using Xunit;
 
 namespace TALNEDEX.Tests
 {
-	// DCAServer (004) started on its sample table bin/table.xml, talked to over loopback on its port 6000
-	// with the protocol of DCAServer.cs (one BinaryWriter string per message).
+	// DCAServer (004) started on its sample table bin/table.xml, here under an XML declaration and
+	// with a comment, talked to over loopback on its port 6000 with the protocol of DCAServer.cs
+	// (one BinaryWriter string per message).
 	public class DCAServerTests
 	{
 		[Fact]
 		public void ConflictingClaimsAreResolvedByTheAgentsChoiceAndBroadcast()
 		{
-			var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(ProgramRunner.Bin, "DCAServer.exe") + "\" \""
-				+ Path.Combine(ProgramRunner.Bin, "table.xml") + "\"")
+			string dir = ProgramRunner.NewFolder();
+			string table = Path.Combine(dir, "table.xml");
+			File.WriteAllText(table, "<?xml version=\"1.0\"?>\n" + File.ReadAllText(Path.Combine(ProgramRunner.Bin, "table.xml"))
+				.Replace("<dcatable>", "<dcatable>\n  <!-- employee(key, nonkey), room(key, key, nonkey) -->"));
+			var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(ProgramRunner.Bin, "DCAServer.exe") + "\" \"" + table + "\"")
 			{
 				UseShellExecute = false,
 				RedirectStandardOutput = true,
@@ -83,6 +87,7 @@ namespace TALNEDEX.Tests
 					if (!server.HasExited)
 						server.Kill();
 					server.WaitForExit(10000);
+					Directory.Delete(dir, true);
 				}
 			}
 		}
