@@ -2,7 +2,7 @@ using TALNEDEX.Psharp.Lang;
 
 namespace TALNEDEX.Psharp.Predicates
 {
-	// write_dbtree(Stream, dbtree(Event, DbTree, Down)) writes dbtree_Event_DbTree_Down.
+	// write_dbtree(Stream, dbtree(Level, Index, Name)) writes dbtree_Level_Index_Name.
 	public class WriteDbtree_2 : Predicate
 	{
 		internal static readonly SymbolTerm DbtreeFunctor = SymbolTerm.MakeSymbol("dbtree", 3);
@@ -37,7 +37,7 @@ namespace TALNEDEX.Psharp.Predicates
 			engine.setB0();
 			Term stream = arg1.Dereference();
 			Term tree = arg2.Dereference();
-			Term eventArg, dbTree, down;
+			Term level, index, name;
 
 			// A bound dbtree/3 is read directly; an unbound argument is bound to a fresh dbtree(_,
 			// _, _) so the writer still succeeds; any other term fails.
@@ -48,16 +48,16 @@ namespace TALNEDEX.Psharp.Predicates
 				// shared symbol per name and arity.
 				if (!ReferenceEquals(DbtreeFunctor, structure.functor))
 					return engine.fail();
-				eventArg = structure.args[0];
-				dbTree = structure.args[1];
-				down = structure.args[2];
+				level = structure.args[0];
+				index = structure.args[1];
+				name = structure.args[2];
 			}
 			else if (tree.IsVariable())
 			{
-				eventArg = engine.makeVariable();
-				dbTree = engine.makeVariable();
-				down = engine.makeVariable();
-				Term[] fields = new Term[] { eventArg, dbTree, down };
+				level = engine.makeVariable();
+				index = engine.makeVariable();
+				name = engine.makeVariable();
+				Term[] fields = new Term[] { level, index, name };
 				if (!tree.Unify(new StructureTerm(DbtreeFunctor, fields), engine.trail))
 					return engine.fail();
 			}
@@ -67,14 +67,14 @@ namespace TALNEDEX.Psharp.Predicates
 			}
 
 			// Continuations are built innermost first, so the output order is the reverse of
-			// construction: prefix, Event, "_", DbTree, "_", Down. For dbtree(a, b, c) this writes
+			// construction: prefix, Level, "_", Index, "_", Name. For dbtree(a, b, c) this writes
 			// dbtree_a_b_c.
-			Predicate writeDown = new Write_2(stream, down, cont);
-			Predicate writeSecondSeparator = new Write_2(stream, Separator, writeDown);
-			Predicate writeDbTree = new Write_2(stream, dbTree, writeSecondSeparator);
-			Predicate writeFirstSeparator = new Write_2(stream, Separator, writeDbTree);
-			Predicate writeEvent = new Write_2(stream, eventArg, writeFirstSeparator);
-			return new Write_2(stream, DbtreePrefix, writeEvent);
+			Predicate writeName = new Write_2(stream, name, cont);
+			Predicate writeSecondSeparator = new Write_2(stream, Separator, writeName);
+			Predicate writeIndex = new Write_2(stream, index, writeSecondSeparator);
+			Predicate writeFirstSeparator = new Write_2(stream, Separator, writeIndex);
+			Predicate writeLevel = new Write_2(stream, level, writeFirstSeparator);
+			return new Write_2(stream, DbtreePrefix, writeLevel);
 		}
 
 		public override int arity()
