@@ -288,7 +288,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term5 = engine.aregs[5].Dereference();
 
 			Term a, b, c, d, e, f, g, h, i, j, k;
-			Predicate basestep, nl, write, writeSpecial, eq;
+			Predicate basestep, nl, write, writeSpecial, goal;
 
 			// goal
 			Predicate branch = engine.cont;
@@ -355,36 +355,36 @@ namespace TALNEDEX.Psharp.Predicates
 				e,
 				write);
 
-			eq = new eq_stop_stop_2(
+			goal = new eq_stop_stop_2(
 				e,
 				h,
 				writeSpecial);
 
-			eq = new eq_stop_stop_2(
+			goal = new eq_stop_stop_2(
 				a,
 				f,
-				eq);
+				goal);
 
-			eq = new GetDbtree_2(
+			goal = new GetDbtree_2(
 				k,
 				d,
-				eq);
+				goal);
 
-			eq = new Assertz_1(
+			goal = new Assertz_1(
 				i,
-				eq);
+				goal);
 
-			eq = new dollar_plus_3(
+			goal = new dollar_plus_3(
 				term2,
 				s1,
 				c,
-				eq);
+				goal);
 
 			// The continuations run in the reverse of how they are built. The order is: C is N+1,
 			// assertz the base entry, look up dbtree(1,N,arg5) into D, put D in place of the
 			// item's head, write the item, write ".", write a newline, then recurse on the tail
 			// with C.
-			return eq;
+			return goal;
 		}
 	}
 }
@@ -433,9 +433,7 @@ namespace TALNEDEX.Psharp.Predicates
 
 			Predicate call = new dollar_call_1(body, cont);
 
-			Predicate clause = new Clause_2(head, body, call);
-
-			return clause;
+			return new Clause_2(head, body, call);
 		}
 
 		public override int arity() { return 1; }
@@ -495,7 +493,7 @@ namespace TALNEDEX.Psharp.Predicates
             Term term2 = arg2.Dereference();
             Term term3 = arg3.Dereference();
 
-            Term output = engine.makeVariable();
+            Term limit = engine.makeVariable();
 
             // One variable is passed as both counter and limit. With N=1 each item is its own
             // group. With N=0 the limit -1 is never reached again after the first item, so all
@@ -503,10 +501,10 @@ namespace TALNEDEX.Psharp.Predicates
             Predicate bundleUp =
                 new BundleUp_5(
                     term1,
-                    output,
+                    limit,
                     s2,
                     term2,
-                    output,
+                    limit,
                     cont);
 
             // Counter and limit both start at N-1, so the first item always opens a new group and
@@ -515,7 +513,7 @@ namespace TALNEDEX.Psharp.Predicates
             return new dollar_minus_3(
                 term3,
                 s1,
-                output,
+                limit,
                 bundleUp);
 		}
 
