@@ -6,7 +6,7 @@ namespace TALNEDEX.Psharp.Predicates
 	/// append([], X, X).
 	/// append([A|B], C, [A|D]) :-
 	///    append(B, C, D).
-	/// Its clause classes are in Pred.cs. exec registers this instance as the entry code, through
+	/// Its clause classes are in BaseStepAndBundleUp.cs. exec registers this instance as the entry code, through
 	/// which the recursive clause re-enters append's dispatch.
 	/// </summary>
 	public class Append_3 : Predicate, FcoPredicate
