@@ -41,7 +41,7 @@ namespace Generate_Namespace_Database
 				foreach(Type type in types)
 				{
 					// Which file do these entries go in?
-					string className = null;
+					string fact = null;
 					string fileName = null;
 					string namespaceName = type.Namespace;
 
@@ -77,8 +77,6 @@ namespace Generate_Namespace_Database
 					string declared_predicate = null;
 
 
-					MemberTypes mt;
-
 					foreach( MemberInfo member_info in members )
 					{
 						fileName = namespaceName + "_database.pl";
@@ -87,29 +85,28 @@ namespace Generate_Namespace_Database
 
 						if ( type.IsClass )
 						{
-							className = "classmember( ";
+							fact = "classmember( ";
 						}
 						else if ( type.IsInterface )
 						{
-							className = "interfacemember( ";
+							fact = "interfacemember( ";
 						}
 						else
 						{
-							className = "structmember( ";
+							fact = "structmember( ";
 						}
 
 						// Every fact starts with the namespace and full type name, e.g.
 						// classmember( 'System', 'System.String', instance, method, 'Trim'(
 						// 'System.String' ) ).
-						className += "'" + namespaceName + "', '" + type.ToString() + "', ";
+						fact += "'" + namespaceName + "', '" + type.ToString() + "', ";
 
 						bool write_this_member = false;
 
-						mt = member_info.MemberType;
-						switch( mt )
+						switch( member_info.MemberType )
 						{
 							case MemberTypes.Constructor:
-								className += "constructor, method, ";
+								fact += "constructor, method, ";
 								ConstructorInfo ci = (ConstructorInfo)member_info;
 								parameters = ci.GetParameters();
 							
@@ -145,8 +142,7 @@ namespace Generate_Namespace_Database
 							// Event facts are never written because write_this_member stays false
 							// here.
 							case MemberTypes.Event:
-								className += "instance, event, ";
-								EventInfo ei = (EventInfo)member_info;
+								fact += "instance, event, ";
 						
 								declared_predicate = member_info.Name;
 								break;
@@ -159,22 +155,22 @@ namespace Generate_Namespace_Database
 								{
 									if ( fi.IsStatic )
 									{
-										className += "static, enum, ";
+										fact += "static, enum, ";
 									}
 									else
 									{
-										className += "instance, enum, ";
+										fact += "instance, enum, ";
 									}
 								}
 								else
 								{
 									if ( fi.IsStatic )
 									{
-										className += "static, field, ";
+										fact += "static, field, ";
 									}
 									else
 									{
-										className += "instance, field, ";
+										fact += "instance, field, ";
 									}
 								}
 
@@ -187,11 +183,11 @@ namespace Generate_Namespace_Database
 								MethodInfo mi = (MethodInfo)member_info;
 								if( mi.IsStatic )
 								{
-									className += "static, method, ";
+									fact += "static, method, ";
 								}
 								else
 								{
-									className += "instance, method, ";
+									fact += "instance, method, ";
 								}
 							
 								parameters = mi.GetParameters();
@@ -231,7 +227,7 @@ namespace Generate_Namespace_Database
 							case MemberTypes.Property:
 								PropertyInfo pi = (PropertyInfo)member_info;
 
-								className += "property, field, ";
+								fact += "property, field, ";
 							
 								declared_predicate = "'" + member_info.Name + "'( '" + pi.PropertyType.ToString() + "' )";
 							
@@ -247,12 +243,12 @@ namespace Generate_Namespace_Database
 
 						// For member kinds not handled above, declared_predicate keeps the
 						// previous member's text, but the flag stays false so nothing is written.
-						className += declared_predicate + " ).";
+						fact += declared_predicate + " ).";
 						
 
 						if( write_this_member )
 						{
-							writer.WriteLine( className );
+							writer.WriteLine( fact );
 						}
 
 						writer.Close();
