@@ -7,7 +7,7 @@ namespace SplitIntoPredicates
 	class PredicateSplitter
 	{
 		private Hashtable files = new Hashtable();
-		private ArrayList array = new ArrayList();
+		private ArrayList writers = new ArrayList();
 
 		private void Process(string filename)
 		{
@@ -31,26 +31,26 @@ namespace SplitIntoPredicates
 			while((line = sr.ReadLine()) != null)
 			{
 				// Trimming here only locates the head; the untrimmed line is what gets written.
-				string line2 = line.TrimStart(null);
+				string trimmed = line.TrimStart(null);
 
 				string head = null;
 
 				int pos = 0;
 
 				// The parenthesis is checked first, so "p(a.b)." yields head "p", not "p(a".
-				if ((pos = line2.IndexOf('(')) != -1)
+				if ((pos = trimmed.IndexOf('(')) != -1)
 				{
-					head = line2.Substring(0, pos).Trim();
+					head = trimmed.Substring(0, pos).Trim();
 				}
-				else if ((pos = line2.IndexOf('.')) != -1)
+				else if ((pos = trimmed.IndexOf('.')) != -1)
 				{
-					head = line2.Substring(0, pos).Trim();
+					head = trimmed.Substring(0, pos).Trim();
 				}
 				else
 				{
 					// A line with neither character uses the whole trimmed line as head, including
 					// an empty one.
-					head = line2.Trim();
+					head = trimmed.Trim();
 				}
 
 				// Lines sharing a head share one writer; "facts.pl" with "parent(tom, bob)." maps
@@ -63,13 +63,13 @@ namespace SplitIntoPredicates
 					FileInfo newfi = new FileInfo(prefix + "~" + head + fi.Extension);
 					StreamWriter sw = new StreamWriter(newfi.Open(FileMode.Create, FileAccess.Write));
 					files[key] = sw;
-					array.Add(sw);
+					writers.Add(sw);
 				}
 
 				((StreamWriter) files[key]).WriteLine(line);
 			}
 
-			foreach(StreamWriter sw in array)
+			foreach(StreamWriter sw in writers)
 			{
 				sw.Close();
 			}
@@ -81,7 +81,7 @@ namespace SplitIntoPredicates
 		[STAThread]
 		static void Main(string[] args)
 		{
-			PredicateSplitter c = new PredicateSplitter();
+			PredicateSplitter splitter = new PredicateSplitter();
 
 			if (args.Length == 0)
 			{
@@ -94,7 +94,7 @@ namespace SplitIntoPredicates
 			{
 				Console.WriteLine("Now splitting: " + arg );
 
-				c.Process(arg);
+				splitter.Process(arg);
 			}
 		}
 	}
