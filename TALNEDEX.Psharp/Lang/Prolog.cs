@@ -101,11 +101,11 @@ namespace TALNEDEX.Psharp.Lang
     }
 
     /// <summary>Chooses the clauses by the type of the first argument register.</summary>
-    public Predicate switch_on_term(Predicate var, Predicate integer, Predicate con, Predicate str, Predicate lis)
+    public Predicate switch_on_term(Predicate var, Predicate number, Predicate con, Predicate str, Predicate lis)
     {
       Term t = aregs[1].Dereference();
       if (t.IsVariable()) return var;
-      if (t is IntegerTerm || t is DoubleTerm) return integer;
+      if (t is IntegerTerm || t is DoubleTerm) return number;
       if (t.IsList()) return lis;
       if (t.IsStructure()) return str;
       return con;

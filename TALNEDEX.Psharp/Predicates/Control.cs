@@ -45,9 +45,9 @@ namespace TALNEDEX.Psharp.Predicates
     public override Predicate exec(Prolog engine)
     {
       Term level = Arg(0);
-      if (!(level is IntegerTerm))
+      if (!(level is IntegerTerm n))
         throw level.IsVariable() ? PrologException.Instantiation() : PrologException.Type("integer", level);
-      engine.CutTo(((IntegerTerm)level).value);
+      engine.CutTo(n.value);
       return cont;
     }
   }

@@ -94,7 +94,7 @@ namespace TALNEDEX.Psharp.Predicates
       foreach (Clause c in Snapshot(head))
       {
         int mark = engine.trail.Top;
-        bool match = Fresh(c, out Term h, out Term b).Unify(head, engine.trail);
+        bool match = Fresh(c, out _, out _).Unify(head, engine.trail);
         engine.trail.Undo(mark);
         if (match)
           Remove(head, c);

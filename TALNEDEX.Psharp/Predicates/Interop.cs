@@ -72,7 +72,7 @@ namespace TALNEDEX.Psharp.Predicates
       {
         Type type = ps[i].ParameterType;
         object v = values[i];
-        if (v is object[] && (v as object[]).Length == 0 && type == typeof(string))
+        if (v is object[] array && array.Length == 0 && type == typeof(string))
           v = "[]";
         if (v == null || type.IsInstanceOfType(v))
           call[i] = v;
