@@ -9,7 +9,7 @@ namespace TALNEDEX.Tests
 	[CollectionDefinition("ClassHierarchy_database", DisableParallelization = true)]
 	public class ClassHierarchyDatabaseCollection { }
 
-	// Job 4 for part 003: ClassHierarchy_database answers derives/2 once loaded by name.
+	// ClassHierarchy_database (003) answers derives/2 once loaded by name.
 	[Collection("ClassHierarchy_database")]
 	public class ClassHierarchyDatabaseTests
 	{

@@ -6,9 +6,9 @@ using Xunit;
 
 namespace TALNEDEX.Tests
 {
-	// Job 5 for part 005: oo_search_namespaces/9 loads System_database by name, searches it and
-	// sends each answer to the Sink its caller hands in, then 0. Runs in the System_database
-	// collection: Prolog.Lookup takes the latest registered database.
+	// 005's oo_search_namespaces/9 loads System_database by name, searches it and sends each
+	// answer to the Sink its caller hands in, then 0. Runs in the System_database collection:
+	// Prolog.Lookup takes the latest registered database.
 	[Collection("System_database")]
 	public class OOSearchTests
 	{
@@ -21,7 +21,7 @@ namespace TALNEDEX.Tests
 			{
 				lock (Answers)
 					Answers.Add(t.ToString());
-				if (t is IntegerTerm && ((IntegerTerm)t).value == 0)
+				if (t is IntegerTerm i && i.value == 0)
 					End.Set();
 				return true;
 			}

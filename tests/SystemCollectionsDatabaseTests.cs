@@ -10,8 +10,8 @@ namespace TALNEDEX.Tests
 	[CollectionDefinition("System.Collections_database", DisableParallelization = true)]
 	public class SystemCollectionsDatabaseCollection { }
 
-	// Job 4 for part 002: System.Collections_database answers classmember/5 and interfacemember/5
-	// once loaded by name.
+	// System.Collections_database (002) answers classmember/5 and interfacemember/5 once loaded by
+	// name.
 	[Collection("System.Collections_database")]
 	public class SystemCollectionsDatabaseTests
 	{

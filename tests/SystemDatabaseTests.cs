@@ -9,8 +9,8 @@ namespace TALNEDEX.Tests
 	[CollectionDefinition("System_database", DisableParallelization = true)]
 	public class SystemDatabaseCollection { }
 
-	// Job 4 for part 007: System_database answers classmember/5, structmember/5 and interfacemember/5
-	// once loaded by name.
+	// System_database (007) answers classmember/5, structmember/5 and interfacemember/5 once
+	// loaded by name.
 	[Collection("System_database")]
 	public class SystemDatabaseTests
 	{
