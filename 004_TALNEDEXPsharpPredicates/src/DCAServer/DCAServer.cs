@@ -34,8 +34,7 @@ namespace DCAServer
 
     public PushbackReader GetStringReader(string s)
     {
-      StringReader sr = new StringReader(s);
-      return new PushbackReader(sr);
+      return new PushbackReader(new StringReader(s));
     }
     
 
@@ -159,7 +158,7 @@ namespace DCAServer
         return;
       }
 
-      string file = (string)args[0];
+      string file = args[0];
       ReadXMLFile(file);
 
       foreach(PredicateDescriptor pd in predicates)
@@ -311,8 +310,7 @@ namespace DCAServer
     {
       int first = sin.IndexOf("(");
       int last  = sin.LastIndexOf(")");
-      string sout = sin.Substring(first + 1, last - first - 1);
-      return sout;
+      return sin.Substring(first + 1, last - first - 1);
     }
 
     public string StripWithDot(string sin)
