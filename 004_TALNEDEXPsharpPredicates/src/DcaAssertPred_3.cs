@@ -46,7 +46,7 @@ namespace TALNEDEX.Psharp.Predicates {
             Term[] S5 = new Term[] { V2a, V3a };
             Term S4 = new StructureTerm (f2, S5);
             Term[] S3 = new Term[] { S4, V4a };
-            // The term shape pred(P/N, M) must match the pred/1 that DcaInit_1 abolishes at
+            // The term shape pred(P/N, M) must match the pred/2 that DcaInit_1 abolishes at
             // start-up.
             V2 = new StructureTerm (f1, S3);
             // global-assert pred(P/N, M)

@@ -557,7 +557,7 @@ sealed class dollar_dummyDca__10_2_1 : dollar_dummyDca__10_2 {
 		t1 = engine.makeVariable();
 		cont3 = new dollar_fail_0(cont);
 		cont1 = new dollar_cut_1(t1, cont3);
-		// Member_2 takes the element first, so a2 is looked up in the list a1.
+		// Member_2 takes the list first, so a1 is looked up in the list a2.
 		cont0 = new Member_2(a2, a1, cont1);
 		return new dollar_getLevel_1(t1, cont0);
 	}
