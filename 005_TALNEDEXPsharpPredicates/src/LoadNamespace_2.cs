@@ -36,24 +36,23 @@ namespace TALNEDEX.Psharp.Predicates
 			engine.setB0();
 			Term h1o = this.arg1.Dereference();
 			Term h2o = this.arg2.Dereference();
-			Term A_prolog = engine.makeVariable();
-			Term A_psharp = engine.makeVariable();
+			Term A_nameChars = engine.makeVariable();
+			Term A_suffixChars = engine.makeVariable();
 			Term A__chars = engine.makeVariable();
-			// Despite its name, this variable holds the derived atom. For the name ns it becomes
-			// ns_database.
-			Term A_Loaded_c_space = engine.makeVariable();
+			// The derived atom: for the name ns it becomes ns_database.
+			Term A_databaseName = engine.makeVariable();
 			// The steps run in reverse order of construction: Lock, then the atom steps, the
 			// search, the writes, the newline and Unlock. If any step fails, Unlock is never
 			// reached.
 			Predicate p1 = new Unlock_1(h2o, this.cont);
 			Predicate p2 = new dollar_nl_0(p1);
-			Predicate p3 = new Write_1(A_Loaded_c_space, p2);
+			Predicate p3 = new Write_1(A_databaseName, p2);
 			Predicate p4 = new Write_1(s2, p3);
-			Predicate p5 = new dollar_dummySearch__1_1(A_Loaded_c_space, p4);
-			Predicate p6 = new AtomChars_2(A_Loaded_c_space, A__chars, p5);
-			Predicate p7 = new Append_3(A_prolog, A_psharp, A__chars, p6);
-			Predicate p8 = new AtomChars_2(s1, A_psharp, p7);
-			Predicate p9 = new AtomChars_2(h1o, A_prolog, p8);
+			Predicate p5 = new dollar_dummySearch__1_1(A_databaseName, p4);
+			Predicate p6 = new AtomChars_2(A_databaseName, A__chars, p5);
+			Predicate p7 = new Append_3(A_nameChars, A_suffixChars, A__chars, p6);
+			Predicate p8 = new AtomChars_2(s1, A_suffixChars, p7);
+			Predicate p9 = new AtomChars_2(h1o, A_nameChars, p8);
 			Predicate p10 = new Lock_1(h2o, p9);
 			return p10;
 		}

@@ -3,7 +3,7 @@ using TALNEDEX.Psharp.Lang;
 namespace TALNEDEX.Psharp.Predicates {
 
 /// <summary>
-/// Clause body for a one-element fourth argument: finds a class defining the member, reports it,
+/// Clause body for a one-element third argument: finds a class defining the member, reports it,
 /// then cuts back to the level saved on entry.
 /// </summary>
 internal sealed class OoSearchClassDefines_4_4:OoSearchClassDefines_4 {
@@ -12,24 +12,24 @@ internal sealed class OoSearchClassDefines_4_4:OoSearchClassDefines_4 {
 	public override Predicate exec(Prolog engine) {
 		Term a3=engine.aregs[1].Dereference();
 		Term a4=engine.aregs[2].Dereference();
-		Term a55=engine.aregs[3].Dereference();
+		Term a5=engine.aregs[3].Dereference();
 		Term a6=engine.aregs[4].Dereference();
 		Term b;
 		Term b7;
 		Term b8;
 		Predicate pcall;
 		Predicate cont=engine.cont;
-		// The fourth argument must be a list of exactly one element; an unbound variable is bound
+		// The third argument must be a list of exactly one element; an unbound variable is bound
 		// to a fresh one-element list, anything else fails.
-		if (a55.IsList()) {
-			b=((ListTerm)a55).car;
-			if (!((Term)s1).Unify(((ListTerm)a55).cdr,engine.trail)) {
+		if (a5.IsList()) {
+			b=((ListTerm)a5).car;
+			if (!((Term)s1).Unify(((ListTerm)a5).cdr,engine.trail)) {
 				return engine.fail();
 			}
 		}
-		else if (a55.IsVariable()) {
+		else if (a5.IsVariable()) {
 			b=engine.makeVariable();
-			if (!((Term)a55).Unify(new ListTerm(b,s1),engine.trail)) {
+			if (!((Term)a5).Unify(new ListTerm(b,s1),engine.trail)) {
 				return engine.fail();
 			}
 		}

@@ -61,23 +61,23 @@ namespace TALNEDEX.Psharp.Predicates {
 		internal static readonly IntegerTerm s1 = new IntegerTerm(0);
 		// end of <clinit>$dummy_search/4_1/0
 		public override Predicate exec(Prolog engine){
-			Term level = engine.aregs[1].Dereference();
-			Term name = engine.aregs[2].Dereference();
+			Term namespaces = engine.aregs[1].Dereference();
+			Term queryKind = engine.aregs[2].Dereference();
 			Term line = engine.aregs[3].Dereference();
 			Term kind = engine.aregs[4].Dereference();
 			Term generic_params = engine.aregs[5].Dereference();
-			Term nested = engine.aregs[6].Dereference();
+			Term sink = engine.aregs[6].Dereference();
 			Predicate gointer = engine.cont;
 			Term s;
-			Predicate pos;
+			Predicate pulse;
 			Predicate s2;
-			Predicate cut;
+			Predicate reachedEnd;
 			Predicate v1;
 			s = engine.makeVariable();
-			pos = new Pulse_2(nested, /*0*/ s1, gointer);
-			s2 = new dollar_cut_1(s, pos);
-			cut = new ReachedEnd_0(s2);
-			v1 = new dollar_getLevel_1(s, cut);
+			pulse = new Pulse_2(sink, /*0*/ s1, gointer);
+			s2 = new dollar_cut_1(s, pulse);
+			reachedEnd = new ReachedEnd_0(s2);
+			v1 = new dollar_getLevel_1(s, reachedEnd);
 			return v1;
 		}
 	}
@@ -88,15 +88,15 @@ namespace TALNEDEX.Psharp.Predicates {
 		/// OoSearchNamespacesInner_6.
 		/// </summary>
 		public override Predicate exec(Prolog engine){
-			Term level = engine.aregs[1].Dereference();
-			Term display_name = engine.aregs[2].Dereference();
+			Term namespaces = engine.aregs[1].Dereference();
+			Term queryKind = engine.aregs[2].Dereference();
 			Term line = engine.aregs[3].Dereference();
 			Term kind = engine.aregs[4].Dereference();
 			Term generic_params = engine.aregs[5].Dereference();
-			Term nested = engine.aregs[6].Dereference();
+			Term sink = engine.aregs[6].Dereference();
 			Predicate gointer = engine.cont;
 			Predicate v1;
-			v1 = new OoSearchNamespacesInner_6(level, display_name, line, kind, generic_params, nested, gointer);
+			v1 = new OoSearchNamespacesInner_6(namespaces, queryKind, line, kind, generic_params, sink, gointer);
 			return v1;
 		}
 	}
