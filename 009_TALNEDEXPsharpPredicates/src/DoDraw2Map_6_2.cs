@@ -10,12 +10,12 @@ namespace TALNEDEX.Psharp.Predicates
 	{
 		public override Predicate exec(Prolog engine)
 		{
-			Term arg7 = engine.aregs[1].Dereference();
-			Term arg6 = engine.aregs[2].Dereference();
-			Term arg5 = engine.aregs[3].Dereference();
+			Term xOffset = engine.aregs[1].Dereference();
+			Term y = engine.aregs[2].Dereference();
+			Term extents = engine.aregs[3].Dereference();
 			Term term = engine.aregs[4].Dereference();
 			Term term2 = engine.aregs[5].Dereference();
-			Term item = engine.aregs[6].Dereference();
+			Term accumulator = engine.aregs[6].Dereference();
 			Term term3;
 			Term term4;
 			// The child list must be non-empty here; an unbound list is bound to a fresh cons
@@ -45,12 +45,12 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term6 = engine.makeVariable();
 			// Each child's drawn result is prepended to the accumulator, so the output list comes
 			// out in reverse child order.
-			ListTerm tailN2 = new ListTerm(term5, item);
-			Predicate cont = new DoDraw2Map_6(arg7, arg6, arg5, term4, term2, term6, engine.cont);
+			ListTerm tailN2 = new ListTerm(term5, accumulator);
+			Predicate cont = new DoDraw2Map_6(xOffset, y, extents, term4, term2, term6, engine.cont);
 			Predicate cont2 = new dollar_unify_2(term6, tailN2, cont);
 			// Runs draw2 on the head child first; only after it succeeds is the result cons
 			// unified and the tail processed.
-			return new Draw2_5(arg7, arg6, arg5, term3, term5, cont2);
+			return new Draw2_5(xOffset, y, extents, term3, term5, cont2);
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace TALNEDEX.Psharp.Predicates
 
 		public override Predicate exec(Prolog engine)
 		{
-			Term arg5 = engine.aregs[1].Dereference();
+			Term xOffset = engine.aregs[1].Dereference();
 			Term term = engine.aregs[2].Dereference();
 			Term term2 = engine.aregs[3].Dereference();
 			Term term3 = engine.aregs[4].Dereference();
@@ -176,7 +176,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Predicate cont3 = new Drawlabel_4(term9, term17, term, term13, cont2);
 			// The label's x is the parent offset plus this node's shift; for example, 100 + 15 =
 			// 115.
-			Predicate cont4 = new dollar_plus_3(arg5, term10, term17, cont3);
+			Predicate cont4 = new dollar_plus_3(xOffset, term10, term17, cont3);
 			return new dollar_getLevel_1(term16, cont4);
 		}
 	}

@@ -8,7 +8,7 @@ namespace TALNEDEX.Psharp.Predicates
 	/// </summary>
 	public class DrawTree_2 : Predicate
 	{
-		internal static readonly SymbolTerm func_extentf_1 = SymbolTerm.MakeSymbol("extentf");
+		internal static readonly SymbolTerm atom_extentf = SymbolTerm.MakeSymbol("extentf");
 
 		internal static readonly SymbolTerm func_pair_2 = SymbolTerm.MakeSymbol("pair", 2);
 
@@ -65,7 +65,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Predicate cont4 = new dollar_cut_1(term2, cont3);
 			Predicate cont5 = new CollapseExtent_2(term4, term7, cont4);
 			// Builds the layout as pair(Label, Shift) nodes with extents, using extentf.
-			Predicate cont6 = new Design_3(arg, func_extentf_1, term5, cont5);
+			Predicate cont6 = new Design_3(arg, atom_extentf, term5, cont5);
 			return new dollar_getLevel_1(term2, cont6);
 		}
 

@@ -47,7 +47,7 @@ namespace TALNEDEX.Psharp.Predicates
     
     /// <summary>
     /// Matches or builds the fourth argument, then chains the goals. The chain is assembled back to
-    /// front, so the goal built last (line 161) runs first and cont runs last.
+    /// front, so the goal built last runs first and cont runs last.
     /// </summary>
     public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
     {
@@ -95,7 +95,7 @@ namespace TALNEDEX.Psharp.Predicates
       {
          P1 = engine.makeVariable();
          P2 = engine.makeVariable();
-         Term[] ArgX = { P1, P2 }; Args1 = ArgX;
+         Args1 = new Term[] { P1, P2 };
          if (!deref_a4.Unify(new StructureTerm(f1, Args1), engine.trail))
             return engine.fail();
       }
@@ -118,7 +118,7 @@ namespace TALNEDEX.Psharp.Predicates
       else if (P1.IsVariable())
       {
          X = engine.makeVariable();
-         Term[] ArgX = { X, deref_a3 }; Args1 = ArgX;
+         Args1 = new Term[] { X, deref_a3 };
          if (!P1.Unify(new StructureTerm(f1, Args1), engine.trail))
             return engine.fail();
       }
@@ -139,7 +139,7 @@ namespace TALNEDEX.Psharp.Predicates
       {
          Y = engine.makeVariable();
          H = engine.makeVariable();
-         Term[] ArgX = { Y, H }; Args1 = ArgX;
+         Args1 = new Term[] { Y, H };
          if (!P2.Unify(new StructureTerm(f1, Args1), engine.trail))
             return engine.fail();
       }
