@@ -230,7 +230,7 @@ sealed class Diff_3_1 : Diff_3 {
 		if (!s1.Unify(a1, engine.trail)) return engine.fail();
 		// The base case succeeds only when the result is also the empty list; the neck cut then
 		// stops the other clauses from running on an empty first list.
-		if (!((Term) s1).Unify(a3, engine.trail)) return engine.fail();
+		if (!s1.Unify(a3, engine.trail)) return engine.fail();
 		return new dollar_neckCut_0(cont);
 	}
 }

@@ -86,7 +86,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Predicate P0 = engine.cont;
 
 			// An empty list succeeds and cuts, which ends the recursion.
-			if (!((Term)s1).Unify(X1, engine.trail))
+			if (!s1.Unify(X1, engine.trail))
 			return engine.fail();
 			return new dollar_neckCut_0(P0);
 		}
@@ -218,7 +218,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Predicate P0 = engine.cont;
 
 			// Broadcasting an empty list does nothing and succeeds.
-			if (!((Term)s1).Unify(X1, engine.trail))
+			if (!s1.Unify(X1, engine.trail))
 			return engine.fail();
 			return new dollar_neckCut_0(P0);
 		}
@@ -422,11 +422,11 @@ namespace TALNEDEX.Psharp.Predicates
 
 			// The walk succeeds only when all three lists end together; lists of different lengths
 			// fail, and the fourth argument is ignored here.
-			if (!((Term)s1).Unify(X1, engine.trail))
+			if (!s1.Unify(X1, engine.trail))
 			return engine.fail();
-			if (!((Term)s1).Unify(X2, engine.trail))
+			if (!s1.Unify(X2, engine.trail))
 			return engine.fail();
-			if (!((Term)s1).Unify(X3, engine.trail))
+			if (!s1.Unify(X3, engine.trail))
 			return engine.fail();
 			return new dollar_neckCut_0(P0);
 		}
