@@ -49,7 +49,7 @@ public class ClassDefines_3:Predicate {
 		}
 		else if (a3.IsVariable()) {
 			a4=engine.makeVariable();
-			if (!((Term)a3).Unify(new StructureTerm(f1,new Term[] {a4}),engine.trail)) {
+			if (!a3.Unify(new StructureTerm(f1,new Term[] {a4}),engine.trail)) {
 				return engine.fail();
 			}
 		}

@@ -456,9 +456,9 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			return ("oo_search_class_defines_prime(" + this.arg1 + ", " + this.arg2 + ")");
 		}
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefinesPrime_2_1 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefinesPrime_2_1();
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefinesPrime_2_2 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefinesPrime_2_2();
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefinesPrime_2_sub_1 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefinesPrime_2_sub_1();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefinesPrime_2_1 = new OoSearchClassDefinesPrime_2_1();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefinesPrime_2_2 = new OoSearchClassDefinesPrime_2_2();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefinesPrime_2_sub_1 = new OoSearchClassDefinesPrime_2_sub_1();
 	}
 
 	internal sealed class OoSearchClassDefinesPrime_2_sub_1 : OoSearchClassDefinesPrime_2
@@ -587,12 +587,12 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			return ("oo_search_class_defines(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ")");
 		}
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_1 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_1();
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_2 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_2();
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_3 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_3();
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_4 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_4();
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_5 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_5();
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_1 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_sub_1();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_1 = new OoSearchClassDefines_4_1();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_2 = new OoSearchClassDefines_4_2();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_3 = new OoSearchClassDefines_4_3();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_4 = new OoSearchClassDefines_4_4();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_5 = new OoSearchClassDefines_4_5();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_1 = new OoSearchClassDefines_4_sub_1();
 	}
 
 	internal sealed class OoSearchClassDefines_4_sub_1 : OoSearchClassDefines_4
@@ -604,7 +604,7 @@ namespace TALNEDEX.Psharp.Predicates
 				OoSearchClassDefines_4.OoSearchClassDefines_4_2, 
 				OoSearchClassDefines_4_sub_2);
 		}
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_2 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_sub_2();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_2 = new OoSearchClassDefines_4_sub_2();
 		
 		public OoSearchClassDefines_4_sub_1() {}
 	}
@@ -618,7 +618,7 @@ namespace TALNEDEX.Psharp.Predicates
 				OoSearchClassDefines_4.OoSearchClassDefines_4_3, 
 				OoSearchClassDefines_4_sub_3);
 		}
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_3 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_sub_3();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_3 = new OoSearchClassDefines_4_sub_3();
 		
 		public OoSearchClassDefines_4_sub_2() {}
 	}
@@ -632,7 +632,7 @@ namespace TALNEDEX.Psharp.Predicates
 				OoSearchClassDefines_4.OoSearchClassDefines_4_4, 
 				OoSearchClassDefines_4_sub_4);
 		}
-		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_4 = (global::TALNEDEX.Psharp.Lang.Predicate)new OoSearchClassDefines_4_sub_4();
+		internal static readonly global::TALNEDEX.Psharp.Lang.Predicate OoSearchClassDefines_4_sub_4 = new OoSearchClassDefines_4_sub_4();
 		
 		public OoSearchClassDefines_4_sub_3() {}
 	}

@@ -23,13 +23,13 @@ internal sealed class OoSearchClassDefines_4_4:OoSearchClassDefines_4 {
 		// to a fresh one-element list, anything else fails.
 		if (a5.IsList()) {
 			b=((ListTerm)a5).car;
-			if (!((Term)s1).Unify(((ListTerm)a5).cdr,engine.trail)) {
+			if (!s1.Unify(((ListTerm)a5).cdr,engine.trail)) {
 				return engine.fail();
 			}
 		}
 		else if (a5.IsVariable()) {
 			b=engine.makeVariable();
-			if (!((Term)a5).Unify(new ListTerm(b,s1),engine.trail)) {
+			if (!a5.Unify(new ListTerm(b,s1),engine.trail)) {
 				return engine.fail();
 			}
 		}

@@ -97,13 +97,13 @@ internal sealed class OoSearchClassDirectSubclasses_2_1:OoSearchClassDirectSubcl
 		// to a fresh one-element list.
 		if (a2.IsList()) {
 			a4=((ListTerm)a2).car;
-			if (!((Term)s1).Unify(((ListTerm)a2).cdr,engine.trail)) {
+			if (!s1.Unify(((ListTerm)a2).cdr,engine.trail)) {
 				return engine.fail();
 			}
 		}
 		else if (a2.IsVariable()) {
 			a4=engine.makeVariable();
-			if (!((Term)a2).Unify(new ListTerm(a4,s1),engine.trail)) {
+			if (!a2.Unify(new ListTerm(a4,s1),engine.trail)) {
 				return engine.fail();
 			}
 		}
@@ -179,13 +179,13 @@ public class OoSearchClassSuperclass_2:Predicate {
 		// First argument must be, or is bound to, a one-element list holding the class.
 		if (a1.IsList()) {
 			a3=((ListTerm)a1).car;
-			if (!((Term)s1).Unify(((ListTerm)a1).cdr,engine.trail)) {
+			if (!s1.Unify(((ListTerm)a1).cdr,engine.trail)) {
 				return engine.fail();
 			}
 		}
 		else if (a1.IsVariable()) {
 			a3=engine.makeVariable();
-			if (!((Term)a1).Unify(new ListTerm(a3,s1),engine.trail)) {
+			if (!a1.Unify(new ListTerm(a3,s1),engine.trail)) {
 				return engine.fail();
 			}
 		}
@@ -312,7 +312,7 @@ internal sealed class OoSearchFieldType_5_1:OoSearchFieldType_5 {
 		Predicate pcall;
 		Predicate cont=engine.cont;
 		
-		if (!((Term)s1).Unify(a6,engine.trail)) {
+		if (!s1.Unify(a6,engine.trail)) {
 			return engine.fail();
 		}
 		
@@ -348,13 +348,13 @@ internal sealed class OoSearchFieldType_5_2:OoSearchFieldType_5 {
 		// anything else falls through to the final clause.
 		if (a6.IsList()) {
 			b=((ListTerm)a6).car;
-			if (!((Term)s1).Unify(((ListTerm)a6).cdr,engine.trail)) {
+			if (!s1.Unify(((ListTerm)a6).cdr,engine.trail)) {
 				return engine.fail();
 			}
 		}
 		else if (a6.IsVariable()) {
 			b=engine.makeVariable();
-			if (!((Term)a6).Unify(new ListTerm(b,s1),engine.trail)) {
+			if (!a6.Unify(new ListTerm(b,s1),engine.trail)) {
 				return engine.fail();
 			}
 		}
@@ -467,7 +467,7 @@ internal sealed class OoSearchIterateClassesInner_6_1:OoSearchIterateClassesInne
 		Term a6=engine.aregs[6].Dereference();
 		Predicate cont=engine.cont;
 		
-		if (!((Term)s1).Unify(a3,engine.trail)) {
+		if (!s1.Unify(a3,engine.trail)) {
 			return engine.fail();
 		}
 		return new dollar_neckCut_0(cont);
@@ -496,7 +496,7 @@ internal sealed class OoSearchIterateClassesInner_6_2:OoSearchIterateClassesInne
 		else if (a3.IsVariable()) {
 			a7=engine.makeVariable();
 			a8=engine.makeVariable();
-			if (!((Term)a3).Unify(new ListTerm(a7,a8),engine.trail)) {
+			if (!a3.Unify(new ListTerm(a7,a8),engine.trail)) {
 				return engine.fail();
 			}
 		}
@@ -623,11 +623,11 @@ internal sealed class OoSearchIterateClasses_6_1:OoSearchIterateClasses_6 {
 		Predicate pcall;
 		Predicate cont=engine.cont;
 		
-		if (!((Term)s1).Unify(a3,engine.trail)) {
+		if (!s1.Unify(a3,engine.trail)) {
 			return engine.fail();
 		}
 		
-		if (!((Term)s2).Unify(a4,engine.trail)) {
+		if (!s2.Unify(a4,engine.trail)) {
 			return engine.fail();
 		}
 		
