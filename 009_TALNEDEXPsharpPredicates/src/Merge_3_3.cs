@@ -37,7 +37,7 @@ namespace TALNEDEX.Psharp.Predicates
 			{
 				v7 = engine.makeVariable();
 				v8 = engine.makeVariable();
-				if (!v4.Unify((Term)new ListTerm(v7,v8),engine.trail)) 
+				if (!v4.Unify(new ListTerm(v7,v8),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -67,7 +67,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp1[1] = engine.makeVariable();
 				tp1[2] = v11;
 				tp0 = tp1;
-				if (!v7.Unify((Term)new StructureTerm(f1,tp0),engine.trail)) 
+				if (!v7.Unify(new StructureTerm(f1,tp0),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -86,7 +86,7 @@ namespace TALNEDEX.Psharp.Predicates
 			{
 				v16 = engine.makeVariable();
 				v17 = engine.makeVariable();
-				if (!v5.Unify((Term)new ListTerm(v16,v17),engine.trail)) 
+				if (!v5.Unify(new ListTerm(v16,v17),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -117,7 +117,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp3[1] = v19;
 				tp3[2] = v20;
 				tp2 = tp3;
-				if (!v16.Unify((Term)new StructureTerm(f1,tp2),engine.trail)) 
+				if (!v16.Unify(new StructureTerm(f1,tp2),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -136,7 +136,7 @@ namespace TALNEDEX.Psharp.Predicates
 			{
 				v25 = engine.makeVariable();
 				v26 = engine.makeVariable();
-				if (!v6.Unify((Term)new ListTerm(v25,v26),engine.trail)) 
+				if (!v6.Unify(new ListTerm(v25,v26),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -166,7 +166,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp4[0] = v10;
 				tp4[1] = v19;
 				tp4[2] = v28;
-				if (!v25.Unify((Term)new StructureTerm(f1,tp4),engine.trail)) 
+				if (!v25.Unify(new StructureTerm(f1,tp4),engine.trail)) 
 					return engine.fail();
 			}
 			else 

@@ -39,7 +39,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term v2 = arg2.Dereference();
 			// foldr is handed the atom merge as the goal to apply and [] as the starting value, so
 			// an empty MsgClauses gives MM = [].
-			Predicate v3 = new Foldr_4((Term)s1,(Term)s2,v1,v2,cont);
+			Predicate v3 = new Foldr_4(s1,s2,v1,v2,cont);
 			return v3;
 		}
 

@@ -64,7 +64,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp1[1] = v12;
 				tp1[2] = v13;
 				tp0 = tp1;
-				if (!v8.Unify((Term)new StructureTerm(f1,tp0),engine.trail)) 
+				if (!v8.Unify(new StructureTerm(f1,tp0),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -96,7 +96,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp3[1] = v19;
 				tp3[2] = v13;
 				tp2 = tp3;
-				if (!v10.Unify((Term)new StructureTerm(f1,tp2),engine.trail)) 
+				if (!v10.Unify(new StructureTerm(f1,tp2),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -108,7 +108,7 @@ namespace TALNEDEX.Psharp.Predicates
 			// line.
 			v24 = new dollar_plus_3(v12,v9,v19,cont);
 			// Example: extent(2,4,7) moved by 3 gives extent(5,7,7).
-			return (Predicate)new dollar_plus_3(v11,v9,v18,v24);
+			return new dollar_plus_3(v11,v9,v18,v24);
 		}
 
 

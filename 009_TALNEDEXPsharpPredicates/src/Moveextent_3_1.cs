@@ -22,12 +22,12 @@ namespace TALNEDEX.Psharp.Predicates
 			Term v5 = engine.aregs[3].Dereference();
 			Predicate v6 = engine.cont;
 			// Both the input and the result must be [], and the second argument is never examined.
-			if (!((Term)s1).Unify(v3,engine.trail)) 
+			if (!s1.Unify(v3,engine.trail)) 
 				return engine.fail();
-			if (!((Term)s1).Unify(v5,engine.trail)) 
+			if (!s1.Unify(v5,engine.trail)) 
 				return engine.fail();
 			// The neck cut drops the recursive alternative once the empty case matches.
-			return (Predicate)new dollar_neckCut_0(v6);
+			return new dollar_neckCut_0(v6);
 		}
 
 	}//class Moveextent_3_1

@@ -33,7 +33,7 @@ namespace TALNEDEX.Psharp.Predicates
 			{
 				v7 = engine.makeVariable();
 				v8 = engine.makeVariable();
-				if (!v3.Unify((Term)new ListTerm(v7,v8),engine.trail)) 
+				if (!v3.Unify(new ListTerm(v7,v8),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -52,7 +52,7 @@ namespace TALNEDEX.Psharp.Predicates
 			{
 				v9 = engine.makeVariable();
 				v10 = engine.makeVariable();
-				if (!v5.Unify((Term)new ListTerm(v9,v10),engine.trail)) 
+				if (!v5.Unify(new ListTerm(v9,v10),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -63,7 +63,7 @@ namespace TALNEDEX.Psharp.Predicates
 			v11 = new Moveextent_3(v8,v4,v10,v6);
 			// Each element is moved before the rest of the list, and the same offset D is passed
 			// down unchanged.
-			return (Predicate)new MoveextentFn_3(v7,v4,v9,v11);
+			return new MoveextentFn_3(v7,v4,v9,v11);
 		}
 
 	}//class Moveextent_3_2

@@ -62,7 +62,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp1[0] = v9;
 				tp1[1] = v10;
 				tp0 = tp1;
-				if (!v6.Unify((Term)new StructureTerm(f1,tp0),engine.trail)) 
+				if (!v6.Unify(new StructureTerm(f1,tp0),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -89,7 +89,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp3[0] = v15;
 				tp3[1] = v16;
 				tp2 = tp3;
-				if (!v9.Unify((Term)new StructureTerm(f2,tp2),engine.trail)) 
+				if (!v9.Unify(new StructureTerm(f2,tp2),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -116,7 +116,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp5[0] = v18;
 				tp5[1] = v10;
 				tp4 = tp5;
-				if (!v8.Unify((Term)new StructureTerm(f1,tp4),engine.trail)) 
+				if (!v8.Unify(new StructureTerm(f1,tp4),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -143,7 +143,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp7[0] = v15;
 				tp7[1] = v21;
 				tp6 = tp7;
-				if (!v18.Unify((Term)new StructureTerm(f2,tp6),engine.trail)) 
+				if (!v18.Unify(new StructureTerm(f2,tp6),engine.trail)) 
 					return engine.fail();
 			}
 			else 

@@ -55,7 +55,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp1[0] = v6;
 				tp1[1] = engine.makeVariable();
 				tp0 = tp1;
-				if (!v4.Unify((Term)new StructureTerm(f1,tp0),engine.trail)) 
+				if (!v4.Unify(new StructureTerm(f1,tp0),engine.trail)) 
 					return engine.fail();
 			}
 			else 
@@ -80,7 +80,7 @@ namespace TALNEDEX.Psharp.Predicates
 				tp3[0] = engine.makeVariable();
 				tp3[1] = v7;
 				tp2 = tp3;
-				if (!v6.Unify((Term)new StructureTerm(f2,tp2),engine.trail)) 
+				if (!v6.Unify(new StructureTerm(f2,tp2),engine.trail)) 
 					return engine.fail();
 			}
 			else 

@@ -52,7 +52,7 @@ namespace TALNEDEX.Psharp.Predicates
 			v5 = new StructureTerm(f2,v7);
 			Predicate v8;
 			// Success needs R to unify with the integer 1; any other result makes validate fail.
-			v8 = new dollar_unify_2(v6,(Term)s4,cont);
+			v8 = new dollar_unify_2(v6,s4,cont);
 			Predicate v9;
 			v9 = new colon_2(v4,v5,v8);
 			Predicate v10;
@@ -61,7 +61,7 @@ namespace TALNEDEX.Psharp.Predicates
 			v11 = new dollar_nl_0(v10);
 			// The goals are chained in reverse: write, then nl, then form1, then the call through
 			// M, then the check on R.
-			return (Predicate)new Write_1((Term)s1,v11);
+			return new Write_1(s1,v11);
 		}
 
 

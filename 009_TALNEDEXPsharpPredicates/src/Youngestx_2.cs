@@ -39,12 +39,12 @@ namespace TALNEDEX.Psharp.Predicates
 			Term v4;
 			Term v3 = engine.makeVariable();
 			// The pattern [Last|_] makes an empty N fail, since its reverse cannot match a cell.
-			v4 = new ListTerm(v3,(Term)engine.makeVariable());
+			v4 = new ListTerm(v3,engine.makeVariable());
 			Predicate v5;
 			v5 = new Pickx_2(v3,v2,cont);
 			// Reversing first gives the last element of N as Last, and pickx then reads its
 			// coordinate.
-			return (Predicate)new Reverse_2(v1,v4,v5);
+			return new Reverse_2(v1,v4,v5);
 		}
 
 

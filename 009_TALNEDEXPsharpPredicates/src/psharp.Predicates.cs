@@ -127,8 +127,8 @@ return new dollar_append_3(arg1, arg2, arg3, this.cont);
 
             // First clause only matches the empty list; a non-empty list fails here and the second
             // clause is tried.
-            if (!(((TALNEDEX.Psharp.Lang.Term)s1).Unify(s0, engine.trail))) return engine.fail();
-            if (!(((TALNEDEX.Psharp.Lang.Term)s5).Unify(s2, engine.trail))) return engine.fail();
+            if (!(s1.Unify(s0, engine.trail))) return engine.fail();
+            if (!(s5.Unify(s2, engine.trail))) return engine.fail();
             // The neck cut removes the choice point for the second clause, so an empty list yields
             // exactly one answer.
             return new dollar_neckCut_0(s7);
@@ -502,7 +502,7 @@ return new DesignPrime_3(arg1, arg2, arg3, this.cont);
 
             // An empty list ends the recursion; the other three arguments are dereferenced but not
             // checked.
-            if (!(((TALNEDEX.Psharp.Lang.Term)s1).Unify(s0, engine.trail))) return engine.fail();
+            if (!(s1.Unify(s0, engine.trail))) return engine.fail();
             return new dollar_neckCut_0(s7);
         }
     }
@@ -689,7 +689,7 @@ return new DesignPrime_3(arg1, arg2, arg3, this.cont);
 
             // When the fourth argument is the empty list, the accumulator in argument six becomes
             // the result in argument five; the first three arguments are ignored.
-            if (!(((TALNEDEX.Psharp.Lang.Term)s1).Unify(s0, engine.trail))) return engine.fail();
+            if (!(s1.Unify(s0, engine.trail))) return engine.fail();
             if (!(s3.Unify(s4, engine.trail))) return engine.fail();
             return new dollar_neckCut_0(s17);
         }
