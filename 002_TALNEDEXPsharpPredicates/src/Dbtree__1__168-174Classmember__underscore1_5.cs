@@ -44,22 +44,22 @@ override public Predicate exec(Prolog engine){
 // Records the current choice point so a later fail backtracks to the alternatives pending before
 // this fact was tried.
 engine.setB0();
-var h0 = arg1.Dereference();
-var h1 = arg2.Dereference();
-var h2 = arg3.Dereference();
-var h3 = arg4.Dereference();
-var h4 = arg5.Dereference();
+var a1 = arg1.Dereference();
+var a2 = arg2.Dereference();
+var a3 = arg3.Dereference();
+var a4 = arg4.Dereference();
+var a5 = arg5.Dereference();
 // Each argument is unified in turn with its constant; the first mismatch fails at once and leaves
 // the later arguments unbound. A caller that passes an unbound variable gets it bound to the
 // constant, so the fact serves both to check and to enumerate.
-if(! s1.Unify(h0,engine.trail)) return engine.fail();
-if(! s2.Unify(h1,engine.trail)) return engine.fail();
-if(! s3.Unify(h2,engine.trail)) return engine.fail();
-if(! s4.Unify(h3,engine.trail)) return engine.fail();
+if(! s1.Unify(a1,engine.trail)) return engine.fail();
+if(! s2.Unify(a2,engine.trail)) return engine.fail();
+if(! s3.Unify(a3,engine.trail)) return engine.fail();
+if(! s4.Unify(a4,engine.trail)) return engine.fail();
 // The fifth argument is a compound whose functor is the method name and whose arity counts the
 // return type plus each parameter type, with the return type first. For example, And/2 holds
 // (BitArray, BitArray): it returns a BitArray and takes one BitArray.
-if(! s6.Unify(h4,engine.trail)) return engine.fail();
+if(! s6.Unify(a5,engine.trail)) return engine.fail();
 // Success hands control to the continuation instead of returning a result; bindings made above
 // stay on the trail until backtracking undoes them.
 return cont;}
@@ -103,16 +103,16 @@ internal static readonly Term[] h9={s6,s7};
 internal static readonly StructureTerm s8= new StructureTerm(f5,h9);
 override public Predicate exec(Prolog engine){
 engine.setB0();
-var h0 = arg1.Dereference();
-var h1 = arg2.Dereference();
-var h2 = arg3.Dereference();
-var h3 = arg4.Dereference();
-var h4 = arg5.Dereference();
-if(! s1.Unify(h0,engine.trail)) return engine.fail();
-if(! s2.Unify(h1,engine.trail)) return engine.fail();
-if(! s3.Unify(h2,engine.trail)) return engine.fail();
-if(! s4.Unify(h3,engine.trail)) return engine.fail();
-if(! s8.Unify(h4,engine.trail)) return engine.fail();
+var a1 = arg1.Dereference();
+var a2 = arg2.Dereference();
+var a3 = arg3.Dereference();
+var a4 = arg4.Dereference();
+var a5 = arg5.Dereference();
+if(! s1.Unify(a1,engine.trail)) return engine.fail();
+if(! s2.Unify(a2,engine.trail)) return engine.fail();
+if(! s3.Unify(a3,engine.trail)) return engine.fail();
+if(! s4.Unify(a4,engine.trail)) return engine.fail();
+if(! s8.Unify(a5,engine.trail)) return engine.fail();
 return cont;}
 override public int arity(){return 5;}
 override public String ToString(){ 
@@ -147,16 +147,16 @@ internal static readonly Term[] h10={s6,s7,s8};
 internal static readonly StructureTerm s9= new StructureTerm(f5,h10);
 override public Predicate exec(Prolog engine){
 engine.setB0();
-var h0 = arg1.Dereference();
-var h1 = arg2.Dereference();
-var h2 = arg3.Dereference();
-var h3 = arg4.Dereference();
-var h4 = arg5.Dereference();
-if(! s1.Unify(h0,engine.trail)) return engine.fail();
-if(! s2.Unify(h1,engine.trail)) return engine.fail();
-if(! s3.Unify(h2,engine.trail)) return engine.fail();
-if(! s4.Unify(h3,engine.trail)) return engine.fail();
-if(! s9.Unify(h4,engine.trail)) return engine.fail();
+var a1 = arg1.Dereference();
+var a2 = arg2.Dereference();
+var a3 = arg3.Dereference();
+var a4 = arg4.Dereference();
+var a5 = arg5.Dereference();
+if(! s1.Unify(a1,engine.trail)) return engine.fail();
+if(! s2.Unify(a2,engine.trail)) return engine.fail();
+if(! s3.Unify(a3,engine.trail)) return engine.fail();
+if(! s4.Unify(a4,engine.trail)) return engine.fail();
+if(! s9.Unify(a5,engine.trail)) return engine.fail();
 return cont;}
 override public int arity(){return 5;}
 override public String ToString(){ 
@@ -190,16 +190,16 @@ internal static readonly Term[] h9={s6,s7};
 internal static readonly StructureTerm s8= new StructureTerm(f5,h9);
 override public Predicate exec(Prolog engine){
 engine.setB0();
-var h0 = arg1.Dereference();
-var h1 = arg2.Dereference();
-var h2 = arg3.Dereference();
-var h3 = arg4.Dereference();
-var h4 = arg5.Dereference();
-if(! s1.Unify(h0,engine.trail)) return engine.fail();
-if(! s2.Unify(h1,engine.trail)) return engine.fail();
-if(! s3.Unify(h2,engine.trail)) return engine.fail();
-if(! s4.Unify(h3,engine.trail)) return engine.fail();
-if(! s8.Unify(h4,engine.trail)) return engine.fail();
+var a1 = arg1.Dereference();
+var a2 = arg2.Dereference();
+var a3 = arg3.Dereference();
+var a4 = arg4.Dereference();
+var a5 = arg5.Dereference();
+if(! s1.Unify(a1,engine.trail)) return engine.fail();
+if(! s2.Unify(a2,engine.trail)) return engine.fail();
+if(! s3.Unify(a3,engine.trail)) return engine.fail();
+if(! s4.Unify(a4,engine.trail)) return engine.fail();
+if(! s8.Unify(a5,engine.trail)) return engine.fail();
 return cont;}
 override public int arity(){return 5;}
 override public String ToString(){ 
@@ -235,16 +235,16 @@ internal static readonly Term[] h10={s6,s7,s8};
 internal static readonly StructureTerm s9= new StructureTerm(f5,h10);
 override public Predicate exec(Prolog engine){
 engine.setB0();
-var h0 = arg1.Dereference();
-var h1 = arg2.Dereference();
-var h2 = arg3.Dereference();
-var h3 = arg4.Dereference();
-var h4 = arg5.Dereference();
-if(! s1.Unify(h0,engine.trail)) return engine.fail();
-if(! s2.Unify(h1,engine.trail)) return engine.fail();
-if(! s3.Unify(h2,engine.trail)) return engine.fail();
-if(! s4.Unify(h3,engine.trail)) return engine.fail();
-if(! s9.Unify(h4,engine.trail)) return engine.fail();
+var a1 = arg1.Dereference();
+var a2 = arg2.Dereference();
+var a3 = arg3.Dereference();
+var a4 = arg4.Dereference();
+var a5 = arg5.Dereference();
+if(! s1.Unify(a1,engine.trail)) return engine.fail();
+if(! s2.Unify(a2,engine.trail)) return engine.fail();
+if(! s3.Unify(a3,engine.trail)) return engine.fail();
+if(! s4.Unify(a4,engine.trail)) return engine.fail();
+if(! s9.Unify(a5,engine.trail)) return engine.fail();
 return cont;}
 override public int arity(){return 5;}
 override public String ToString(){ 
@@ -279,16 +279,16 @@ internal static readonly Term[] h9={s6,s7};
 internal static readonly StructureTerm s8= new StructureTerm(f5,h9);
 override public Predicate exec(Prolog engine){
 engine.setB0();
-var h0 = arg1.Dereference();
-var h1 = arg2.Dereference();
-var h2 = arg3.Dereference();
-var h3 = arg4.Dereference();
-var h4 = arg5.Dereference();
-if(! s1.Unify(h0,engine.trail)) return engine.fail();
-if(! s2.Unify(h1,engine.trail)) return engine.fail();
-if(! s3.Unify(h2,engine.trail)) return engine.fail();
-if(! s4.Unify(h3,engine.trail)) return engine.fail();
-if(! s8.Unify(h4,engine.trail)) return engine.fail();
+var a1 = arg1.Dereference();
+var a2 = arg2.Dereference();
+var a3 = arg3.Dereference();
+var a4 = arg4.Dereference();
+var a5 = arg5.Dereference();
+if(! s1.Unify(a1,engine.trail)) return engine.fail();
+if(! s2.Unify(a2,engine.trail)) return engine.fail();
+if(! s3.Unify(a3,engine.trail)) return engine.fail();
+if(! s4.Unify(a4,engine.trail)) return engine.fail();
+if(! s8.Unify(a5,engine.trail)) return engine.fail();
 return cont;}
 override public int arity(){return 5;}
 override public String ToString(){ 
@@ -324,16 +324,16 @@ internal static readonly Term[] h10={s6,s7,s8};
 internal static readonly StructureTerm s9= new StructureTerm(f5,h10);
 override public Predicate exec(Prolog engine){
 engine.setB0();
-var h0 = arg1.Dereference();
-var h1 = arg2.Dereference();
-var h2 = arg3.Dereference();
-var h3 = arg4.Dereference();
-var h4 = arg5.Dereference();
-if(! s1.Unify(h0,engine.trail)) return engine.fail();
-if(! s2.Unify(h1,engine.trail)) return engine.fail();
-if(! s3.Unify(h2,engine.trail)) return engine.fail();
-if(! s4.Unify(h3,engine.trail)) return engine.fail();
-if(! s9.Unify(h4,engine.trail)) return engine.fail();
+var a1 = arg1.Dereference();
+var a2 = arg2.Dereference();
+var a3 = arg3.Dereference();
+var a4 = arg4.Dereference();
+var a5 = arg5.Dereference();
+if(! s1.Unify(a1,engine.trail)) return engine.fail();
+if(! s2.Unify(a2,engine.trail)) return engine.fail();
+if(! s3.Unify(a3,engine.trail)) return engine.fail();
+if(! s4.Unify(a4,engine.trail)) return engine.fail();
+if(! s9.Unify(a5,engine.trail)) return engine.fail();
 return cont;}
 override public int arity(){return 5;}
 override public String ToString(){ 
