@@ -1,8 +1,8 @@
 using System;
-using PJT=TALNEDEX.Psharp.Lang.Term;
-using PJS=TALNEDEX.Psharp.Lang.Prolog;
-using PJP=TALNEDEX.Psharp.Lang.Predicate;
-using PJV=TALNEDEX.Psharp.Lang.VariableTerm;
+using Term=TALNEDEX.Psharp.Lang.Term;
+using Prolog=TALNEDEX.Psharp.Lang.Prolog;
+using Predicate=TALNEDEX.Psharp.Lang.Predicate;
+using VariableTerm=TALNEDEX.Psharp.Lang.VariableTerm;
 
 	namespace TALNEDEX.Psharp.Predicates {
 
@@ -10,12 +10,12 @@ using PJV=TALNEDEX.Psharp.Lang.VariableTerm;
 /// Fact stating that System.CodeDom.CodeTryCatchFinallyStatement derives from
 /// System.CodeDom.CodeStatement. Both argument positions must unify with the stored names.
 /// </summary>
-public class Dbtree__1__180Derives__underscore2_2 : PJP {
+public class Dbtree__1__180Derives__underscore2_2 : Predicate {
 
-  public PJT arg1;
-  public PJT arg2;
-  public Dbtree__1__180Derives__underscore2_2( PJT a1,
-                                           PJT a2 ,PJP cont) {
+  public Term arg1;
+  public Term arg2;
+  public Dbtree__1__180Derives__underscore2_2( Term a1,
+                                           Term a2 ,Predicate cont) {
     arg1 = a1; 
     arg2 = a2; 
     this.cont = cont;
@@ -24,13 +24,13 @@ public class Dbtree__1__180Derives__underscore2_2 : PJP {
 	public Dbtree__1__180Derives__underscore2_2() : base() {
 	}
 
-	 public override void setArgument(PJT[] args, PJP cont) {
+	 public override void setArgument(Term[] args, Predicate cont) {
 	   arg1 = args[0];
 	   arg2 = args[1];
 	   this.cont = cont;
 	 }
 
-	public override PJP exec( PJS engine) {
+	public override Predicate exec( Prolog engine) {
  engine.setB0();
 var a = arg1.Dereference();
 var b = arg2.Dereference();

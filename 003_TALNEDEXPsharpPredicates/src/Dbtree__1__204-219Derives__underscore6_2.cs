@@ -47,14 +47,14 @@ engine.setB0();
 
 // Both arguments are dereferenced before unifying so that a variable already bound earlier in the
 // query is compared by its value, not by the variable cell that points to it.
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
 // The base type name is unified first. If the first argument is an unbound variable it gets bound
 // to s1 and the binding is recorded on engine.trail, so backtracking can undo it.
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
 // This check is reached only after the first argument has matched. If it fails, any binding made
 // for the first argument stays on the trail, and engine.fail() unwinds it when it backtracks.
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 // Success means handing control to the continuation rather than returning a result. A query such
@@ -111,10 +111,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -155,10 +155,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -204,10 +204,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -252,10 +252,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -300,10 +300,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -348,10 +348,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -392,10 +392,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -436,10 +436,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -480,10 +480,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -527,10 +527,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -571,10 +571,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -619,10 +619,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -663,10 +663,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -707,10 +707,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;
@@ -751,10 +751,10 @@ public override Predicate exec(Prolog engine)
 {
 engine.setB0();
 
-Term a0=arg1.Dereference();
-Term a1=arg2.Dereference();
-if (!s1.Unify(a0,engine.trail)) return engine.fail();
-if (!s2.Unify(a1,engine.trail)) return engine.fail();
+Term a1=arg1.Dereference();
+Term a2=arg2.Dereference();
+if (!s1.Unify(a1,engine.trail)) return engine.fail();
+if (!s2.Unify(a2,engine.trail)) return engine.fail();
 
 
 return cont;

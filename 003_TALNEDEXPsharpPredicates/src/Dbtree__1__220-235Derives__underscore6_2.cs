@@ -54,16 +54,16 @@ namespace TALNEDEX.Psharp.Predicates
 			// Arguments are dereferenced once so that a chain of bound variables is followed to
 			// its end term before matching; an unbound variable unifies with the symbol and gets
 			// bound.
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
 			// First argument is the parent class symbol and second is the derived class, so a
 			// query such as derives(P, 'System.Windows.Forms.TreeViewImageIndexConverter') binds P
 			// to the parent name. If the first unify binds a variable and the second then fails,
 			// the binding stays on engine.trail and is undone when engine.fail() backtracks, not
 			// here.
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -127,11 +127,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -183,11 +183,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -240,11 +240,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -292,11 +292,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -347,11 +347,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -403,11 +403,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -455,11 +455,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -511,11 +511,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -563,11 +563,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -619,11 +619,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -671,11 +671,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -723,11 +723,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -775,11 +775,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -827,11 +827,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 
@@ -883,11 +883,11 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 
-			Term x2 = this.arg1.Dereference();
-			Term x4 = this.arg2.Dereference();
+			Term a1 = this.arg1.Dereference();
+			Term a2 = this.arg2.Dereference();
 
-			if (!s1.Unify(x2, engine.trail)) return engine.fail();
-			else if (!s2.Unify(x4, engine.trail)) return engine.fail();
+			if (!s1.Unify(a1, engine.trail)) return engine.fail();
+			else if (!s2.Unify(a2, engine.trail)) return engine.fail();
 			else return this.cont;
 		}
 

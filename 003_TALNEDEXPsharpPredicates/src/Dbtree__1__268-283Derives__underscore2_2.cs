@@ -57,17 +57,16 @@ namespace TALNEDEX.Psharp.Predicates
             // this call first. Keep it as the first step: bindings made by the Unify calls below
             // are recorded on the trail after that point, so a later backtrack can undo them.
             engine.setB0();
-            // The local named t2_4 holds the first argument, the base type, and t1_4 holds the
-            // second, the derived type, despite the digits in their names. Dereference follows
-            // variable bindings so unification sees the term a variable is bound to, not the
-            // variable cell itself.
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
+            // The local a1 holds the first argument, the base type, and a2 holds the second, the
+            // derived type. Dereference follows variable bindings so unification sees the term a
+            // variable is bound to, not the variable cell itself.
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
             // Unify passes when the argument is the same symbol or an unbound variable. An unbound
             // variable is bound to the symbol, and that binding is recorded on engine.trail. For
             // example, the query (X, 'System.Reflection.Emit.SignatureHelper') binds X to
             // System.Object and then continues.
-            if (!Dbtree__1__268Derives__underscore2_2.s1.Unify(t2_4,
+            if (!Dbtree__1__268Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 // A mismatch on the base type fails at once, and the derived type is never looked
@@ -77,7 +76,7 @@ namespace TALNEDEX.Psharp.Predicates
             // If this second check fails, the binding already made for the first argument stays on
             // the trail. Backtracking undoes it, so the order of the two checks does not change
             // which queries succeed.
-            if (!Dbtree__1__268Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__268Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -147,15 +146,15 @@ namespace TALNEDEX.Psharp.Predicates
             // The choice-point state must be set before the bindings made by the unifications
             // below.
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
             // A bound first argument that is any base type other than System.ValueType fails here.
-            if (!Dbtree__1__269Derives__underscore2_2.s1.Unify(t2_4,
+            if (!Dbtree__1__269Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__269Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__269Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -214,16 +213,16 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
             // The query (X, Y) with both arguments unbound succeeds once. It binds X to
             // System.Reflection.PropertyInfo and Y to System.Reflection.Emit.PropertyBuilder.
-            if (!Dbtree__1__270Derives__underscore2_2.s1.Unify(t2_4,
+            if (!Dbtree__1__270Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__270Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__270Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -280,16 +279,16 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
             // The first argument, the base type, is checked before the second, the derived type,
             // as in every fact here.
-            if (!Dbtree__1__271Derives__underscore2_2.s1.Unify(t2_4,
+            if (!Dbtree__1__271Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__271Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__271Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -346,14 +345,14 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
-            if (!Dbtree__1__272Derives__underscore2_2.s1.Unify(t2_4,
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
+            if (!Dbtree__1__272Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__272Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__272Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -412,15 +411,15 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
             // When both arguments are already bound, this only tests them and records no binding.
-            if (!Dbtree__1__273Derives__underscore2_2.s1.Unify(t2_4,
+            if (!Dbtree__1__273Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__273Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__273Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -477,14 +476,14 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
-            if (!Dbtree__1__274Derives__underscore2_2.s1.Unify(t2_4,
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
+            if (!Dbtree__1__274Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__274Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__274Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -541,14 +540,14 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
-            if (!Dbtree__1__275Derives__underscore2_2.s1.Unify(t2_4,
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
+            if (!Dbtree__1__275Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__275Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__275Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -605,14 +604,14 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
-            if (!Dbtree__1__276Derives__underscore2_2.s1.Unify(t2_4,
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
+            if (!Dbtree__1__276Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__276Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__276Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -669,14 +668,14 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
-            if (!Dbtree__1__277Derives__underscore2_2.s1.Unify(t2_4,
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
+            if (!Dbtree__1__277Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__277Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__277Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -735,14 +734,14 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
-            if (!Dbtree__1__278Derives__underscore2_2.s1.Unify(t2_4,
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
+            if (!Dbtree__1__278Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__278Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__278Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -799,14 +798,14 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
-            if (!Dbtree__1__279Derives__underscore2_2.s1.Unify(t2_4,
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
+            if (!Dbtree__1__279Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__279Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__279Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -863,17 +862,17 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
             // A query that asks for the base of ModuleBuilder with the first argument unbound gets
             // System.Reflection.Module here. It does not get System.Object, because each fact
             // records one derivation step and not the whole chain.
-            if (!Dbtree__1__280Derives__underscore2_2.s1.Unify(t2_4,
+            if (!Dbtree__1__280Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__280Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__280Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -930,14 +929,14 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
-            if (!Dbtree__1__281Derives__underscore2_2.s1.Unify(t2_4,
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
+            if (!Dbtree__1__281Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__281Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__281Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -994,14 +993,14 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
-            if (!Dbtree__1__282Derives__underscore2_2.s1.Unify(t2_4,
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
+            if (!Dbtree__1__282Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
-            if (!Dbtree__1__282Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__282Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();
@@ -1058,16 +1057,16 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            var t2_4 = this.arg1.Dereference();
-            var t1_4 = this.arg2.Dereference();
-            if (!Dbtree__1__283Derives__underscore2_2.s1.Unify(t2_4,
+            var a1 = this.arg1.Dereference();
+            var a2 = this.arg2.Dereference();
+            if (!Dbtree__1__283Derives__underscore2_2.s1.Unify(a1,
                     engine.trail))
             {
                 return engine.fail();
             }
             // A failure here leaves the first argument bound until backtracking undoes that
             // binding through the trail.
-            if (!Dbtree__1__283Derives__underscore2_2.s2.Unify(t1_4,
+            if (!Dbtree__1__283Derives__underscore2_2.s2.Unify(a2,
                     engine.trail))
             {
                 return engine.fail();

@@ -73,13 +73,13 @@ namespace TALNEDEX.Psharp.Predicates
             // Both arguments are dereferenced first, so an argument already bound through a chain
             // of variables is compared by its final value. An unbound variable is bound to the
             // symbol instead of failing.
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             // The base type is matched before the derived type. If the first unify fails, the
             // second is never tried, and engine.fail() sends control to the last choice point.
             // Bindings already made are recorded on engine.trail so they can be undone there.
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -143,12 +143,12 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             // A dereferenced argument bound to a different symbol makes the matching unify fail,
             // and the call then goes to engine.fail().
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             // X is checked against DiscoverySearchPattern before Y is checked against
             // ContractSearchPattern.
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -204,10 +204,10 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             // A query with both arguments unbound binds both. The bindings are trailed, so they
             // are undone on backtracking.
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -261,10 +261,10 @@ namespace TALNEDEX.Psharp.Predicates
         {
             engine.setB0();
             // Same check order as the other facts: the base symbol first, then the derived symbol.
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -318,10 +318,10 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -377,10 +377,10 @@ namespace TALNEDEX.Psharp.Predicates
         {
             engine.setB0();
             // Each argument is dereferenced once and reused, so the unify calls see the same term.
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -433,10 +433,10 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -489,10 +489,10 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -545,10 +545,10 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -602,10 +602,10 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -658,10 +658,10 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -715,10 +715,10 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -771,10 +771,10 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -827,10 +827,10 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -885,10 +885,10 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }
@@ -943,10 +943,10 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             // If X is bound to Enum and Y is unbound, this fact binds Y to SoapParameterStyle.
             // Other facts for the same base supply the other answers on backtracking.
-            Term a0 = arg1.Dereference(); Term a1 = arg2.Dereference();
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference();
             return (
-                    s1.Unify(a0, engine.trail) &&
-                    s2.Unify(a1, engine.trail) &&
+                    s1.Unify(a1, engine.trail) &&
+                    s2.Unify(a2, engine.trail) &&
                     true
             ) ? cont : engine.fail();
         }

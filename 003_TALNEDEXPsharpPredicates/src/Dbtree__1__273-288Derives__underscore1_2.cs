@@ -39,15 +39,15 @@ namespace TALNEDEX.Psharp.Predicates {
         engine.setB0();
         // Arguments may be bound variables chaining to other terms; following the chain first
         // means unification sees the actual value or the unbound variable at its end.
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
         // Unifying binds an unbound argument and records the binding on the trail, so backtracking
         // can undo it; a bound argument succeeds only if it is the same symbol.
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
         // If the first unification bound a variable and this one fails, that binding stays on the
         // trail and engine.fail() is what unwinds it, so the failure must go through engine.fail()
         // and not a plain return.
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         // Both arguments matched, so control passes to the continuation; no choice point is
         // pushed, which makes this fact deterministic and gives no second answer on backtracking.
         return cont;
@@ -82,10 +82,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -109,10 +109,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -136,10 +136,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -163,10 +163,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -190,10 +190,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -217,10 +217,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -245,10 +245,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -272,10 +272,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -299,10 +299,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -326,10 +326,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -354,10 +354,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -381,10 +381,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -408,10 +408,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -436,10 +436,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {
@@ -463,10 +463,10 @@ namespace TALNEDEX.Psharp.Predicates {
      public override Predicate exec(Prolog engine)
         {
         engine.setB0();
-        Term tmp0_ = arg1.Dereference();
-        Term tmp1_ = arg2.Dereference();
-        if (!s1.Unify(tmp0_, engine.trail)) return engine.fail();
-        if (!s2.Unify(tmp1_, engine.trail)) return engine.fail();
+        Term a1 = arg1.Dereference();
+        Term a2 = arg2.Dereference();
+        if (!s1.Unify(a1, engine.trail)) return engine.fail();
+        if (!s2.Unify(a2, engine.trail)) return engine.fail();
         return cont;
         }
       public override int arity() {

@@ -53,14 +53,14 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       // Both arguments are dereferenced first so that a variable already bound to a type name is
       // compared by its value, not by the variable cell.
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
       // The base name is checked before the derived name. If the first unification binds a
       // variable and the second fails, the binding stays on the trail until engine.fail()
       // backtracks and undoes it. Passing engine.trail is what makes that undo possible.
-      if (!s1.Unify(tempS8, engine.trail))
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -108,11 +108,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -152,11 +152,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -195,11 +195,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -238,11 +238,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -282,11 +282,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -325,11 +325,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -368,11 +368,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -412,11 +412,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -455,11 +455,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -498,11 +498,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -541,11 +541,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -585,11 +585,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -628,11 +628,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -671,11 +671,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -716,11 +716,11 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
     {
       engine.setB0();
-      Term tempS8 = arg1.Dereference();
-      Term tempS9 = arg2.Dereference();
-      if (!s1.Unify(tempS8, engine.trail))
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(tempS9, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
       else
         return cont;

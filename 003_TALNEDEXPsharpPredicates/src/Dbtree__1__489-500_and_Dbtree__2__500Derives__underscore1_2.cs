@@ -60,13 +60,13 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    // Arguments may be bound variable chains; dereferencing first lets Unify see either the
 	    // bound value or a free variable, which it then binds.
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
 	    // Unify pushes each binding it makes onto the trail. If the first argument binds and the
 	    // second then fails, engine.fail() lets backtracking undo that binding, so a partial match
 	    // leaves nothing bound.
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -113,10 +113,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -157,10 +157,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -201,10 +201,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -245,10 +245,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -294,10 +294,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -342,10 +342,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -386,10 +386,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -430,10 +430,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -474,10 +474,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -518,10 +518,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -562,10 +562,10 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
 	    engine.setB0();
-	    Term a0 = this.arg1.Dereference();
-	    Term a1 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a0, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a1, engine.trail))return engine.fail();
+	    Term a1 = this.arg1.Dereference();
+	    Term a2 = this.arg2.Dereference();
+	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
+	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 

@@ -226,8 +226,8 @@ public class Dbtree__1__500Derives__underscore3_2 : Predicate {
 
 /// <summary>
 /// Combined query over ten derives facts: each choice point tries one fact, and on backtracking the
-/// next one is tried, so solutions come out in the order s_1 to s_10, which binds facts 500 down to
-/// 491.
+/// next one is tried, so solutions come out in the order of clauses _1 to _10, which bind facts 500
+/// down to 491.
 /// </summary>
 public class Dbtree__2__500Derives__underscore3_2 : Predicate {
     public Term arg1;
@@ -246,7 +246,7 @@ public class Dbtree__2__500Derives__underscore3_2 : Predicate {
 
     public override Predicate exec(Prolog engine){
         // The arguments are parked in argument registers 1 and 2, not 0, because the clause
-        // classes s_1 to s_10 read aregs[1] and aregs[2]. The registers and engine.cont must be
+        // classes _1 to _10 read aregs[1] and aregs[2]. The registers and engine.cont must be
         // set before call, since the choice point saves and restores them for each retry.
         engine.aregs[1]=arg1;
         engine.aregs[2]=arg2;
@@ -255,16 +255,16 @@ public class Dbtree__2__500Derives__underscore3_2 : Predicate {
     }
 
     /// <summary>
-    /// Virtual, and every sub_N and clause class derives from this type, so all of them share its
-    /// static s_N and sub_N tables without separate wiring.
+    /// Virtual, and every _sub_N and clause class derives from this type, so all of them share its
+    /// static clause (_N) and retry (_sub_N) fields without separate wiring.
     /// </summary>
     public virtual Predicate call(Prolog engine)
     {
         engine.setB0();
-        // jtry records a choice point whose retry alternative is sub_1, then runs the first clause
-        // s_1. If every clause fails, the trust in sub_9 has already dropped the choice point, so
+        // jtry records a choice point whose retry alternative is _sub_1, then runs the first clause
+        // _1. If every clause fails, the trust in _sub_9 has already dropped the choice point, so
         // the failure passes to the caller.
-        return engine.jtry(s_1, sub_1);
+        return engine.jtry(Dbtree__2__500Derives__underscore3_2_1, Dbtree__2__500Derives__underscore3_2_sub_1);
     }
 
     /// <summary>
@@ -272,74 +272,74 @@ public class Dbtree__2__500Derives__underscore3_2 : Predicate {
     /// are enumerated. Reordering changes the result sequence even though the set of answers stays
     /// the same.
     /// </summary>
-    internal static readonly Predicate s_1=new Dbtree__2__500Derives__underscore3_2_1();
-    internal static readonly Predicate s_2=new Dbtree__2__500Derives__underscore3_2_2();
-    internal static readonly Predicate s_3=new Dbtree__2__500Derives__underscore3_2_3();
-    internal static readonly Predicate s_4=new Dbtree__2__500Derives__underscore3_2_4();
-    internal static readonly Predicate s_5=new Dbtree__2__500Derives__underscore3_2_5();
-    internal static readonly Predicate s_6=new Dbtree__2__500Derives__underscore3_2_6();
-    internal static readonly Predicate s_7=new Dbtree__2__500Derives__underscore3_2_7();
-    internal static readonly Predicate s_8=new Dbtree__2__500Derives__underscore3_2_8();
-    internal static readonly Predicate s_9=new Dbtree__2__500Derives__underscore3_2_9();
-    internal static readonly Predicate s_10=new Dbtree__2__500Derives__underscore3_2_10();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_1=new Dbtree__2__500Derives__underscore3_2_1();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_2=new Dbtree__2__500Derives__underscore3_2_2();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_3=new Dbtree__2__500Derives__underscore3_2_3();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_4=new Dbtree__2__500Derives__underscore3_2_4();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_5=new Dbtree__2__500Derives__underscore3_2_5();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_6=new Dbtree__2__500Derives__underscore3_2_6();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_7=new Dbtree__2__500Derives__underscore3_2_7();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_8=new Dbtree__2__500Derives__underscore3_2_8();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_9=new Dbtree__2__500Derives__underscore3_2_9();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_10=new Dbtree__2__500Derives__underscore3_2_10();
     
-    internal static readonly Predicate sub_1=new Dbtree__2__500Derives__underscore3_2_sub_1();
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_sub_1=new Dbtree__2__500Derives__underscore3_2_sub_1();
     
     public override int arity() { return 2; }
     public override String ToString(){ return "dbtree_2_500_derives__3("+arg1+", "+arg2+")"; }
 }
 
 /// <summary>
-/// Retry chain: each sub_N updates the current choice point to run clause s_(N+1) and to resume at
-/// sub_(N+1) on the next failure. Adding a fact means adding an s_ field, a clause class and one
+/// Retry chain: each _sub_N updates the current choice point to run clause _(N+1) and to resume at
+/// _sub_(N+1) on the next failure. Adding a fact means adding a clause field, a clause class and one
 /// link here, keeping retry for every step but the last.
 /// </summary>
 sealed class Dbtree__2__500Derives__underscore3_2_sub_1 : Dbtree__2__500Derives__underscore3_2 {
-    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.s_2,sub_2); }
-    internal static readonly Predicate sub_2=new Dbtree__2__500Derives__underscore3_2_sub_2();
+    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.Dbtree__2__500Derives__underscore3_2_2,Dbtree__2__500Derives__underscore3_2_sub_2); }
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_sub_2=new Dbtree__2__500Derives__underscore3_2_sub_2();
 }
 
 sealed class Dbtree__2__500Derives__underscore3_2_sub_2 : Dbtree__2__500Derives__underscore3_2 {
-    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.s_3,sub_3); }
-    internal static readonly Predicate sub_3=new Dbtree__2__500Derives__underscore3_2_sub_3();
+    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.Dbtree__2__500Derives__underscore3_2_3,Dbtree__2__500Derives__underscore3_2_sub_3); }
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_sub_3=new Dbtree__2__500Derives__underscore3_2_sub_3();
 }
 
 sealed class Dbtree__2__500Derives__underscore3_2_sub_3 : Dbtree__2__500Derives__underscore3_2 {
-    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.s_4,sub_4); }
-    internal static readonly Predicate sub_4=new Dbtree__2__500Derives__underscore3_2_sub_4();
+    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.Dbtree__2__500Derives__underscore3_2_4,Dbtree__2__500Derives__underscore3_2_sub_4); }
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_sub_4=new Dbtree__2__500Derives__underscore3_2_sub_4();
 }
 
 sealed class Dbtree__2__500Derives__underscore3_2_sub_4 : Dbtree__2__500Derives__underscore3_2 {
-    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.s_5,sub_5); }
-    internal static readonly Predicate sub_5=new Dbtree__2__500Derives__underscore3_2_sub_5();
+    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.Dbtree__2__500Derives__underscore3_2_5,Dbtree__2__500Derives__underscore3_2_sub_5); }
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_sub_5=new Dbtree__2__500Derives__underscore3_2_sub_5();
 }
 
 sealed class Dbtree__2__500Derives__underscore3_2_sub_5 : Dbtree__2__500Derives__underscore3_2 {
-    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.s_6,sub_6); }
-    internal static readonly Predicate sub_6=new Dbtree__2__500Derives__underscore3_2_sub_6();
+    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.Dbtree__2__500Derives__underscore3_2_6,Dbtree__2__500Derives__underscore3_2_sub_6); }
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_sub_6=new Dbtree__2__500Derives__underscore3_2_sub_6();
 }
 
 sealed class Dbtree__2__500Derives__underscore3_2_sub_6 : Dbtree__2__500Derives__underscore3_2 {
-    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.s_7,sub_7); }
-    internal static readonly Predicate sub_7=new Dbtree__2__500Derives__underscore3_2_sub_7();
+    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.Dbtree__2__500Derives__underscore3_2_7,Dbtree__2__500Derives__underscore3_2_sub_7); }
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_sub_7=new Dbtree__2__500Derives__underscore3_2_sub_7();
 }
 
 sealed class Dbtree__2__500Derives__underscore3_2_sub_7 : Dbtree__2__500Derives__underscore3_2 {
-    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.s_8,sub_8); }
-    internal static readonly Predicate sub_8=new Dbtree__2__500Derives__underscore3_2_sub_8();
+    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.Dbtree__2__500Derives__underscore3_2_8,Dbtree__2__500Derives__underscore3_2_sub_8); }
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_sub_8=new Dbtree__2__500Derives__underscore3_2_sub_8();
 }
 
 sealed class Dbtree__2__500Derives__underscore3_2_sub_8 : Dbtree__2__500Derives__underscore3_2 {
-    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.s_9,sub_9); }
-    internal static readonly Predicate sub_9=new Dbtree__2__500Derives__underscore3_2_sub_9();
+    public override Predicate exec(Prolog engine) { return engine.retry(Dbtree__2__500Derives__underscore3_2.Dbtree__2__500Derives__underscore3_2_9,Dbtree__2__500Derives__underscore3_2_sub_9); }
+    internal static readonly Predicate Dbtree__2__500Derives__underscore3_2_sub_9=new Dbtree__2__500Derives__underscore3_2_sub_9();
 }
 
 sealed class Dbtree__2__500Derives__underscore3_2_sub_9 : Dbtree__2__500Derives__underscore3_2 {
     /// <summary>
     /// The last alternative uses trust rather than retry, so the choice point is removed before
-    /// s_10 runs. After s_10 fails there is nothing left to try.
+    /// clause _10 runs. After clause _10 fails there is nothing left to try.
     /// </summary>
-    public override Predicate exec(Prolog engine) { return engine.trust(Dbtree__2__500Derives__underscore3_2.s_10); }
+    public override Predicate exec(Prolog engine) { return engine.trust(Dbtree__2__500Derives__underscore3_2.Dbtree__2__500Derives__underscore3_2_10); }
 }
 
 /// <summary>

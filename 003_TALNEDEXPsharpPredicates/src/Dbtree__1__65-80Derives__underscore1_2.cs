@@ -36,17 +36,17 @@ public class Dbtree__1__65Derives__underscore1_2 : Predicate {
     // Arguments are dereferenced first so that a variable already bound to an atom is compared by
     // its value; unifying the raw reference would match the variable cell instead of what it
     // points to.
-    Term s3 = arg1.Dereference();
-    Term s4 = arg2.Dereference();
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
     // The first argument is matched against the base type. A free variable is bound to it and the
     // binding is recorded on the trail, so backtracking can undo it; a different atom makes the
     // whole fact fail.
-    if (!s1.Unify(s3, engine.trail))
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
     // The second argument is matched only after the first succeeded. If this check fails, any
     // binding from the first unification stays on the trail until the engine backtracks, and
     // engine.fail() is what triggers that undo.
-    if (!s2.Unify(s4, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     // Both arguments match this single fact, so control passes to the continuation. No choicepoint
     // is pushed here, which means this clause succeeds at most once per call.
@@ -81,11 +81,11 @@ public class Dbtree__1__66Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s5 = arg1.Dereference();
-    Term s6 = arg2.Dereference();
-    if (!s1.Unify(s5, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s6, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -110,11 +110,11 @@ public class Dbtree__1__67Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s7 = arg1.Dereference();
-    Term s8 = arg2.Dereference();
-    if (!s1.Unify(s7, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s8, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -139,13 +139,13 @@ public class Dbtree__1__68Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s9 = arg1.Dereference();
-    Term s10 = arg2.Dereference();
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
     // The pattern is symmetric: a call with both arguments free binds both to this fact's atoms,
     // while a call with both bound simply tests the pair.
-    if (!s1.Unify(s9, engine.trail))
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s10, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -166,11 +166,11 @@ public class Dbtree__1__69Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s11 = arg1.Dereference();
-    Term s12 = arg2.Dereference();
-    if (!s1.Unify(s11, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s12, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -191,11 +191,11 @@ public class Dbtree__1__70Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s13 = arg1.Dereference();
-    Term s14 = arg2.Dereference();
-    if (!s1.Unify(s13, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s14, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -216,11 +216,11 @@ public class Dbtree__1__71Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s15 = arg1.Dereference();
-    Term s16 = arg2.Dereference();
-    if (!s1.Unify(s15, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s16, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -241,11 +241,11 @@ public class Dbtree__1__72Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s17 = arg1.Dereference();
-    Term s18 = arg2.Dereference();
-    if (!s1.Unify(s17, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s18, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -266,11 +266,11 @@ public class Dbtree__1__73Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s19 = arg1.Dereference();
-    Term s20 = arg2.Dereference();
-    if (!s1.Unify(s19, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s20, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -291,13 +291,13 @@ public class Dbtree__1__74Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s21 = arg1.Dereference();
-    Term s22 = arg2.Dereference();
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
     // Matching is by exact atom text. A type name differing in case or namespace does not unify,
     // so the query fails instead of finding a related type.
-    if (!s1.Unify(s21, engine.trail))
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s22, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -318,11 +318,11 @@ public class Dbtree__1__75Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s23 = arg1.Dereference();
-    Term s24 = arg2.Dereference();
-    if (!s1.Unify(s23, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s24, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -343,11 +343,11 @@ public class Dbtree__1__76Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s25 = arg1.Dereference();
-    Term s26 = arg2.Dereference();
-    if (!s1.Unify(s25, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s26, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -368,11 +368,11 @@ public class Dbtree__1__77Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s27 = arg1.Dereference();
-    Term s28 = arg2.Dereference();
-    if (!s1.Unify(s27, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s28, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -393,11 +393,11 @@ public class Dbtree__1__78Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s29 = arg1.Dereference();
-    Term s30 = arg2.Dereference();
-    if (!s1.Unify(s29, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s30, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -418,11 +418,11 @@ public class Dbtree__1__79Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s31 = arg1.Dereference();
-    Term s32 = arg2.Dereference();
-    if (!s1.Unify(s31, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s32, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }
@@ -443,11 +443,11 @@ public class Dbtree__1__80Derives__underscore1_2 : Predicate {
   }
   public override Predicate exec(Prolog engine) {
     engine.setB0();
-    Term s33 = arg1.Dereference();
-    Term s34 = arg2.Dereference();
-    if (!s1.Unify(s33, engine.trail))
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    if (!s1.Unify(a1, engine.trail))
       return engine.fail();
-    if (!s2.Unify(s34, engine.trail))
+    if (!s2.Unify(a2, engine.trail))
       return engine.fail();
     return cont;
   }

@@ -138,80 +138,80 @@ sealed class Dbtree__2__100Derives__underscore4_2_1 : Dbtree__2__100Derives__und
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
 		// The continuation is forwarded unchanged, so a success in Dbtree__1__100 continues
 		// straight into the caller's remaining goals.
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__100Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__100Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__100Derives__underscore4_2_2 : Dbtree__2__100Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__99Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__99Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__100Derives__underscore4_2_3 : Dbtree__2__100Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__98Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__98Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__100Derives__underscore4_2_4 : Dbtree__2__100Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__97Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__97Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__100Derives__underscore4_2_5 : Dbtree__2__100Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__96Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__96Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__100Derives__underscore4_2_6 : Dbtree__2__100Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__95Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__95Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__100Derives__underscore4_2_7 : Dbtree__2__100Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__94Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__94Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__100Derives__underscore4_2_8 : Dbtree__2__100Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__93Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__93Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__100Derives__underscore4_2_9 : Dbtree__2__100Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__92Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__92Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__100Derives__underscore4_2_10 : Dbtree__2__100Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__91Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__91Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 } // end of namespace TALNEDEX.Psharp.Predicates

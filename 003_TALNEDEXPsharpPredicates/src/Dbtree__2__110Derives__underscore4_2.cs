@@ -140,80 +140,80 @@ sealed class Dbtree__2__110Derives__underscore4_2_1 : Dbtree__2__110Derives__und
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
 		// The caller's continuation is passed through unchanged. Each clause is a pure delegation
 		// and adds no goals of its own.
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__110Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__110Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__110Derives__underscore4_2_2 : Dbtree__2__110Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__109Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__109Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__110Derives__underscore4_2_3 : Dbtree__2__110Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__108Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__108Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__110Derives__underscore4_2_4 : Dbtree__2__110Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__107Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__107Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__110Derives__underscore4_2_5 : Dbtree__2__110Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__106Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__106Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__110Derives__underscore4_2_6 : Dbtree__2__110Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__105Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__105Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__110Derives__underscore4_2_7 : Dbtree__2__110Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__104Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__104Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__110Derives__underscore4_2_8 : Dbtree__2__110Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__103Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__103Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__110Derives__underscore4_2_9 : Dbtree__2__110Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__102Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__102Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 sealed class Dbtree__2__110Derives__underscore4_2_10 : Dbtree__2__110Derives__underscore4_2 {
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){
 		TALNEDEX.Psharp.Lang.Term arg1 = engine.aregs[1].Dereference();
 		TALNEDEX.Psharp.Lang.Term arg2 = engine.aregs[2].Dereference();
-		TALNEDEX.Psharp.Lang.Predicate B0 = engine.cont;
-		return new Dbtree__1__101Derives__underscore4_2(arg1, arg2, B0);
+		TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+		return new Dbtree__1__101Derives__underscore4_2(arg1, arg2, cont);
 	}
 }
 } // end of namespace TALNEDEX.Psharp.Predicates

@@ -152,94 +152,94 @@ internal sealed class Dbtree__2__160Derives__underscore2_2_1 : Dbtree__2__160Der
     public override Predicate exec(Prolog engine) {
         // Registers may hold unbound variable references, so they are dereferenced before the
         // terms are handed to the delegated table.
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
         // Delegates to the matching single-table predicate and keeps the caller's continuation.
         // Any answer it gives becomes an answer of this predicate.
-        return new Dbtree__1__160Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__160Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__160Derives__underscore2_2_2 : Dbtree__2__160Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__159Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__159Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__160Derives__underscore2_2_3 : Dbtree__2__160Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__158Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__158Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__160Derives__underscore2_2_4 : Dbtree__2__160Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__157Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__157Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__160Derives__underscore2_2_5 : Dbtree__2__160Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__156Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__156Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__160Derives__underscore2_2_6 : Dbtree__2__160Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__155Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__155Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__160Derives__underscore2_2_7 : Dbtree__2__160Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__154Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__154Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__160Derives__underscore2_2_8 : Dbtree__2__160Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__153Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__153Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__160Derives__underscore2_2_9 : Dbtree__2__160Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__152Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__152Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__160Derives__underscore2_2_10 : Dbtree__2__160Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
         // The lowest table in this group is 151, so the group covers 151 through 160 with no
         // overlap with the 170 group.
-        return new Dbtree__1__151Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__151Derives__underscore2_2(a1, a2, cont);
     }
 }

@@ -160,94 +160,94 @@ internal sealed class Dbtree__2__170Derives__underscore2_2_1 : Dbtree__2__170Der
         // Dereferencing gets past bound variable chains so the delegated predicate sees the actual
         // term. Each clause body does this itself, because registers may have been rebound between
         // attempts.
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
         // Tail-calls the 170 table with the same two terms and continuation. Solutions from it
         // flow straight to the caller, and its own failure triggers the retry to clause 2.
-        return new Dbtree__1__170Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__170Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__170Derives__underscore2_2_2 : Dbtree__2__170Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__169Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__169Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__170Derives__underscore2_2_3 : Dbtree__2__170Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__168Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__168Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__170Derives__underscore2_2_4 : Dbtree__2__170Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__167Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__167Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__170Derives__underscore2_2_5 : Dbtree__2__170Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__166Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__166Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__170Derives__underscore2_2_6 : Dbtree__2__170Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__165Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__165Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__170Derives__underscore2_2_7 : Dbtree__2__170Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__164Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__164Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__170Derives__underscore2_2_8 : Dbtree__2__170Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__163Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__163Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__170Derives__underscore2_2_9 : Dbtree__2__170Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__162Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__162Derives__underscore2_2(a1, a2, cont);
     }
 }
 
 internal sealed class Dbtree__2__170Derives__underscore2_2_10 : Dbtree__2__170Derives__underscore2_2 {
     public override Predicate exec(Prolog engine) {
-        Term a0 = engine.aregs[1].Dereference();
-        Term a1 = engine.aregs[2].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
         Predicate cont = engine.cont;
         // Clause 10 covers the lowest table in this range, 161, so tables 161 through 170 are
         // searched in descending order.
-        return new Dbtree__1__161Derives__underscore2_2(a0, a1, cont);
+        return new Dbtree__1__161Derives__underscore2_2(a1, a2, cont);
     }
 }

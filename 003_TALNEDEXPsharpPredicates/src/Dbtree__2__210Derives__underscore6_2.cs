@@ -194,8 +194,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__210Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__210Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -205,8 +205,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__209Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__209Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -216,8 +216,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__208Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__208Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -227,8 +227,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__207Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__207Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -238,8 +238,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__206Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__206Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -249,8 +249,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__205Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__205Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -260,8 +260,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__204Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__204Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -271,8 +271,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__203Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__203Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -282,8 +282,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__202Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__202Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -297,8 +297,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__201Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__201Derives__underscore6_2(term, term2, cont);
 		}
 	}
 }

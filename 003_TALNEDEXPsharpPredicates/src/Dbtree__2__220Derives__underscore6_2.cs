@@ -199,8 +199,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__220Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__220Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -214,8 +214,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__219Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__219Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -225,8 +225,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__218Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__218Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -236,8 +236,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__217Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__217Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -247,8 +247,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__216Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__216Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -258,8 +258,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__215Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__215Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -269,8 +269,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__214Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__214Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -280,8 +280,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__213Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__213Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -291,8 +291,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__212Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__212Derives__underscore6_2(term, term2, cont);
 		}
 	}
 
@@ -306,8 +306,8 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			Term term = engine.aregs[1].Dereference();
 			Term term2 = engine.aregs[2].Dereference();
-			Predicate result = engine.cont;
-			return new Dbtree__1__211Derives__underscore6_2(term, term2, result);
+			Predicate cont = engine.cont;
+			return new Dbtree__1__211Derives__underscore6_2(term, term2, cont);
 		}
 	}
 }

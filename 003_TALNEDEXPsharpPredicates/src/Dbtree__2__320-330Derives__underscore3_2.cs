@@ -116,85 +116,85 @@ static internal readonly Predicate Dbtree__2__320Derives__underscore3_2_sub_9 = 
       // Each clause body reads its arguments from the registers, not from arg1/arg2, because on
       // backtracking the shared static instance is entered with only the engine state restored.
       // Dereferencing follows bound variable chains so the callee sees the current binding.
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
       // The body is a single goal: the call is handed back to the engine as the next predicate to
       // run, with the caller's continuation passed through unchanged, so no stack frame grows per
       // alternative.
-      return new Dbtree__1__320Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__320Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__320Derives__underscore3_2_2 : Dbtree__2__320Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__319Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__319Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__320Derives__underscore3_2_3 : Dbtree__2__320Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__318Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__318Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__320Derives__underscore3_2_4 : Dbtree__2__320Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__317Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__317Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__320Derives__underscore3_2_5 : Dbtree__2__320Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__316Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__316Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__320Derives__underscore3_2_6 : Dbtree__2__320Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__315Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__315Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__320Derives__underscore3_2_7 : Dbtree__2__320Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__314Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__314Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__320Derives__underscore3_2_8 : Dbtree__2__320Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__313Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__313Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__320Derives__underscore3_2_9 : Dbtree__2__320Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__312Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__312Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__320Derives__underscore3_2_10 : Dbtree__2__320Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__311Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__311Derives__underscore3_2(a1,a2,cont);
     }
   }
   /// <summary>
@@ -282,84 +282,84 @@ static internal readonly Predicate Dbtree__2__330Derives__underscore3_2_sub_9 = 
     public override Predicate exec(Prolog engine) { 
       // Arguments come from the registers restored by the engine, dereferenced so bindings made by
       // earlier goals are visible.
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
       // Tail-calls the first delegate relation with the caller's continuation; a solution found
       // there proceeds directly to the caller's next goal.
-      return new Dbtree__1__330Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__330Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__330Derives__underscore3_2_2 : Dbtree__2__330Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__329Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__329Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__330Derives__underscore3_2_3 : Dbtree__2__330Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__328Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__328Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__330Derives__underscore3_2_4 : Dbtree__2__330Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__327Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__327Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__330Derives__underscore3_2_5 : Dbtree__2__330Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__326Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__326Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__330Derives__underscore3_2_6 : Dbtree__2__330Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__325Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__325Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__330Derives__underscore3_2_7 : Dbtree__2__330Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__324Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__324Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__330Derives__underscore3_2_8 : Dbtree__2__330Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__323Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__323Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__330Derives__underscore3_2_9 : Dbtree__2__330Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__322Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__322Derives__underscore3_2(a1,a2,cont);
     }
   }
   sealed class Dbtree__2__330Derives__underscore3_2_10 : Dbtree__2__330Derives__underscore3_2 {
     public override Predicate exec(Prolog engine) { 
-      Term B1 = engine.aregs[1].Dereference();
-      Term B0 = engine.aregs[2].Dereference();
+      Term a1 = engine.aregs[1].Dereference();
+      Term a2 = engine.aregs[2].Dereference();
       Predicate cont = engine.cont;
-      return new Dbtree__1__321Derives__underscore3_2(B1,B0,cont);
+      return new Dbtree__1__321Derives__underscore3_2(a1,a2,cont);
     }
   }
 }

@@ -148,95 +148,95 @@ namespace TALNEDEX.Psharp.Predicates {
         public override Predicate exec(Prolog engine) {
             // Dereferencing passes bound values on directly. Unbound arguments stay variables, so
             // the target tree can bind either argument.
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             // The caller's continuation is passed through unchanged, so this layer adds no work
             // after the target tree succeeds.
             Predicate cont = engine.cont;
-            return new Dbtree__1__360Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__360Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__360Derives__underscore5_2_2 : Dbtree__2__360Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__359Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__359Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__360Derives__underscore5_2_3 : Dbtree__2__360Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__358Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__358Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__360Derives__underscore5_2_4 : Dbtree__2__360Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__357Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__357Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__360Derives__underscore5_2_5 : Dbtree__2__360Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__356Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__356Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__360Derives__underscore5_2_6 : Dbtree__2__360Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__355Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__355Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__360Derives__underscore5_2_7 : Dbtree__2__360Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__354Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__354Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__360Derives__underscore5_2_8 : Dbtree__2__360Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__353Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__353Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__360Derives__underscore5_2_9 : Dbtree__2__360Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__352Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__352Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__360Derives__underscore5_2_10 : Dbtree__2__360Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
             // Clause 10 targets the 351 tree, the lowest in this entry point's range of 360 down
             // to 351.
-            return new Dbtree__1__351Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__351Derives__underscore5_2(a1, a2, cont);
         }
     }
 }

@@ -158,95 +158,95 @@ namespace TALNEDEX.Psharp.Predicates {
             // The registers are dereferenced before they are passed on, so the target receives the
             // bound value rather than a chain of variable references. Unbound variables stay
             // unbound and can be bound by the target.
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             // Keeps the caller's continuation, so a success in the target tree continues exactly
             // as a success of this predicate would.
             Predicate cont = engine.cont;
-            return new Dbtree__1__370Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__370Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__370Derives__underscore5_2_2 : Dbtree__2__370Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__369Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__369Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__370Derives__underscore5_2_3 : Dbtree__2__370Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__368Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__368Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__370Derives__underscore5_2_4 : Dbtree__2__370Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__367Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__367Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__370Derives__underscore5_2_5 : Dbtree__2__370Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__366Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__366Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__370Derives__underscore5_2_6 : Dbtree__2__370Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__365Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__365Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__370Derives__underscore5_2_7 : Dbtree__2__370Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__364Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__364Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__370Derives__underscore5_2_8 : Dbtree__2__370Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__363Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__363Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__370Derives__underscore5_2_9 : Dbtree__2__370Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__1__362Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__362Derives__underscore5_2(a1, a2, cont);
         }
     }
 
     internal sealed class Dbtree__2__370Derives__underscore5_2_10 : Dbtree__2__370Derives__underscore5_2 {
         public override Predicate exec(Prolog engine) {
-            Term Iref = engine.aregs[1].Dereference();
-            Term Iclause = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
             // The last alternative reaches the 361 tree. Together with clause 1 this covers ten
             // consecutive trees, from 370 down to 361.
-            return new Dbtree__1__361Derives__underscore5_2(Iref, Iclause, cont);
+            return new Dbtree__1__361Derives__underscore5_2(a1, a2, cont);
         }
     }
 }

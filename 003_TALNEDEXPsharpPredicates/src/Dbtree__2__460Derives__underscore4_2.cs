@@ -156,8 +156,8 @@ namespace TALNEDEX.Psharp.Predicates
             var a2 = engine.aregs[2].Dereference();
             // The caller's continuation is passed through unchanged, so a match in the fact
             // resumes at the caller's next goal.
-            Predicate b = engine.cont;
-            return new Dbtree__1__460Derives__underscore4_2(a1, a2, b);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__460Derives__underscore4_2(a1, a2, cont);
         }
     }
     sealed class Dbtree__2__460Derives__underscore4_2_2 : Dbtree__2__460Derives__underscore4_2
@@ -166,8 +166,8 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            Predicate b = engine.cont;
-            return new Dbtree__1__459Derives__underscore4_2(a1, a2, b);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__459Derives__underscore4_2(a1, a2, cont);
         }
     }
     sealed class Dbtree__2__460Derives__underscore4_2_3 : Dbtree__2__460Derives__underscore4_2
@@ -176,8 +176,8 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            Predicate b = engine.cont;
-            return new Dbtree__1__458Derives__underscore4_2(a1, a2, b);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__458Derives__underscore4_2(a1, a2, cont);
         }
     }
     sealed class Dbtree__2__460Derives__underscore4_2_4 : Dbtree__2__460Derives__underscore4_2
@@ -186,8 +186,8 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            Predicate b = engine.cont;
-            return new Dbtree__1__457Derives__underscore4_2(a1, a2, b);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__457Derives__underscore4_2(a1, a2, cont);
         }
     }
     sealed class Dbtree__2__460Derives__underscore4_2_5 : Dbtree__2__460Derives__underscore4_2
@@ -196,8 +196,8 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            Predicate b = engine.cont;
-            return new Dbtree__1__456Derives__underscore4_2(a1, a2, b);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__456Derives__underscore4_2(a1, a2, cont);
         }
     }
     sealed class Dbtree__2__460Derives__underscore4_2_6 : Dbtree__2__460Derives__underscore4_2
@@ -206,8 +206,8 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            Predicate b = engine.cont;
-            return new Dbtree__1__455Derives__underscore4_2(a1, a2, b);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__455Derives__underscore4_2(a1, a2, cont);
         }
     }
     sealed class Dbtree__2__460Derives__underscore4_2_7 : Dbtree__2__460Derives__underscore4_2
@@ -216,8 +216,8 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            Predicate b = engine.cont;
-            return new Dbtree__1__454Derives__underscore4_2(a1, a2, b);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__454Derives__underscore4_2(a1, a2, cont);
         }
     }
     sealed class Dbtree__2__460Derives__underscore4_2_8 : Dbtree__2__460Derives__underscore4_2
@@ -226,8 +226,8 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            Predicate b = engine.cont;
-            return new Dbtree__1__453Derives__underscore4_2(a1, a2, b);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__453Derives__underscore4_2(a1, a2, cont);
         }
     }
     sealed class Dbtree__2__460Derives__underscore4_2_9 : Dbtree__2__460Derives__underscore4_2
@@ -236,8 +236,8 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            Predicate b = engine.cont;
-            return new Dbtree__1__452Derives__underscore4_2(a1, a2, b);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__452Derives__underscore4_2(a1, a2, cont);
         }
     }
     sealed class Dbtree__2__460Derives__underscore4_2_10 : Dbtree__2__460Derives__underscore4_2
@@ -246,8 +246,8 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            Predicate b = engine.cont;
-            return new Dbtree__1__451Derives__underscore4_2(a1, a2, b);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__451Derives__underscore4_2(a1, a2, cont);
         }
     }
 }

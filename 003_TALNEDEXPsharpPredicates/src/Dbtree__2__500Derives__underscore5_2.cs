@@ -314,12 +314,12 @@ namespace TALNEDEX.Psharp.Predicates
             var a2 = engine.aregs[2].Dereference();
             // The fact continues with the caller's continuation, so success passes straight back
             // without returning through this dispatcher.
-            var prev = engine.cont;
+            var cont = engine.cont;
 
 
             // Entry 1 maps to fact 500, entry 2 to fact 499, and so on downward. Reordering
             // entries changes the order in which solutions are produced.
-            return new Dbtree__1__500Derives__underscore5_2(a1, a2, prev); // tail call
+            return new Dbtree__1__500Derives__underscore5_2(a1, a2, cont); // tail call
         }
     }
 
@@ -335,11 +335,11 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            var prev = engine.cont;
+            var cont = engine.cont;
 
 
             // Checks fact 499, the System.Attribute pair.
-            return new Dbtree__1__499Derives__underscore5_2(a1, a2, prev); // tail call
+            return new Dbtree__1__499Derives__underscore5_2(a1, a2, cont); // tail call
         }
     }
 
@@ -355,11 +355,11 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            var prev = engine.cont;
+            var cont = engine.cont;
 
 
             // Checks fact 498, the System.Object pair.
-            return new Dbtree__1__498Derives__underscore5_2(a1, a2, prev); // tail call
+            return new Dbtree__1__498Derives__underscore5_2(a1, a2, cont); // tail call
         }
     }
 
@@ -375,11 +375,11 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            var prev = engine.cont;
+            var cont = engine.cont;
 
 
             // Checks fact 497.
-            return new Dbtree__1__497Derives__underscore5_2(a1, a2, prev); // tail call
+            return new Dbtree__1__497Derives__underscore5_2(a1, a2, cont); // tail call
         }
     }
 
@@ -395,11 +395,11 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            var prev = engine.cont;
+            var cont = engine.cont;
 
 
             // Checks fact 496.
-            return new Dbtree__1__496Derives__underscore5_2(a1, a2, prev); // tail call
+            return new Dbtree__1__496Derives__underscore5_2(a1, a2, cont); // tail call
         }
     }
 
@@ -415,11 +415,11 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            var prev = engine.cont;
+            var cont = engine.cont;
 
 
             // Checks fact 495.
-            return new Dbtree__1__495Derives__underscore5_2(a1, a2, prev); // tail call
+            return new Dbtree__1__495Derives__underscore5_2(a1, a2, cont); // tail call
         }
     }
 
@@ -435,11 +435,11 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            var prev = engine.cont;
+            var cont = engine.cont;
 
 
             // Checks fact 494.
-            return new Dbtree__1__494Derives__underscore5_2(a1, a2, prev); // tail call
+            return new Dbtree__1__494Derives__underscore5_2(a1, a2, cont); // tail call
         }
     }
 
@@ -455,11 +455,11 @@ namespace TALNEDEX.Psharp.Predicates
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            var prev = engine.cont;
+            var cont = engine.cont;
 
 
             // Checks fact 493, the HtmlControl to HtmlInputControl pair.
-            return new Dbtree__1__493Derives__underscore5_2(a1, a2, prev); // tail call
+            return new Dbtree__1__493Derives__underscore5_2(a1, a2, cont); // tail call
         }
     }
 

@@ -182,14 +182,14 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			// Arguments are dereferenced once and handed over unchanged. This predicate adds no
 			// filtering of its own, so its solutions are the combined solutions of the ten
 			// sub-predicates.
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__300Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__300Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -198,11 +198,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__290Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__290Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -211,11 +211,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__280Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__280Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -224,11 +224,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__270Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__270Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -237,11 +237,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__260Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__260Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -250,11 +250,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__250Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__250Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -263,11 +263,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__240Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__240Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -276,11 +276,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__230Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__230Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -289,11 +289,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__220Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__220Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -302,11 +302,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__210Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__210Derives__underscore4_2(a, b, cont);
 		}
 	}
 }

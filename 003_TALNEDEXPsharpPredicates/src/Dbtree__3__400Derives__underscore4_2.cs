@@ -189,14 +189,14 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			// Dereference so that the callee receives the bound value and not a chain of bound
 			// variables. The caller's continuation is passed through, so a solution of the
 			// sub-predicate is a solution of this predicate.
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__400Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__400Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -205,11 +205,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__390Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__390Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -218,11 +218,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__380Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__380Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -231,11 +231,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__370Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__370Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -244,11 +244,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__360Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__360Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -257,11 +257,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__350Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__350Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -270,11 +270,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__340Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__340Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -283,11 +283,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__330Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__330Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -296,11 +296,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__320Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__320Derives__underscore4_2(a, b, cont);
 		}
 	}
 
@@ -309,11 +309,11 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			Term a, b;
-			Predicate a2;
+			Predicate cont;
 			a = engine.aregs[1].Dereference();
 			b = engine.aregs[2].Dereference();
-			a2 = engine.cont;
-			return new Dbtree__2__310Derives__underscore4_2(a, b, a2);
+			cont = engine.cont;
+			return new Dbtree__2__310Derives__underscore4_2(a, b, cont);
 		}
 	}
 }

@@ -5202,10 +5202,10 @@ public override Predicate exec(Prolog engine)
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            var prev = engine.cont;
+            var cont = engine.cont;
 
 
-            return new Dbtree__1__492Derives__underscore5_2(a1, a2, prev); // tail call
+            return new Dbtree__1__492Derives__underscore5_2(a1, a2, cont); // tail call
         }
     }
     internal sealed class Dbtree__2__500Derives__underscore5_2_10 : Dbtree__2__500Derives__underscore5_2
@@ -5214,10 +5214,10 @@ public override Predicate exec(Prolog engine)
         {
             var a1 = engine.aregs[1].Dereference();
             var a2 = engine.aregs[2].Dereference();
-            var prev = engine.cont;
+            var cont = engine.cont;
 
 
-            return new Dbtree__1__491Derives__underscore5_2(a1, a2, prev); // tail call
+            return new Dbtree__1__491Derives__underscore5_2(a1, a2, cont); // tail call
         }
     }
 }
