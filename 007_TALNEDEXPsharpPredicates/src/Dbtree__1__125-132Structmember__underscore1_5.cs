@@ -1,6 +1,4 @@
 using TALNEDEX.Psharp.Lang;
-using C = System.Console;
-using IO = System.IO;
 namespace TALNEDEX.Psharp.Predicates {
 /// <summary>
 /// Fact for the static Parse(string, IFormatProvider) member of System.Int16. Each of the five

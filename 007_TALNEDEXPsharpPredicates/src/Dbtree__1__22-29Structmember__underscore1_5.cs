@@ -1,4 +1,4 @@
-using p=TALNEDEX.Psharp.Lang.Predicate; using S=TALNEDEX.Psharp.Lang.SymbolTerm; using T=TALNEDEX.Psharp.Lang.Term; using E=TALNEDEX.Psharp.Lang.StructureTerm; using SR=System.Reflection;
+using TALNEDEX.Psharp.Lang;
 
 namespace TALNEDEX.Psharp.Predicates {
  
@@ -8,24 +8,24 @@ namespace TALNEDEX.Psharp.Predicates {
  /// value, so the predicate can be used both to check a description and to enumerate one.
  /// </summary>
  public class Dbtree__1__22Structmember__underscore1_5 : TALNEDEX.Psharp.Lang.Predicate {
-	public T arg1;public T arg2;public T arg3;public T arg4;public T arg5;	 
+	public Term arg1;public Term arg2;public Term arg3;public Term arg4;public Term arg5;	 
   /// <summary>
   /// These terms are static and readonly and are shared by every instance. The code only reads
   /// them, so all calls of this predicate compare against the same fixed description.
   /// </summary>
-  internal static readonly S s1 = S.MakeSymbol("System");
-  internal static readonly S s2 = S.MakeSymbol("System.TimeSpan");
-  internal static readonly S s3 = S.MakeSymbol("static");
-  internal static readonly S s4 = S.MakeSymbol("field");
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TimeSpan");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
   /// <summary>
   /// For a field the compound term has arity 1 and holds only the field's type. Here that gives
   /// TicksPerMillisecond(System.Int64).
   /// </summary>
-  internal static readonly S f5 = S.MakeSymbol("TicksPerMillisecond", (int)1);
-  internal static readonly S s6 = S.MakeSymbol("System.Int64");
-  internal static readonly T[] h8 = new T[] {s6};
-  internal static readonly E s7 = new E(f5, h8);	 
-	 public  Dbtree__1__22Structmember__underscore1_5(T a1, T a2, T a3, T a4, T a5, p cont)
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("TicksPerMillisecond", (int)1);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Int64");
+  internal static readonly Term[] h8 = new Term[] {s6};
+  internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);	 
+	 public  Dbtree__1__22Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
 	  {arg1 = a1;arg2 = a2;arg3 = a3;arg4 = a4;arg5 = a5;this.cont = cont; }
 	  /// <summary>
 	  /// The parameterless constructor leaves the arguments and continuation null. setArgument must
@@ -37,7 +37,7 @@ namespace TALNEDEX.Psharp.Predicates {
 	 /// args must hold at least five terms, and only the first five are used. A shorter array
 	 /// throws IndexOutOfRangeException before cont is assigned.
 	 /// </summary>
-	 public override void setArgument(T[] args, p cont) {
+	 public override void setArgument(Term[] args, Predicate cont) {
 		 this.arg1 = args[0];
 		 this.arg2 = args[1];
 		 this.arg3 = args[2];
@@ -45,15 +45,15 @@ namespace TALNEDEX.Psharp.Predicates {
 		 this.arg5 = args[4];
 		 this.cont = cont;
 	 }
-	 public override p exec(TALNEDEX.Psharp.Lang.Prolog engine) {
+	 public override Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
 		 engine.setB0();
 		 // Dereference follows variable bindings to the current value. Without it Unify would
 		 // compare against a bound variable cell rather than the term the query actually supplies.
-		 T a1 = arg1.Dereference();
-		 T a2 = arg2.Dereference();
-		 T a3 = arg3.Dereference();
-		 T a4 = arg4.Dereference();
-		 T a5 = arg5.Dereference();
+		 Term a1 = arg1.Dereference();
+		 Term a2 = arg2.Dereference();
+		 Term a3 = arg3.Dereference();
+		 Term a4 = arg4.Dereference();
+		 Term a5 = arg5.Dereference();
 	  // Checks run in argument order and stop at the first mismatch. Each successful Unify may
 	  // bind a free query variable and records that binding on engine.trail. When engine.fail()
 	  // backtracks, it undoes those bindings, so a partial match leaves no bindings behind. The
@@ -83,23 +83,23 @@ namespace TALNEDEX.Psharp.Predicates {
  /// The fact is the static field MinValue on System.TimeSpan.
  /// </summary>
  public class Dbtree__1__23Structmember__underscore1_5 : TALNEDEX.Psharp.Lang.Predicate {
-	public T arg1;public T arg2;public T arg3;public T arg4;public T arg5;	 
-  internal static readonly S s1 = S.MakeSymbol("System");
-  internal static readonly S s2 = S.MakeSymbol("System.TimeSpan");
-  internal static readonly S s3 = S.MakeSymbol("static");
-  internal static readonly S s4 = S.MakeSymbol("field");
+	public Term arg1;public Term arg2;public Term arg3;public Term arg4;public Term arg5;	 
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TimeSpan");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
   /// <summary>
   /// MinValue is typed as its own declaring struct, so s2 does double duty as the declaring type in
   /// arg2 and as the field type inside s6.
   /// </summary>
-  internal static readonly S f5 = S.MakeSymbol("MinValue", (int)1);
-  internal static readonly T[] h7 = new T[] {s2};
-  internal static readonly E s6 = new E(f5, h7);	 
-	 public  Dbtree__1__23Structmember__underscore1_5(T a1, T a2, T a3, T a4, T a5, p cont)
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("MinValue", (int)1);
+  internal static readonly Term[] h7 = new Term[] {s2};
+  internal static readonly StructureTerm s6 = new StructureTerm(f5, h7);	 
+	 public  Dbtree__1__23Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
 	  {arg1 = a1;arg2 = a2;arg3 = a3;arg4 = a4;arg5 = a5;this.cont = cont; }
 	  public Dbtree__1__23Structmember__underscore1_5() {
 	 }
-	 public override void setArgument(T[] args, p cont) {
+	 public override void setArgument(Term[] args, Predicate cont) {
 		 this.arg1 = args[0];
 		 this.arg2 = args[1];
 		 this.arg3 = args[2];
@@ -107,13 +107,13 @@ namespace TALNEDEX.Psharp.Predicates {
 		 this.arg5 = args[4];
 		 this.cont = cont;
 	 }
-	 public override p exec(TALNEDEX.Psharp.Lang.Prolog engine) {
+	 public override Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
 		 engine.setB0();
-		 T a1 = arg1.Dereference();
-		 T a2 = arg2.Dereference();
-		 T a3 = arg3.Dereference();
-		 T a4 = arg4.Dereference();
-		 T a5 = arg5.Dereference();
+		 Term a1 = arg1.Dereference();
+		 Term a2 = arg2.Dereference();
+		 Term a3 = arg3.Dereference();
+		 Term a4 = arg4.Dereference();
+		 Term a5 = arg5.Dereference();
 	  if(!( s1 ).Unify(a1, engine.trail)) return engine.fail();
 		else if(!( s2 ).Unify(a2, engine.trail)) return engine.fail();
 		else if(!( s3 ).Unify(a3, engine.trail)) return engine.fail();
@@ -130,19 +130,19 @@ namespace TALNEDEX.Psharp.Predicates {
  /// The fact is the static field MaxValue on System.TimeSpan.
  /// </summary>
  public class Dbtree__1__24Structmember__underscore1_5 : TALNEDEX.Psharp.Lang.Predicate {
-	public T arg1;public T arg2;public T arg3;public T arg4;public T arg5;	 
-  internal static readonly S s1 = S.MakeSymbol("System");
-  internal static readonly S s2 = S.MakeSymbol("System.TimeSpan");
-  internal static readonly S s3 = S.MakeSymbol("static");
-  internal static readonly S s4 = S.MakeSymbol("field");
-  internal static readonly S f5 = S.MakeSymbol("MaxValue", (int)1);
-  internal static readonly T[] h7 = new T[] {s2};
-  internal static readonly E s6 = new E(f5, h7);	 
-	 public  Dbtree__1__24Structmember__underscore1_5(T a1, T a2, T a3, T a4, T a5, p cont)
+	public Term arg1;public Term arg2;public Term arg3;public Term arg4;public Term arg5;	 
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TimeSpan");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("MaxValue", (int)1);
+  internal static readonly Term[] h7 = new Term[] {s2};
+  internal static readonly StructureTerm s6 = new StructureTerm(f5, h7);	 
+	 public  Dbtree__1__24Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
 	  {arg1 = a1;arg2 = a2;arg3 = a3;arg4 = a4;arg5 = a5;this.cont = cont; }
 	  public Dbtree__1__24Structmember__underscore1_5() {
 	 }
-	 public override void setArgument(T[] args, p cont) {
+	 public override void setArgument(Term[] args, Predicate cont) {
 		 this.arg1 = args[0];
 		 this.arg2 = args[1];
 		 this.arg3 = args[2];
@@ -150,13 +150,13 @@ namespace TALNEDEX.Psharp.Predicates {
 		 this.arg5 = args[4];
 		 this.cont = cont;
 	 }
-	 public override p exec(TALNEDEX.Psharp.Lang.Prolog engine) {
+	 public override Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
 		 engine.setB0();
-		 T a1 = arg1.Dereference();
-		 T a2 = arg2.Dereference();
-		 T a3 = arg3.Dereference();
-		 T a4 = arg4.Dereference();
-		 T a5 = arg5.Dereference();
+		 Term a1 = arg1.Dereference();
+		 Term a2 = arg2.Dereference();
+		 Term a3 = arg3.Dereference();
+		 Term a4 = arg4.Dereference();
+		 Term a5 = arg5.Dereference();
 	  if(!( s1 ).Unify(a1, engine.trail)) return engine.fail();
 		else if(!( s2 ).Unify(a2, engine.trail)) return engine.fail();
 		else if(!( s3 ).Unify(a3, engine.trail)) return engine.fail();
@@ -173,19 +173,19 @@ namespace TALNEDEX.Psharp.Predicates {
  /// The fact is the static field Zero on System.TimeSpan.
  /// </summary>
  public class Dbtree__1__25Structmember__underscore1_5 : TALNEDEX.Psharp.Lang.Predicate {
-	public T arg1;public T arg2;public T arg3;public T arg4;public T arg5;	 
-  internal static readonly S s1 = S.MakeSymbol("System");
-  internal static readonly S s2 = S.MakeSymbol("System.TimeSpan");
-  internal static readonly S s3 = S.MakeSymbol("static");
-  internal static readonly S s4 = S.MakeSymbol("field");
-  internal static readonly S f5 = S.MakeSymbol("Zero", (int)1);
-  internal static readonly T[] h7 = new T[] {s2};
-  internal static readonly E s6 = new E(f5, h7);	 
-	 public  Dbtree__1__25Structmember__underscore1_5(T a1, T a2, T a3, T a4, T a5, p cont)
+	public Term arg1;public Term arg2;public Term arg3;public Term arg4;public Term arg5;	 
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TimeSpan");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Zero", (int)1);
+  internal static readonly Term[] h7 = new Term[] {s2};
+  internal static readonly StructureTerm s6 = new StructureTerm(f5, h7);	 
+	 public  Dbtree__1__25Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
 	  {arg1 = a1;arg2 = a2;arg3 = a3;arg4 = a4;arg5 = a5;this.cont = cont; }
 	  public Dbtree__1__25Structmember__underscore1_5() {
 	 }
-	 public override void setArgument(T[] args, p cont) {
+	 public override void setArgument(Term[] args, Predicate cont) {
 		 this.arg1 = args[0];
 		 this.arg2 = args[1];
 		 this.arg3 = args[2];
@@ -193,13 +193,13 @@ namespace TALNEDEX.Psharp.Predicates {
 		 this.arg5 = args[4];
 		 this.cont = cont;
 	 }
-	 public override p exec(TALNEDEX.Psharp.Lang.Prolog engine) {
+	 public override Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
 		 engine.setB0();
-		 T a1 = arg1.Dereference();
-		 T a2 = arg2.Dereference();
-		 T a3 = arg3.Dereference();
-		 T a4 = arg4.Dereference();
-		 T a5 = arg5.Dereference();
+		 Term a1 = arg1.Dereference();
+		 Term a2 = arg2.Dereference();
+		 Term a3 = arg3.Dereference();
+		 Term a4 = arg4.Dereference();
+		 Term a5 = arg5.Dereference();
 	  if(!( s1 ).Unify(a1, engine.trail)) return engine.fail();
 		else if(!( s2 ).Unify(a2, engine.trail)) return engine.fail();
 		else if(!( s3 ).Unify(a3, engine.trail)) return engine.fail();
@@ -217,28 +217,28 @@ namespace TALNEDEX.Psharp.Predicates {
  /// IFormatProvider.
  /// </summary>
  public class Dbtree__1__26Structmember__underscore1_5 : TALNEDEX.Psharp.Lang.Predicate {
-	public T arg1;public T arg2;public T arg3;public T arg4;public T arg5;	 
-  internal static readonly S s1 = S.MakeSymbol("System");
-  internal static readonly S s2 = S.MakeSymbol("System.Single");
-  internal static readonly S s3 = S.MakeSymbol("static");
-  internal static readonly S s4 = S.MakeSymbol("method");
+	public Term arg1;public Term arg2;public Term arg3;public Term arg4;public Term arg5;	 
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Single");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
   /// <summary>
   /// For a method the compound term's first argument is the return type and the rest are the
   /// parameter types in declaration order. The arity given here therefore counts one more than the
   /// parameter list. Here Parse(String, NumberStyles, IFormatProvider) becomes Parse(System.Single,
   /// System.String, System.Globalization.NumberStyles, System.IFormatProvider), which has arity 4.
   /// </summary>
-  internal static readonly S f5 = S.MakeSymbol("Parse", (int)4);
-  internal static readonly S s6 = S.MakeSymbol("System.String");
-  internal static readonly S s7 = S.MakeSymbol("System.Globalization.NumberStyles");
-  internal static readonly S s8 = S.MakeSymbol("System.IFormatProvider");
-  internal static readonly T[] h10 = new T[] {s2, s6, s7, s8};
-  internal static readonly E s9 = new E(f5, h10);	 
-	 public  Dbtree__1__26Structmember__underscore1_5(T a1, T a2, T a3, T a4, T a5, p cont)
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Parse", (int)4);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+  internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Globalization.NumberStyles");
+  internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+  internal static readonly Term[] h10 = new Term[] {s2, s6, s7, s8};
+  internal static readonly StructureTerm s9 = new StructureTerm(f5, h10);	 
+	 public  Dbtree__1__26Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
 	  {arg1 = a1;arg2 = a2;arg3 = a3;arg4 = a4;arg5 = a5;this.cont = cont; }
 	  public Dbtree__1__26Structmember__underscore1_5() {
 	 }
-	 public override void setArgument(T[] args, p cont) {
+	 public override void setArgument(Term[] args, Predicate cont) {
 		 this.arg1 = args[0];
 		 this.arg2 = args[1];
 		 this.arg3 = args[2];
@@ -246,13 +246,13 @@ namespace TALNEDEX.Psharp.Predicates {
 		 this.arg5 = args[4];
 		 this.cont = cont;
 	 }
-	 public override p exec(TALNEDEX.Psharp.Lang.Prolog engine) {
+	 public override Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
 		 engine.setB0();
-		 T a1 = arg1.Dereference();
-		 T a2 = arg2.Dereference();
-		 T a3 = arg3.Dereference();
-		 T a4 = arg4.Dereference();
-		 T a5 = arg5.Dereference();
+		 Term a1 = arg1.Dereference();
+		 Term a2 = arg2.Dereference();
+		 Term a3 = arg3.Dereference();
+		 Term a4 = arg4.Dereference();
+		 Term a5 = arg5.Dereference();
 	  if(!( s1 ).Unify(a1, engine.trail)) return engine.fail();
 		else if(!( s2 ).Unify(a2, engine.trail)) return engine.fail();
 		else if(!( s3 ).Unify(a3, engine.trail)) return engine.fail();
@@ -269,26 +269,26 @@ namespace TALNEDEX.Psharp.Predicates {
  /// The fact is a static method on System.Single that takes a String and an IFormatProvider.
  /// </summary>
  public class Dbtree__1__27Structmember__underscore1_5 : TALNEDEX.Psharp.Lang.Predicate {
-	public T arg1;public T arg2;public T arg3;public T arg4;public T arg5;	 
-  internal static readonly S s1 = S.MakeSymbol("System");
-  internal static readonly S s2 = S.MakeSymbol("System.Single");
-  internal static readonly S s3 = S.MakeSymbol("static");
-  internal static readonly S s4 = S.MakeSymbol("method");
+	public Term arg1;public Term arg2;public Term arg3;public Term arg4;public Term arg5;	 
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Single");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
   /// <summary>
   /// This overload and the next one share the name Parse and arity 3. Only the second type,
   /// IFormatProvider here and NumberStyles there, tells them apart, so a query that leaves that
   /// argument unbound can match either predicate.
   /// </summary>
-  internal static readonly S f5 = S.MakeSymbol("Parse", (int)3);
-  internal static readonly S s6 = S.MakeSymbol("System.String");
-  internal static readonly S s7 = S.MakeSymbol("System.IFormatProvider");
-  internal static readonly T[] h9 = new T[] {s2, s6, s7};
-  internal static readonly E s8 = new E(f5, h9);	 
-	 public  Dbtree__1__27Structmember__underscore1_5(T a1, T a2, T a3, T a4, T a5, p cont)
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Parse", (int)3);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+  internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.IFormatProvider");
+  internal static readonly Term[] h9 = new Term[] {s2, s6, s7};
+  internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);	 
+	 public  Dbtree__1__27Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
 	  {arg1 = a1;arg2 = a2;arg3 = a3;arg4 = a4;arg5 = a5;this.cont = cont; }
 	  public Dbtree__1__27Structmember__underscore1_5() {
 	 }
-	 public override void setArgument(T[] args, p cont) {
+	 public override void setArgument(Term[] args, Predicate cont) {
 		 this.arg1 = args[0];
 		 this.arg2 = args[1];
 		 this.arg3 = args[2];
@@ -296,13 +296,13 @@ namespace TALNEDEX.Psharp.Predicates {
 		 this.arg5 = args[4];
 		 this.cont = cont;
 	 }
-	 public override p exec(TALNEDEX.Psharp.Lang.Prolog engine) {
+	 public override Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
 		 engine.setB0();
-		 T a1 = arg1.Dereference();
-		 T a2 = arg2.Dereference();
-		 T a3 = arg3.Dereference();
-		 T a4 = arg4.Dereference();
-		 T a5 = arg5.Dereference();
+		 Term a1 = arg1.Dereference();
+		 Term a2 = arg2.Dereference();
+		 Term a3 = arg3.Dereference();
+		 Term a4 = arg4.Dereference();
+		 Term a5 = arg5.Dereference();
 	  if(!( s1 ).Unify(a1, engine.trail)) return engine.fail();
 		else if(!( s2 ).Unify(a2, engine.trail)) return engine.fail();
 		else if(!( s3 ).Unify(a3, engine.trail)) return engine.fail();
@@ -319,21 +319,21 @@ namespace TALNEDEX.Psharp.Predicates {
  /// The fact is a static method on System.Single that takes a String and a NumberStyles.
  /// </summary>
  public class Dbtree__1__28Structmember__underscore1_5 : TALNEDEX.Psharp.Lang.Predicate {
-	public T arg1;public T arg2;public T arg3;public T arg4;public T arg5;	 
-  internal static readonly S s1 = S.MakeSymbol("System");
-  internal static readonly S s2 = S.MakeSymbol("System.Single");
-  internal static readonly S s3 = S.MakeSymbol("static");
-  internal static readonly S s4 = S.MakeSymbol("method");
-  internal static readonly S f5 = S.MakeSymbol("Parse", (int)3);
-  internal static readonly S s6 = S.MakeSymbol("System.String");
-  internal static readonly S s7 = S.MakeSymbol("System.Globalization.NumberStyles");
-  internal static readonly T[] h9 = new T[] {s2, s6, s7};
-  internal static readonly E s8 = new E(f5, h9);	 
-	 public  Dbtree__1__28Structmember__underscore1_5(T a1, T a2, T a3, T a4, T a5, p cont)
+	public Term arg1;public Term arg2;public Term arg3;public Term arg4;public Term arg5;	 
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Single");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Parse", (int)3);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+  internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.Globalization.NumberStyles");
+  internal static readonly Term[] h9 = new Term[] {s2, s6, s7};
+  internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);	 
+	 public  Dbtree__1__28Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
 	  {arg1 = a1;arg2 = a2;arg3 = a3;arg4 = a4;arg5 = a5;this.cont = cont; }
 	  public Dbtree__1__28Structmember__underscore1_5() {
 	 }
-	 public override void setArgument(T[] args, p cont) {
+	 public override void setArgument(Term[] args, Predicate cont) {
 		 this.arg1 = args[0];
 		 this.arg2 = args[1];
 		 this.arg3 = args[2];
@@ -341,13 +341,13 @@ namespace TALNEDEX.Psharp.Predicates {
 		 this.arg5 = args[4];
 		 this.cont = cont;
 	 }
-	 public override p exec(TALNEDEX.Psharp.Lang.Prolog engine) {
+	 public override Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
 		 engine.setB0();
-		 T a1 = arg1.Dereference();
-		 T a2 = arg2.Dereference();
-		 T a3 = arg3.Dereference();
-		 T a4 = arg4.Dereference();
-		 T a5 = arg5.Dereference();
+		 Term a1 = arg1.Dereference();
+		 Term a2 = arg2.Dereference();
+		 Term a3 = arg3.Dereference();
+		 Term a4 = arg4.Dereference();
+		 Term a5 = arg5.Dereference();
 	  if(!( s1 ).Unify(a1, engine.trail)) return engine.fail();
 		else if(!( s2 ).Unify(a2, engine.trail)) return engine.fail();
 		else if(!( s3 ).Unify(a3, engine.trail)) return engine.fail();
@@ -364,24 +364,24 @@ namespace TALNEDEX.Psharp.Predicates {
  /// The fact is a static method on System.Single that takes only a String.
  /// </summary>
  public class Dbtree__1__29Structmember__underscore1_5 : TALNEDEX.Psharp.Lang.Predicate {
-	public T arg1;public T arg2;public T arg3;public T arg4;public T arg5;	 
-  internal static readonly S s1 = S.MakeSymbol("System");
-  internal static readonly S s2 = S.MakeSymbol("System.Single");
-  internal static readonly S s3 = S.MakeSymbol("static");
-  internal static readonly S s4 = S.MakeSymbol("method");
+	public Term arg1;public Term arg2;public Term arg3;public Term arg4;public Term arg5;	 
+  internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+  internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Single");
+  internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+  internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
   /// <summary>
   /// Arity 2 is the return type plus one String parameter, which makes this the single-argument
   /// Parse overload.
   /// </summary>
-  internal static readonly S f5 = S.MakeSymbol("Parse", (int)2);
-  internal static readonly S s6 = S.MakeSymbol("System.String");
-  internal static readonly T[] h8 = new T[] {s2, s6};
-  internal static readonly E s7 = new E(f5, h8);	 
-	 public  Dbtree__1__29Structmember__underscore1_5(T a1, T a2, T a3, T a4, T a5, p cont)
+  internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Parse", (int)2);
+  internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+  internal static readonly Term[] h8 = new Term[] {s2, s6};
+  internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);	 
+	 public  Dbtree__1__29Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
 	  {arg1 = a1;arg2 = a2;arg3 = a3;arg4 = a4;arg5 = a5;this.cont = cont; }
 	  public Dbtree__1__29Structmember__underscore1_5() {
 	 }
-	 public override void setArgument(T[] args, p cont) {
+	 public override void setArgument(Term[] args, Predicate cont) {
 		 this.arg1 = args[0];
 		 this.arg2 = args[1];
 		 this.arg3 = args[2];
@@ -389,13 +389,13 @@ namespace TALNEDEX.Psharp.Predicates {
 		 this.arg5 = args[4];
 		 this.cont = cont;
 	 }
-	 public override p exec(TALNEDEX.Psharp.Lang.Prolog engine) {
+	 public override Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
 		 engine.setB0();
-		 T a1 = arg1.Dereference();
-		 T a2 = arg2.Dereference();
-		 T a3 = arg3.Dereference();
-		 T a4 = arg4.Dereference();
-		 T a5 = arg5.Dereference();
+		 Term a1 = arg1.Dereference();
+		 Term a2 = arg2.Dereference();
+		 Term a3 = arg3.Dereference();
+		 Term a4 = arg4.Dereference();
+		 Term a5 = arg5.Dereference();
 	  if(!( s1 ).Unify(a1, engine.trail)) return engine.fail();
 		else if(!( s2 ).Unify(a2, engine.trail)) return engine.fail();
 		else if(!( s3 ).Unify(a3, engine.trail)) return engine.fail();

@@ -1,4 +1,3 @@
-using Psharp = TALNEDEX.Psharp.Lang;
 using TALNEDEX.Psharp.Lang;
 
 namespace TALNEDEX.Psharp.Predicates

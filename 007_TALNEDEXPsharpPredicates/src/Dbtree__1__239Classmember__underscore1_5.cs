@@ -1,13 +1,6 @@
 namespace TALNEDEX.Psharp.Predicates
 {
-	using ARS = System.Runtime;
 	using TALNEDEX.Psharp.Lang;
-	using SYSTEM = System;
-	using SYS = System.IO;
-	using SID = System.Diagnostics;
-	using SIN = System.IO;
-	using SG = System.Globalization;
-	using CG = System.Collections.Generic;
 
 
 	/// <summary>

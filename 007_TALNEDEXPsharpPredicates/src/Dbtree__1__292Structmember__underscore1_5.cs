@@ -1,10 +1,6 @@
 using System;
 using TALNEDEX.Psharp.Lang;
 
-using pred = TALNEDEX.Psharp.Lang.Prolog;
-using term = TALNEDEX.Psharp.Lang.Term;
-using compound = TALNEDEX.Psharp.Lang.StructureTerm;
-using symbol = TALNEDEX.Psharp.Lang.SymbolTerm;
 namespace TALNEDEX.Psharp.Predicates
 {
  /// <summary>
@@ -13,15 +9,15 @@ namespace TALNEDEX.Psharp.Predicates
  /// </summary>
  public class Dbtree__1__292Structmember__underscore1_5: Predicate
  {
-   public term arg1;
-   public term arg2;
-   public term arg3;
-   public term arg4;
-   public term arg5;
-   public Dbtree__1__292Structmember__underscore1_5(term a1, term a2, term a3, term a4, term a5, Predicate cont)
+   public Term arg1;
+   public Term arg2;
+   public Term arg3;
+   public Term arg4;
+   public Term arg5;
+   public Dbtree__1__292Structmember__underscore1_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
    { arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont; }
    public Dbtree__1__292Structmember__underscore1_5(){}
-   public override void setArgument(term[] args, Predicate cont) 
+   public override void setArgument(Term[] args, Predicate cont) 
    { arg1 = args[0];
      arg2 = args[1];
      arg3 = args[2];
@@ -34,37 +30,37 @@ namespace TALNEDEX.Psharp.Predicates
    /// </summary>
    public override Predicate exec(Prolog engine) 
    { engine.setB0();
-     term a1 = arg1.Dereference();
-     term a2 = arg2.Dereference();
-     term a3 = arg3.Dereference();
-     term a4 = arg4.Dereference();
-     term a5 = arg5.Dereference();
-     if (!((term)s1).Unify(a1, engine.trail)) return engine.fail();
-     else if (!((term)s2).Unify(a2, engine.trail)) return engine.fail();
-     else if (!((term)s3).Unify(a3, engine.trail)) return engine.fail();
-     else if (!((term)s4).Unify(a4, engine.trail)) return engine.fail();
-     else if (!((term)s9).Unify(a5, engine.trail)) return engine.fail();
+     Term a1 = arg1.Dereference();
+     Term a2 = arg2.Dereference();
+     Term a3 = arg3.Dereference();
+     Term a4 = arg4.Dereference();
+     Term a5 = arg5.Dereference();
+     if (!((Term)s1).Unify(a1, engine.trail)) return engine.fail();
+     else if (!((Term)s2).Unify(a2, engine.trail)) return engine.fail();
+     else if (!((Term)s3).Unify(a3, engine.trail)) return engine.fail();
+     else if (!((Term)s4).Unify(a4, engine.trail)) return engine.fail();
+     else if (!((Term)s9).Unify(a5, engine.trail)) return engine.fail();
      else return cont;
    }
    public override int arity() { return 5; }
    public override String ToString()
    { return "dbtree_1_292_structmember__1(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }
-    internal static readonly symbol s1 = symbol.MakeSymbol("System");
-    internal static readonly symbol s2 = symbol.MakeSymbol("System.Char");
-    internal static readonly symbol s3 = symbol.MakeSymbol("static");
-    internal static readonly symbol s4 = symbol.MakeSymbol("method");
+    internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+    internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Char");
+    internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+    internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
     /// <summary>
     /// Arity 3 is the return type plus the string and Int32 parameters listed in h10.
     /// </summary>
-    internal static readonly symbol f5 = symbol.MakeSymbol("GetUnicodeCategory", 3);
-    internal static readonly symbol s6 = symbol.MakeSymbol("System.Globalization.UnicodeCategory");
-    internal static readonly symbol s7 = symbol.MakeSymbol("System.String");
-    internal static readonly symbol s8 = symbol.MakeSymbol("System.Int32");
+    internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("GetUnicodeCategory", 3);
+    internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Globalization.UnicodeCategory");
+    internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+    internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.Int32");
     /// <summary>
     /// The return type comes first, so a query can bind the result type while leaving the parameter
     /// types open.
     /// </summary>
-    internal static readonly term[] h10 = {s6, s7, s8};
-    internal static readonly compound s9 = new compound(f5, h10);
+    internal static readonly Term[] h10 = {s6, s7, s8};
+    internal static readonly StructureTerm s9 = new StructureTerm(f5, h10);
  }
 }

@@ -1,6 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using Symbol = TALNEDEX.Psharp.Lang.SymbolTerm;
 
 namespace TALNEDEX.Psharp.Predicates
 {
@@ -53,16 +52,16 @@ namespace TALNEDEX.Psharp.Predicates
         /// These terms are built once per class and shared by every call, so exec never allocates a
         /// new term for the fact itself.
         /// </summary>
-        internal static readonly Symbol s1 = Symbol.MakeSymbol("System");
-        internal static readonly Symbol s2 = Symbol.MakeSymbol("System.TypeUnloadedException");
-        internal static readonly Symbol s3 = Symbol.MakeSymbol("property");
-        internal static readonly Symbol s4 = Symbol.MakeSymbol("field");
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TypeUnloadedException");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
         /// <summary>
         /// The 1 passed to MakeSymbol is the functor arity; a query term HelpLink with any other
         /// argument count fails to unify with s7.
         /// </summary>
-        internal static readonly Symbol f5 = Symbol.MakeSymbol("HelpLink", 1);
-        internal static readonly Symbol s6 = Symbol.MakeSymbol("System.String");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("HelpLink", 1);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
         internal static readonly Term[] h8 = new Term[] {s6};
         /// <summary>
         /// The fifth argument is the compound HelpLink(System.String): the functor is declared with
@@ -150,15 +149,15 @@ namespace TALNEDEX.Psharp.Predicates
             this.cont = cont;
         }
 
-        internal static readonly Symbol s1 = Symbol.MakeSymbol("System");
-        internal static readonly Symbol s2 = Symbol.MakeSymbol("System.TypeUnloadedException");
-        internal static readonly Symbol s3 = Symbol.MakeSymbol("property");
-        internal static readonly Symbol s4 = Symbol.MakeSymbol("field");
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TypeUnloadedException");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
         /// <summary>
         /// Arity 1 because StackTrace takes one argument, its type, held in h8.
         /// </summary>
-        internal static readonly Symbol f5 = Symbol.MakeSymbol("StackTrace", 1);
-        internal static readonly Symbol s6 = Symbol.MakeSymbol("System.String");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("StackTrace", 1);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
         internal static readonly Term[] h8 = new Term[] {s6};
         internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 
@@ -231,16 +230,16 @@ namespace TALNEDEX.Psharp.Predicates
             this.cont = cont;
         }
 
-        internal static readonly Symbol s1 = Symbol.MakeSymbol("System");
-        internal static readonly Symbol s2 = Symbol.MakeSymbol("System.TypeUnloadedException");
-        internal static readonly Symbol s3 = Symbol.MakeSymbol("property");
-        internal static readonly Symbol s4 = Symbol.MakeSymbol("field");
-        internal static readonly Symbol f5 = Symbol.MakeSymbol("TargetSite", 1);
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TypeUnloadedException");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("TargetSite", 1);
         /// <summary>
         /// Written as a single atom with dots in it, so a query must name the full type as one
         /// symbol to match.
         /// </summary>
-        internal static readonly Symbol s6 = Symbol.MakeSymbol("System.Reflection.MethodBase");
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Reflection.MethodBase");
         internal static readonly Term[] h8 = new Term[] {s6};
         internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 
@@ -310,15 +309,15 @@ namespace TALNEDEX.Psharp.Predicates
             this.cont = cont;
         }
 
-        internal static readonly Symbol s1 = Symbol.MakeSymbol("System");
-        internal static readonly Symbol s2 = Symbol.MakeSymbol("System.TypeUnloadedException");
-        internal static readonly Symbol s3 = Symbol.MakeSymbol("property");
-        internal static readonly Symbol s4 = Symbol.MakeSymbol("field");
-        internal static readonly Symbol f5 = Symbol.MakeSymbol("InnerException", 1);
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TypeUnloadedException");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("InnerException", 1);
         /// <summary>
         /// The property type is stored by full name; a query giving only Exception does not unify.
         /// </summary>
-        internal static readonly Symbol s6 = Symbol.MakeSymbol("System.Exception");
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Exception");
         internal static readonly Term[] h8 = new Term[] {s6};
         internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 
@@ -388,12 +387,12 @@ namespace TALNEDEX.Psharp.Predicates
             this.cont = cont;
         }
 
-        internal static readonly Symbol s1 = Symbol.MakeSymbol("System");
-        internal static readonly Symbol s2 = Symbol.MakeSymbol("System.TypeUnloadedException");
-        internal static readonly Symbol s3 = Symbol.MakeSymbol("property");
-        internal static readonly Symbol s4 = Symbol.MakeSymbol("field");
-        internal static readonly Symbol f5 = Symbol.MakeSymbol("Message", 1);
-        internal static readonly Symbol s6 = Symbol.MakeSymbol("System.String");
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TypeUnloadedException");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Message", 1);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
         internal static readonly Term[] h8 = new Term[] {s6};
         internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 
@@ -464,18 +463,18 @@ namespace TALNEDEX.Psharp.Predicates
             this.cont = cont;
         }
 
-        internal static readonly Symbol s1 = Symbol.MakeSymbol("System");
-        internal static readonly Symbol s2 = Symbol.MakeSymbol("System.TypeUnloadedException");
-        internal static readonly Symbol s3 = Symbol.MakeSymbol("constructor");
-        internal static readonly Symbol s4 = Symbol.MakeSymbol("method");
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TypeUnloadedException");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
         /// <summary>
         /// The arity is 3: the first slot is the return type void and the other two are the
         /// parameter types in declared order, so the arity is one more than the parameter count.
         /// </summary>
-        internal static readonly Symbol f5 = Symbol.MakeSymbol("constructor", 3);
-        internal static readonly Symbol s6 = Symbol.MakeSymbol("void");
-        internal static readonly Symbol s7 = Symbol.MakeSymbol("System.String");
-        internal static readonly Symbol s8 = Symbol.MakeSymbol("System.Exception");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor", 3);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
+        internal static readonly SymbolTerm s8 = SymbolTerm.MakeSymbol("System.Exception");
         /// <summary>
         /// Order matters: constructor(void, System.String, System.Exception) does not unify with a
         /// query listing the parameter types in a different order.
@@ -552,16 +551,16 @@ namespace TALNEDEX.Psharp.Predicates
             this.cont = cont;
         }
 
-        internal static readonly Symbol s1 = Symbol.MakeSymbol("System");
-        internal static readonly Symbol s2 = Symbol.MakeSymbol("System.TypeUnloadedException");
-        internal static readonly Symbol s3 = Symbol.MakeSymbol("constructor");
-        internal static readonly Symbol s4 = Symbol.MakeSymbol("method");
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TypeUnloadedException");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
         /// <summary>
         /// Arity 2: the void return slot plus the one string parameter.
         /// </summary>
-        internal static readonly Symbol f5 = Symbol.MakeSymbol("constructor", 2);
-        internal static readonly Symbol s6 = Symbol.MakeSymbol("void");
-        internal static readonly Symbol s7 = Symbol.MakeSymbol("System.String");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor", 2);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
+        internal static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.String");
         internal static readonly Term[] h9 = new Term[] {s6, s7};
         internal static readonly StructureTerm s8 = new StructureTerm(f5, h9);
 
@@ -631,16 +630,16 @@ namespace TALNEDEX.Psharp.Predicates
             this.cont = cont;
         }
 
-        internal static readonly Symbol s1 = Symbol.MakeSymbol("System");
-        internal static readonly Symbol s2 = Symbol.MakeSymbol("System.TypeUnloadedException");
-        internal static readonly Symbol s3 = Symbol.MakeSymbol("constructor");
-        internal static readonly Symbol s4 = Symbol.MakeSymbol("method");
+        internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+        internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.TypeUnloadedException");
+        internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("constructor");
+        internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
         /// <summary>
         /// Arity 1 even with no parameters, because the void return slot is always present;
         /// example: constructor(void).
         /// </summary>
-        internal static readonly Symbol f5 = Symbol.MakeSymbol("constructor", 1);
-        internal static readonly Symbol s6 = Symbol.MakeSymbol("void");
+        internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("constructor", 1);
+        internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("void");
         internal static readonly Term[] h8 = new Term[] {s6};
         /// <summary>
         /// Querying constructor with an unbound variable as its argument matches this fact and

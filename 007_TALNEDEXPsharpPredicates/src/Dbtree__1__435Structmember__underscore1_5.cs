@@ -1,7 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using T = TALNEDEX.Psharp.Lang.Term;
-using P = TALNEDEX.Psharp.Lang.Predicate;
 namespace TALNEDEX.Psharp.Predicates {
 /// <summary>
 /// Fact for the instance method GetDateTimeFormats of System.DateTime. It matches only when all

@@ -1,7 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using T = TALNEDEX.Psharp.Lang.Term;
-using P = TALNEDEX.Psharp.Lang.Predicate;
 namespace TALNEDEX.Psharp.Predicates {
 /// <summary>
 /// Fact for the static operator op_GreaterThanOrEqual on System.DateTime. An unbound argument is

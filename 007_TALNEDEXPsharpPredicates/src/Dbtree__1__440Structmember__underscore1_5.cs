@@ -1,7 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using T = TALNEDEX.Psharp.Lang.Term;
-using P = TALNEDEX.Psharp.Lang.Predicate;
 namespace TALNEDEX.Psharp.Predicates {
 /// <summary>
 /// Fact for op_Inequality on System.DateTime. It has the same shape as the equality fact, so only

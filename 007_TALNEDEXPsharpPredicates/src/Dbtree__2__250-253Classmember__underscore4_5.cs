@@ -1,11 +1,6 @@
 namespace TALNEDEX.Psharp.Predicates
 {
-    using value = TALNEDEX.Psharp.Lang.Term;
-    using values = TALNEDEX.Psharp.Lang.Term[];
-    using symb = TALNEDEX.Psharp.Lang.SymbolTerm;
-    using str = TALNEDEX.Psharp.Lang.StructureTerm;
-    using var = TALNEDEX.Psharp.Lang.VariableTerm;
-    using pred = TALNEDEX.Psharp.Lang.Predicate;
+    using TALNEDEX.Psharp.Lang;
  using Prolog = TALNEDEX.Psharp.Lang.Prolog;
  using Term = TALNEDEX.Psharp.Lang.Term;
  using VariableTerm = TALNEDEX.Psharp.Lang.VariableTerm;
@@ -15,7 +10,7 @@ namespace TALNEDEX.Psharp.Predicates
     /// point. On success control passes to the continuation. On any mismatch it goes to
     /// engine.fail().
     /// </summary>
-    public class Dbtree__1__253Classmember__underscore4_5 : pred
+    public class Dbtree__1__253Classmember__underscore4_5 : Predicate
     {
         public Term arg1;
         public Term arg2;
@@ -25,7 +20,7 @@ namespace TALNEDEX.Psharp.Predicates
 
         public Dbtree__1__253Classmember__underscore4_5(Term a1, Term a2
 , Term a3, Term a4, Term a5
-, pred cont)
+, Predicate cont)
         {
           arg1 = a1;
           arg2 = a2;
@@ -43,7 +38,7 @@ namespace TALNEDEX.Psharp.Predicates
         /// Used when the engine builds the goal from an argument array. The array must hold at
         /// least five elements, and only the first five are read.
         /// </summary>
-        public override void setArgument(values args, pred cont)
+        public override void setArgument(Term[] args, Predicate cont)
         {
             arg1 = args[0];
             arg2 = args[1];
@@ -53,7 +48,7 @@ namespace TALNEDEX.Psharp.Predicates
             this.cont = cont;
         }
 
-        public override pred exec(Prolog engine)
+        public override Predicate exec(Prolog engine)
         {
          // Records the current choice point as the cut barrier before any unification, so a cut
          // inside the continuation cannot remove choice points older than this call.
@@ -112,22 +107,22 @@ namespace TALNEDEX.Psharp.Predicates
             return "dbtree_1_253_classmember__4" + "(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
         }
 
-      internal static readonly symb s1 = symb.MakeSymbol("System");
-      internal static readonly symb s2 = symb.MakeSymbol("System.Type");
-      internal static readonly symb s3 = symb.MakeSymbol("property");
-      internal static readonly symb s4 = symb.MakeSymbol("field");
+      internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+      internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
+      internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("property");
+      internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("field");
       /// <summary>
       /// The arity of 1 makes this the functor Namespace/1. It is a different symbol from a plain
       /// Namespace atom, and s7 depends on it.
       /// </summary>
-      internal static readonly symb f5 = symb.MakeSymbol("Namespace", 1);
-      internal static readonly symb s6 = symb.MakeSymbol("System.String");
-      internal static readonly value[] h8 = {s6};
+      internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol("Namespace", 1);
+      internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+      internal static readonly Term[] h8 = {s6};
       /// <summary>
       /// Built once as a shared ground term with no variables, so every call can unify against the
       /// same instance without copying it.
       /// </summary>
-      internal static readonly str s7 = new str(f5, h8);
+      internal static readonly StructureTerm s7 = new StructureTerm(f5, h8);
    }
 
    /// <summary>
@@ -135,7 +130,7 @@ namespace TALNEDEX.Psharp.Predicates
    /// hands all five arguments to one single-fact predicate. Backtracking into this call yields the
    /// next clause until trust removes the choice point.
    /// </summary>
-   public class Dbtree__2__253Classmember__underscore4_5 : pred
+   public class Dbtree__2__253Classmember__underscore4_5 : Predicate
    {
       public Term arg1;
       public Term arg2;
@@ -145,7 +140,7 @@ namespace TALNEDEX.Psharp.Predicates
 
       public Dbtree__2__253Classmember__underscore4_5(Term a1, Term a2
 , Term a3, Term a4, Term a5
-, pred cont)
+, Predicate cont)
       {
          arg1 = a1;
          arg2 = a2;
@@ -163,7 +158,7 @@ namespace TALNEDEX.Psharp.Predicates
       /// Same five-slot contract as the fact class. The sub and clause subclasses inherit this
       /// method, but they are never given arguments this way because they read registers instead.
       /// </summary>
-      public override void setArgument(values args, pred cont)
+      public override void setArgument(Term[] args, Predicate cont)
       {
          arg1 = args[0];
          arg2 = args[1];
@@ -173,7 +168,7 @@ namespace TALNEDEX.Psharp.Predicates
          this.cont = cont;
       }
 
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          // Arguments go into registers 1 to 5, not 0 to 4, because the clause classes read
          // aregs[1] through aregs[5]. Changing one side without the other shifts every argument.
@@ -188,7 +183,7 @@ namespace TALNEDEX.Psharp.Predicates
          return call(engine);
       }
 
-      public virtual pred call(Prolog engine)
+      public virtual Predicate call(Prolog engine)
       {
          engine.setB0();
          // jtry pushes a choice point whose alternative is sub_1, then runs clause 1. If clause 1
@@ -210,10 +205,10 @@ namespace TALNEDEX.Psharp.Predicates
       /// Stateless singletons shared by all calls. All per-call data travels through engine
       /// registers, so these instances must not hold arguments.
       /// </summary>
-      internal static readonly pred Dbtree__2__253Classmember__underscore4_5_1 = new Dbtree__2__253Classmember__underscore4_5_1();
-      internal static readonly pred Dbtree__2__253Classmember__underscore4_5_2 = new Dbtree__2__253Classmember__underscore4_5_2();
-      internal static readonly pred Dbtree__2__253Classmember__underscore4_5_3 = new Dbtree__2__253Classmember__underscore4_5_3();
-      internal static readonly pred Dbtree__2__253Classmember__underscore4_5_sub_1 = new Dbtree__2__253Classmember__underscore4_5_sub_1();
+      internal static readonly Predicate Dbtree__2__253Classmember__underscore4_5_1 = new Dbtree__2__253Classmember__underscore4_5_1();
+      internal static readonly Predicate Dbtree__2__253Classmember__underscore4_5_2 = new Dbtree__2__253Classmember__underscore4_5_2();
+      internal static readonly Predicate Dbtree__2__253Classmember__underscore4_5_3 = new Dbtree__2__253Classmember__underscore4_5_3();
+      internal static readonly Predicate Dbtree__2__253Classmember__underscore4_5_sub_1 = new Dbtree__2__253Classmember__underscore4_5_sub_1();
    }
 
    /// <summary>
@@ -222,12 +217,12 @@ namespace TALNEDEX.Psharp.Predicates
    /// </summary>
    sealed class Dbtree__2__253Classmember__underscore4_5_sub_1 : Dbtree__2__253Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.retry(Dbtree__2__253Classmember__underscore4_5.Dbtree__2__253Classmember__underscore4_5_2, Dbtree__2__253Classmember__underscore4_5_sub_2);
       }
 
-      internal static readonly pred Dbtree__2__253Classmember__underscore4_5_sub_2 = new Dbtree__2__253Classmember__underscore4_5_sub_2();
+      internal static readonly Predicate Dbtree__2__253Classmember__underscore4_5_sub_2 = new Dbtree__2__253Classmember__underscore4_5_sub_2();
    }
 
    /// <summary>
@@ -236,7 +231,7 @@ namespace TALNEDEX.Psharp.Predicates
    /// </summary>
    sealed class Dbtree__2__253Classmember__underscore4_5_sub_2 : Dbtree__2__253Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.trust(Dbtree__2__253Classmember__underscore4_5.Dbtree__2__253Classmember__underscore4_5_3);
       }
@@ -244,7 +239,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__253Classmember__underscore4_5_1 : Dbtree__2__253Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          // The registers are read back after jtry or retry has restored them. Registers dirtied by
          // an earlier failed clause therefore do not leak into this one.
@@ -263,7 +258,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          // Builds a fresh goal object for each call, because the single-fact predicate keeps its
@@ -275,7 +270,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__253Classmember__underscore4_5_2 : Dbtree__2__253Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -292,7 +287,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          // Clause 2 delegates to entry 252. The order of the clauses fixes the order in which
@@ -304,7 +299,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__253Classmember__underscore4_5_3 : Dbtree__2__253Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -321,7 +316,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          return
@@ -334,7 +329,7 @@ namespace TALNEDEX.Psharp.Predicates
    /// The chain is jtry, then retry through sub_1 to sub_8, and trust in sub_9. Inserting a clause
    /// means adding one more retry link and moving trust to the new last link.
    /// </summary>
-   public class Dbtree__2__250Classmember__underscore4_5 : pred
+   public class Dbtree__2__250Classmember__underscore4_5 : Predicate
    {
       public Term arg1;
       public Term arg2;
@@ -344,7 +339,7 @@ namespace TALNEDEX.Psharp.Predicates
 
       public Dbtree__2__250Classmember__underscore4_5(Term a1, Term a2
 , Term a3, Term a4, Term a5
-, pred cont)
+, Predicate cont)
       {
          arg1 = a1;
          arg2 = a2;
@@ -358,7 +353,7 @@ namespace TALNEDEX.Psharp.Predicates
       {
       }
 
-      public override void setArgument(values args, pred cont)
+      public override void setArgument(Term[] args, Predicate cont)
       {
          arg1 = args[0];
          arg2 = args[1];
@@ -368,7 +363,7 @@ namespace TALNEDEX.Psharp.Predicates
          this.cont = cont;
       }
 
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          engine.aregs[1] = arg1;
          engine.aregs[2] = arg2;
@@ -379,7 +374,7 @@ namespace TALNEDEX.Psharp.Predicates
          return call(engine);
       }
 
-      public virtual pred call(Prolog engine)
+      public virtual Predicate call(Prolog engine)
       {
          engine.setB0();
          // The first clause runs under a new choice point whose next alternative is sub_1. The
@@ -397,105 +392,105 @@ namespace TALNEDEX.Psharp.Predicates
             return "dbtree_2_250_classmember__4" + "(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
         }
 
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_1 = new Dbtree__2__250Classmember__underscore4_5_1();
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_2 = new Dbtree__2__250Classmember__underscore4_5_2();
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_3 = new Dbtree__2__250Classmember__underscore4_5_3();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_1 = new Dbtree__2__250Classmember__underscore4_5_1();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_2 = new Dbtree__2__250Classmember__underscore4_5_2();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_3 = new Dbtree__2__250Classmember__underscore4_5_3();
       /// <summary>
       /// Each of the ten clause objects must be paired with exactly one step in the sub chain. If
       /// one is skipped, that clause's solutions are never produced.
       /// </summary>
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_4 = new Dbtree__2__250Classmember__underscore4_5_4();
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_5 = new Dbtree__2__250Classmember__underscore4_5_5();
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_6 = new Dbtree__2__250Classmember__underscore4_5_6();
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_7 = new Dbtree__2__250Classmember__underscore4_5_7();
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_8 = new Dbtree__2__250Classmember__underscore4_5_8();
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_9 = new Dbtree__2__250Classmember__underscore4_5_9();
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_10 = new Dbtree__2__250Classmember__underscore4_5_10();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_4 = new Dbtree__2__250Classmember__underscore4_5_4();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_5 = new Dbtree__2__250Classmember__underscore4_5_5();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_6 = new Dbtree__2__250Classmember__underscore4_5_6();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_7 = new Dbtree__2__250Classmember__underscore4_5_7();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_8 = new Dbtree__2__250Classmember__underscore4_5_8();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_9 = new Dbtree__2__250Classmember__underscore4_5_9();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_10 = new Dbtree__2__250Classmember__underscore4_5_10();
       /// <summary>
       /// Only the head of the retry chain lives here. Each later sub object is held as a static of
       /// its predecessor and is created when that class is first used.
       /// </summary>
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_sub_1 = new Dbtree__2__250Classmember__underscore4_5_sub_1();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_sub_1 = new Dbtree__2__250Classmember__underscore4_5_sub_1();
    }
 
    sealed class Dbtree__2__250Classmember__underscore4_5_sub_1 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.retry(Dbtree__2__250Classmember__underscore4_5.Dbtree__2__250Classmember__underscore4_5_2, Dbtree__2__250Classmember__underscore4_5_sub_2);
       }
 
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_sub_2 = new Dbtree__2__250Classmember__underscore4_5_sub_2();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_sub_2 = new Dbtree__2__250Classmember__underscore4_5_sub_2();
    }
 
    sealed class Dbtree__2__250Classmember__underscore4_5_sub_2 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.retry(Dbtree__2__250Classmember__underscore4_5.Dbtree__2__250Classmember__underscore4_5_3, Dbtree__2__250Classmember__underscore4_5_sub_3);
       }
 
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_sub_3 = new Dbtree__2__250Classmember__underscore4_5_sub_3();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_sub_3 = new Dbtree__2__250Classmember__underscore4_5_sub_3();
    }
 
    sealed class Dbtree__2__250Classmember__underscore4_5_sub_3 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.retry(Dbtree__2__250Classmember__underscore4_5.Dbtree__2__250Classmember__underscore4_5_4, Dbtree__2__250Classmember__underscore4_5_sub_4);
       }
 
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_sub_4 = new Dbtree__2__250Classmember__underscore4_5_sub_4();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_sub_4 = new Dbtree__2__250Classmember__underscore4_5_sub_4();
    }
 
    sealed class Dbtree__2__250Classmember__underscore4_5_sub_4 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.retry(Dbtree__2__250Classmember__underscore4_5.Dbtree__2__250Classmember__underscore4_5_5, Dbtree__2__250Classmember__underscore4_5_sub_5);
       }
 
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_sub_5 = new Dbtree__2__250Classmember__underscore4_5_sub_5();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_sub_5 = new Dbtree__2__250Classmember__underscore4_5_sub_5();
    }
 
    sealed class Dbtree__2__250Classmember__underscore4_5_sub_5 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.retry(Dbtree__2__250Classmember__underscore4_5.Dbtree__2__250Classmember__underscore4_5_6, Dbtree__2__250Classmember__underscore4_5_sub_6);
       }
 
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_sub_6 = new Dbtree__2__250Classmember__underscore4_5_sub_6();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_sub_6 = new Dbtree__2__250Classmember__underscore4_5_sub_6();
    }
 
    sealed class Dbtree__2__250Classmember__underscore4_5_sub_6 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.retry(Dbtree__2__250Classmember__underscore4_5.Dbtree__2__250Classmember__underscore4_5_7, Dbtree__2__250Classmember__underscore4_5_sub_7);
       }
 
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_sub_7 = new Dbtree__2__250Classmember__underscore4_5_sub_7();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_sub_7 = new Dbtree__2__250Classmember__underscore4_5_sub_7();
    }
 
    sealed class Dbtree__2__250Classmember__underscore4_5_sub_7 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.retry(Dbtree__2__250Classmember__underscore4_5.Dbtree__2__250Classmember__underscore4_5_8, Dbtree__2__250Classmember__underscore4_5_sub_8);
       }
 
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_sub_8 = new Dbtree__2__250Classmember__underscore4_5_sub_8();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_sub_8 = new Dbtree__2__250Classmember__underscore4_5_sub_8();
    }
 
    sealed class Dbtree__2__250Classmember__underscore4_5_sub_8 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.retry(Dbtree__2__250Classmember__underscore4_5.Dbtree__2__250Classmember__underscore4_5_9, Dbtree__2__250Classmember__underscore4_5_sub_9);
       }
 
-      internal static readonly pred Dbtree__2__250Classmember__underscore4_5_sub_9 = new Dbtree__2__250Classmember__underscore4_5_sub_9();
+      internal static readonly Predicate Dbtree__2__250Classmember__underscore4_5_sub_9 = new Dbtree__2__250Classmember__underscore4_5_sub_9();
    }
 
    /// <summary>
@@ -504,7 +499,7 @@ namespace TALNEDEX.Psharp.Predicates
    /// </summary>
    sealed class Dbtree__2__250Classmember__underscore4_5_sub_9 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          return engine.trust(Dbtree__2__250Classmember__underscore4_5.Dbtree__2__250Classmember__underscore4_5_10);
       }
@@ -512,7 +507,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__250Classmember__underscore4_5_1 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -529,7 +524,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          // Clause 1 delegates to entry 250. The remaining clauses follow in descending entry
@@ -541,7 +536,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__250Classmember__underscore4_5_2 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -558,7 +553,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          return
@@ -568,7 +563,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__250Classmember__underscore4_5_3 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -585,7 +580,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          return
@@ -595,7 +590,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__250Classmember__underscore4_5_4 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -612,7 +607,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          return
@@ -622,7 +617,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__250Classmember__underscore4_5_5 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -639,7 +634,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          return
@@ -649,7 +644,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__250Classmember__underscore4_5_6 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -666,7 +661,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          return
@@ -676,7 +671,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__250Classmember__underscore4_5_7 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -693,7 +688,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          return
@@ -703,7 +698,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__250Classmember__underscore4_5_8 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -720,7 +715,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          return
@@ -730,7 +725,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__250Classmember__underscore4_5_9 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -747,7 +742,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          return
@@ -757,7 +752,7 @@ namespace TALNEDEX.Psharp.Predicates
 
    sealed class Dbtree__2__250Classmember__underscore4_5_10 : Dbtree__2__250Classmember__underscore4_5
    {
-      public override pred exec(Prolog engine)
+      public override Predicate exec(Prolog engine)
       {
          Term
          a
@@ -774,7 +769,7 @@ namespace TALNEDEX.Psharp.Predicates
          Term
          e
          = engine.aregs[5].Dereference();
-         pred
+         Predicate
          f
          = engine.cont;
          // Last clause of the ten, delegating to entry 241.
