@@ -21,7 +21,7 @@ public class Dbtree__1__12Interfacemember__underscore1_5: Predicate {
     Term e = arg5.Dereference();
     // The first four checks are on atoms; only the last compares a compound term, so a mismatch in
     // namespace or owner fails before the signature is examined.
-    if (!((Term)s1).Unify(a, engine.trail)) return engine.fail(); else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail(); else if (!((Term)s3).Unify(c, engine.trail)) return engine.fail(); else if (!((Term)s4).Unify(d, engine.trail)) return engine.fail(); else if (!((Term)s7).Unify(e, engine.trail)) return engine.fail(); else return cont;
+    if (!s1.Unify(a, engine.trail)) return engine.fail(); else if (!s2.Unify(b, engine.trail)) return engine.fail(); else if (!s3.Unify(c, engine.trail)) return engine.fail(); else if (!s4.Unify(d, engine.trail)) return engine.fail(); else if (!s7.Unify(e, engine.trail)) return engine.fail(); else return cont;
   }
   public override int arity() { return 5; }
   public override string ToString() {

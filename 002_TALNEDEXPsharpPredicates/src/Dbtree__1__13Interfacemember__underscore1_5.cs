@@ -21,7 +21,7 @@ public class Dbtree__1__13Interfacemember__underscore1_5: Predicate {
     Term e = arg5.Dereference();
     // The signature term here is named s8 rather than s7 because an extra symbol shifts the
     // numbering; the unify must use the compound term, not the System.Object atom.
-    if (!((Term)s1).Unify(a, engine.trail)) return engine.fail(); else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail(); else if (!((Term)s3).Unify(c, engine.trail)) return engine.fail(); else if (!((Term)s4).Unify(d, engine.trail)) return engine.fail(); else if (!((Term)s8).Unify(e, engine.trail)) return engine.fail(); else return cont;
+    if (!s1.Unify(a, engine.trail)) return engine.fail(); else if (!s2.Unify(b, engine.trail)) return engine.fail(); else if (!s3.Unify(c, engine.trail)) return engine.fail(); else if (!s4.Unify(d, engine.trail)) return engine.fail(); else if (!s8.Unify(e, engine.trail)) return engine.fail(); else return cont;
   }
   public override int arity() { return 5; }
   public override string ToString() {

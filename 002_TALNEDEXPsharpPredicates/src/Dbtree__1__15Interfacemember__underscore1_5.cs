@@ -26,7 +26,7 @@ public class Dbtree__1__15Interfacemember__underscore1_5: Predicate {
     Term e = arg5.Dereference();
     // A query such as (N, T, instance, method, S) binds N, T and S here and leaves the literal
     // atoms checked only for equality.
-    if (!((Term)s1).Unify(a, engine.trail)) return engine.fail(); else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail(); else if (!((Term)s3).Unify(c, engine.trail)) return engine.fail(); else if (!((Term)s4).Unify(d, engine.trail)) return engine.fail(); else if (!((Term)s7).Unify(e, engine.trail)) return engine.fail(); else return cont;
+    if (!s1.Unify(a, engine.trail)) return engine.fail(); else if (!s2.Unify(b, engine.trail)) return engine.fail(); else if (!s3.Unify(c, engine.trail)) return engine.fail(); else if (!s4.Unify(d, engine.trail)) return engine.fail(); else if (!s7.Unify(e, engine.trail)) return engine.fail(); else return cont;
   }
   public override int arity() { return 5; }
   public override string ToString() {

@@ -21,7 +21,7 @@ public class Dbtree__1__16Interfacemember__underscore1_5: Predicate {
     Term e = arg5.Dereference();
     // The signature compared here is s8, the compound term; s7 in this class is only the
     // System.Object atom used inside it.
-    if (!((Term)s1).Unify(a, engine.trail)) return engine.fail(); else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail(); else if (!((Term)s3).Unify(c, engine.trail)) return engine.fail(); else if (!((Term)s4).Unify(d, engine.trail)) return engine.fail(); else if (!((Term)s8).Unify(e, engine.trail)) return engine.fail(); else return cont;
+    if (!s1.Unify(a, engine.trail)) return engine.fail(); else if (!s2.Unify(b, engine.trail)) return engine.fail(); else if (!s3.Unify(c, engine.trail)) return engine.fail(); else if (!s4.Unify(d, engine.trail)) return engine.fail(); else if (!s8.Unify(e, engine.trail)) return engine.fail(); else return cont;
   }
   public override int arity() { return 5; }
   public override string ToString() {

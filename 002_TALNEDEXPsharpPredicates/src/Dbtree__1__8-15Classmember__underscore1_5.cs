@@ -84,14 +84,14 @@ namespace TALNEDEX.Psharp.Predicates
      		// Each constant is unified against the caller's term rather than compared with it. An
      		// unbound variable argument is bound to the constant, so the same fact answers both
      		// "is this a member?" and "which members exist?" queries.
-     		if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-     		if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
-     		if (!((Term)s3).Unify(c,engine.trail)) return engine.fail();
-     		if (!((Term)s4).Unify(d,engine.trail)) return engine.fail();
+     		if (!s1.Unify(a,engine.trail)) return engine.fail();
+     		if (!s2.Unify(b,engine.trail)) return engine.fail();
+     		if (!s3.Unify(c,engine.trail)) return engine.fail();
+     		if (!s4.Unify(d,engine.trail)) return engine.fail();
      		// Checks run in argument order and stop at the first mismatch. Bindings made by the
      		// earlier checks are recorded on the trail, so the engine can undo them when it
      		// backtracks after the failure.
-     		if (!((Term)s7).Unify(e,engine.trail)) return engine.fail();
+     		if (!s7.Unify(e,engine.trail)) return engine.fail();
     		// All five arguments matched, so the fact holds and control passes to the continuation
     		// goal. This fact has one clause and leaves no alternative to retry.
     		return this.cont;
@@ -167,11 +167,11 @@ namespace TALNEDEX.Psharp.Predicates
             Term d = arg4.Dereference();
             Term e = arg5.Dereference();
      		
-     		if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-     		if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
-     		if (!((Term)s3).Unify(c,engine.trail)) return engine.fail();
-     		if (!((Term)s4).Unify(d,engine.trail)) return engine.fail();
-     		if (!((Term)s8).Unify(e,engine.trail)) return engine.fail();
+     		if (!s1.Unify(a,engine.trail)) return engine.fail();
+     		if (!s2.Unify(b,engine.trail)) return engine.fail();
+     		if (!s3.Unify(c,engine.trail)) return engine.fail();
+     		if (!s4.Unify(d,engine.trail)) return engine.fail();
+     		if (!s8.Unify(e,engine.trail)) return engine.fail();
     		return this.cont;
         }
     	public override int arity() {
@@ -237,11 +237,11 @@ namespace TALNEDEX.Psharp.Predicates
             Term d = arg4.Dereference();
             Term e = arg5.Dereference();
      		
-     		if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-     		if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
-     		if (!((Term)s3).Unify(c,engine.trail)) return engine.fail();
-     		if (!((Term)s4).Unify(d,engine.trail)) return engine.fail();
-     		if (!((Term)s7).Unify(e,engine.trail)) return engine.fail();
+     		if (!s1.Unify(a,engine.trail)) return engine.fail();
+     		if (!s2.Unify(b,engine.trail)) return engine.fail();
+     		if (!s3.Unify(c,engine.trail)) return engine.fail();
+     		if (!s4.Unify(d,engine.trail)) return engine.fail();
+     		if (!s7.Unify(e,engine.trail)) return engine.fail();
     		return this.cont;
         }
     	public override int arity() {
@@ -307,11 +307,11 @@ namespace TALNEDEX.Psharp.Predicates
             Term d = arg4.Dereference();
             Term e = arg5.Dereference();
      		
-     		if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-     		if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
-     		if (!((Term)s3).Unify(c,engine.trail)) return engine.fail();
-     		if (!((Term)s4).Unify(d,engine.trail)) return engine.fail();
-     		if (!((Term)s7).Unify(e,engine.trail)) return engine.fail();
+     		if (!s1.Unify(a,engine.trail)) return engine.fail();
+     		if (!s2.Unify(b,engine.trail)) return engine.fail();
+     		if (!s3.Unify(c,engine.trail)) return engine.fail();
+     		if (!s4.Unify(d,engine.trail)) return engine.fail();
+     		if (!s7.Unify(e,engine.trail)) return engine.fail();
     		return this.cont;
         }
     	public override int arity() {
@@ -378,11 +378,11 @@ namespace TALNEDEX.Psharp.Predicates
             Term d = arg4.Dereference();
             Term e = arg5.Dereference();
      		
-     		if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-     		if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
-     		if (!((Term)s3).Unify(c,engine.trail)) return engine.fail();
-     		if (!((Term)s4).Unify(d,engine.trail)) return engine.fail();
-     		if (!((Term)s8).Unify(e,engine.trail)) return engine.fail();
+     		if (!s1.Unify(a,engine.trail)) return engine.fail();
+     		if (!s2.Unify(b,engine.trail)) return engine.fail();
+     		if (!s3.Unify(c,engine.trail)) return engine.fail();
+     		if (!s4.Unify(d,engine.trail)) return engine.fail();
+     		if (!s8.Unify(e,engine.trail)) return engine.fail();
     		return this.cont;
         }
     	public override int arity() {
@@ -449,11 +449,11 @@ namespace TALNEDEX.Psharp.Predicates
             Term d = arg4.Dereference();
             Term e = arg5.Dereference();
      		
-     		if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-     		if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
-     		if (!((Term)s3).Unify(c,engine.trail)) return engine.fail();
-     		if (!((Term)s4).Unify(d,engine.trail)) return engine.fail();
-     		if (!((Term)s7).Unify(e,engine.trail)) return engine.fail();
+     		if (!s1.Unify(a,engine.trail)) return engine.fail();
+     		if (!s2.Unify(b,engine.trail)) return engine.fail();
+     		if (!s3.Unify(c,engine.trail)) return engine.fail();
+     		if (!s4.Unify(d,engine.trail)) return engine.fail();
+     		if (!s7.Unify(e,engine.trail)) return engine.fail();
     		return this.cont;
         }
     	public override int arity() {
@@ -529,14 +529,14 @@ namespace TALNEDEX.Psharp.Predicates
             Term d = arg4.Dereference();
             Term e = arg5.Dereference();
      		
-     		if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-     		if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
-     		if (!((Term)s3).Unify(c,engine.trail)) return engine.fail();
-     		if (!((Term)s4).Unify(d,engine.trail)) return engine.fail();
+     		if (!s1.Unify(a,engine.trail)) return engine.fail();
+     		if (!s2.Unify(b,engine.trail)) return engine.fail();
+     		if (!s3.Unify(c,engine.trail)) return engine.fail();
+     		if (!s4.Unify(d,engine.trail)) return engine.fail();
      		// The fifth argument must match the whole structure CopyTo(System.Void, System.Array,
      		// System.Int32), so a caller can leave it unbound to receive the signature, or pass a
      		// partly bound term such as CopyTo(R, A, I) to pick out single types.
-     		if (!((Term)s9).Unify(e,engine.trail)) return engine.fail();
+     		if (!s9.Unify(e,engine.trail)) return engine.fail();
     		return this.cont;
         }
     	public override int arity() {
@@ -603,11 +603,11 @@ namespace TALNEDEX.Psharp.Predicates
             Term d = arg4.Dereference();
             Term e = arg5.Dereference();
      		
-     		if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-     		if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
-     		if (!((Term)s3).Unify(c,engine.trail)) return engine.fail();
-     		if (!((Term)s4).Unify(d,engine.trail)) return engine.fail();
-     		if (!((Term)s7).Unify(e,engine.trail)) return engine.fail();
+     		if (!s1.Unify(a,engine.trail)) return engine.fail();
+     		if (!s2.Unify(b,engine.trail)) return engine.fail();
+     		if (!s3.Unify(c,engine.trail)) return engine.fail();
+     		if (!s4.Unify(d,engine.trail)) return engine.fail();
+     		if (!s7.Unify(e,engine.trail)) return engine.fail();
     		return this.cont;
         }
     	public override int arity() {
