@@ -58,8 +58,8 @@ public class Dbtree__1__172Derives__underscore6_2 : Predicate {
 		// variable and the second then fails, that binding is recorded on engine.trail, where
 		// backtracking can undo it. For example, querying with a free variable and
 		// System.Xml.XmlTextReader binds the variable to System.Xml.XmlReader.
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	/// <summary>
@@ -101,8 +101,8 @@ public class Dbtree__1__173Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -136,8 +136,8 @@ public class Dbtree__1__174Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -172,8 +172,8 @@ public class Dbtree__1__175Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -208,8 +208,8 @@ public class Dbtree__1__176Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -243,8 +243,8 @@ public class Dbtree__1__177Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -278,8 +278,8 @@ public class Dbtree__1__178Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -314,8 +314,8 @@ public class Dbtree__1__179Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -349,8 +349,8 @@ public class Dbtree__1__180Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -384,8 +384,8 @@ public class Dbtree__1__181Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -419,8 +419,8 @@ public class Dbtree__1__182Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -456,8 +456,8 @@ public class Dbtree__1__183Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -491,8 +491,8 @@ public class Dbtree__1__184Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -526,8 +526,8 @@ public class Dbtree__1__185Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -562,8 +562,8 @@ public class Dbtree__1__186Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {
@@ -598,8 +598,8 @@ public class Dbtree__1__187Derives__underscore6_2 : Predicate {
 		engine.setB0();
 		Term a = arg1.Dereference();
 		Term b = arg2.Dereference();
-		if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
 		else return cont;
 	}
 	public override int arity() {

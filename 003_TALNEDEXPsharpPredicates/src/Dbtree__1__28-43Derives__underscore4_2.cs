@@ -61,10 +61,10 @@ Term a2 = arg2.Dereference();
 // Unify records every variable binding on engine.trail. When unification fails, or later
 // backtracking occurs, the engine undoes those bindings from the trail. Bindings from the first
 // unify may therefore stay in place until engine.fail() unwinds them.
-if (! ((Term) Dbtree__1__28Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__28Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__28Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__28Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -115,10 +115,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Ob
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__29Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__29Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__29Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__29Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -152,10 +152,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Tr
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__30Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__30Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__30Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__30Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -189,10 +189,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Pa
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__31Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__31Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__31Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__31Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -230,10 +230,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Lo
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__32Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__32Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__32Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__32Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -267,10 +267,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Li
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__33Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__33Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__33Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__33Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -308,10 +308,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Im
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__34Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__34Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__34Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__34Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -345,10 +345,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Im
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__35Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__35Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__35Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__35Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -387,10 +387,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Ht
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__36Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__36Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__36Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__36Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -428,10 +428,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Ht
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__37Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__37Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__37Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__37Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -465,10 +465,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Ht
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__38Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__38Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__38Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__38Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -502,10 +502,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Ht
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__39Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__39Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__39Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__39Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -543,10 +543,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Ht
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__40Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__40Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__40Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__40Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -580,10 +580,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Ta
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__41Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__41Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__41Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__41Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -621,10 +621,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Ht
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__42Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__42Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__42Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__42Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}
@@ -662,10 +662,10 @@ internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Web.UI.Ht
 engine.setB0();
 Term a1 = arg1.Dereference();
 Term a2 = arg2.Dereference();
-if (! ((Term) Dbtree__1__43Derives__underscore4_2.s1).Unify( a1, engine.trail))
+if (! Dbtree__1__43Derives__underscore4_2.s1.Unify( a1, engine.trail))
 {return engine.fail();}
 else
-if (! ((Term) Dbtree__1__43Derives__underscore4_2.s2).Unify( a2, engine.trail))
+if (! Dbtree__1__43Derives__underscore4_2.s2.Unify( a2, engine.trail))
 {return engine.fail();}
 else
 {return this.cont;}

@@ -55,8 +55,8 @@ public class Dbtree__1__332Derives__underscore6_2:Predicate
     // An unbound argument is bound to the symbol and the binding is recorded on engine.trail so
     // backtracking can undo it; an argument already bound to a different symbol or a compound term
     // makes the call fail.
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -96,8 +96,8 @@ public class Dbtree__1__333Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -129,8 +129,8 @@ public class Dbtree__1__334Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -162,8 +162,8 @@ public class Dbtree__1__335Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -199,8 +199,8 @@ public class Dbtree__1__336Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -236,8 +236,8 @@ public class Dbtree__1__337Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -269,8 +269,8 @@ public class Dbtree__1__338Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -306,8 +306,8 @@ public class Dbtree__1__339Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -339,8 +339,8 @@ public class Dbtree__1__340Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -375,8 +375,8 @@ public class Dbtree__1__341Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -408,8 +408,8 @@ public class Dbtree__1__342Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -441,8 +441,8 @@ public class Dbtree__1__343Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -478,8 +478,8 @@ public class Dbtree__1__344Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -516,8 +516,8 @@ public class Dbtree__1__345Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -549,8 +549,8 @@ public class Dbtree__1__346Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }
@@ -586,8 +586,8 @@ public class Dbtree__1__347Derives__underscore6_2:Predicate
   { engine.setB0();
     Term a = arg1.Dereference();
     Term b = arg2.Dereference();
-    if (!((Term)s1).Unify(a,engine.trail)) return engine.fail();
-    else if (!((Term)s2).Unify(b,engine.trail)) return engine.fail();
+    if (!s1.Unify(a,engine.trail)) return engine.fail();
+    else if (!s2.Unify(b,engine.trail)) return engine.fail();
     else
     { return cont; }
   }

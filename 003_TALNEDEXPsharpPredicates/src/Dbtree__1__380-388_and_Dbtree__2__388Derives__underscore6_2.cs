@@ -49,11 +49,11 @@ namespace TALNEDEX.Psharp.Predicates
 	// The first argument is matched against the base type and the second against the derived type.
 	// A variable argument is bound and the binding is recorded on the trail. A different symbol
 	// fails here without reaching the second check.
-	if (!((Term)s1).Unify(a1,
+	if (!s1.Unify(a1,
 	engine.trail)) { return engine.fail(); }
 	// If this second match fails, the binding made by the first match is on the trail, so
 	// backtracking through engine.fail undoes it.
-	if (!((Term)s2).Unify(a2,
+	if (!s2.Unify(a2,
 	engine.trail)) { return engine.fail(); }
 	// Both arguments matched, so the fact succeeds once and control passes to the caller's
 	// continuation. This fact has no alternatives of its own.
@@ -104,9 +104,9 @@ namespace TALNEDEX.Psharp.Predicates
 	engine.setB0();
 	Term a1 = arg1.Dereference();
 	Term a2 = arg2.Dereference();
-	if (!((Term)s1).Unify(a1,
+	if (!s1.Unify(a1,
 	engine.trail)) { return engine.fail(); }
-	if (!((Term)s2).Unify(a2,
+	if (!s2.Unify(a2,
 	engine.trail)) { return engine.fail(); }
 	return this.cont;
     }
@@ -148,9 +148,9 @@ namespace TALNEDEX.Psharp.Predicates
 	engine.setB0();
 	Term a1 = arg1.Dereference();
 	Term a2 = arg2.Dereference();
-	if (!((Term)s1).Unify(a1,
+	if (!s1.Unify(a1,
 	engine.trail)) { return engine.fail(); }
-	if (!((Term)s2).Unify(a2,
+	if (!s2.Unify(a2,
 	engine.trail)) { return engine.fail(); }
 	return this.cont;
     }
@@ -193,9 +193,9 @@ namespace TALNEDEX.Psharp.Predicates
 	engine.setB0();
 	Term a1 = arg1.Dereference();
 	Term a2 = arg2.Dereference();
-	if (!((Term)s1).Unify(a1,
+	if (!s1.Unify(a1,
 	engine.trail)) { return engine.fail(); }
-	if (!((Term)s2).Unify(a2,
+	if (!s2.Unify(a2,
 	engine.trail)) { return engine.fail(); }
 	return this.cont;
     }
@@ -237,9 +237,9 @@ namespace TALNEDEX.Psharp.Predicates
 	engine.setB0();
 	Term a1 = arg1.Dereference();
 	Term a2 = arg2.Dereference();
-	if (!((Term)s1).Unify(a1,
+	if (!s1.Unify(a1,
 	engine.trail)) { return engine.fail(); }
-	if (!((Term)s2).Unify(a2,
+	if (!s2.Unify(a2,
 	engine.trail)) { return engine.fail(); }
 	return this.cont;
     }
@@ -282,9 +282,9 @@ namespace TALNEDEX.Psharp.Predicates
 	engine.setB0();
 	Term a1 = arg1.Dereference();
 	Term a2 = arg2.Dereference();
-	if (!((Term)s1).Unify(a1,
+	if (!s1.Unify(a1,
 	engine.trail)) { return engine.fail(); }
-	if (!((Term)s2).Unify(a2,
+	if (!s2.Unify(a2,
 	engine.trail)) { return engine.fail(); }
 	return this.cont;
     }
@@ -326,9 +326,9 @@ namespace TALNEDEX.Psharp.Predicates
 	engine.setB0();
 	Term a1 = arg1.Dereference();
 	Term a2 = arg2.Dereference();
-	if (!((Term)s1).Unify(a1,
+	if (!s1.Unify(a1,
 	engine.trail)) { return engine.fail(); }
-	if (!((Term)s2).Unify(a2,
+	if (!s2.Unify(a2,
 	engine.trail)) { return engine.fail(); }
 	return this.cont;
     }
@@ -371,9 +371,9 @@ namespace TALNEDEX.Psharp.Predicates
 	engine.setB0();
 	Term a1 = arg1.Dereference();
 	Term a2 = arg2.Dereference();
-	if (!((Term)s1).Unify(a1,
+	if (!s1.Unify(a1,
 	engine.trail)) { return engine.fail(); }
-	if (!((Term)s2).Unify(a2,
+	if (!s2.Unify(a2,
 	engine.trail)) { return engine.fail(); }
 	return this.cont;
     }
@@ -415,9 +415,9 @@ namespace TALNEDEX.Psharp.Predicates
 	engine.setB0();
 	Term a1 = arg1.Dereference();
 	Term a2 = arg2.Dereference();
-	if (!((Term)s1).Unify(a1,
+	if (!s1.Unify(a1,
 	engine.trail)) { return engine.fail(); }
-	if (!((Term)s2).Unify(a2,
+	if (!s2.Unify(a2,
 	engine.trail)) { return engine.fail(); }
 	return this.cont;
     }

@@ -65,7 +65,7 @@ namespace TALNEDEX.Psharp.Predicates
             // argument is already bound to a different symbol fails without touching the second
             // argument. Any bindings made here go on engine.trail, so the engine can undo them
             // when it backtracks.
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
@@ -74,7 +74,7 @@ namespace TALNEDEX.Psharp.Predicates
             // "System.Runtime.Remoting.Channels.TransportHeaders") binds X to "System.Object" and
             // succeeds. The query ("System.Enum", Y) fails at the first check and leaves Y
             // unbound.
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -137,11 +137,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -198,11 +198,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -255,11 +255,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -312,11 +312,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -370,11 +370,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -427,11 +427,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -484,11 +484,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -542,11 +542,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -599,11 +599,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -656,11 +656,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -713,11 +713,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -776,11 +776,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -834,11 +834,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -891,11 +891,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }
@@ -948,11 +948,11 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = this.arg1.Dereference();
             Term b = this.arg2.Dereference();
-            if (!((Term)s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
             {
                 return engine.fail();
             }
-            if (!((Term)s2).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
             {
                 return engine.fail();
             }

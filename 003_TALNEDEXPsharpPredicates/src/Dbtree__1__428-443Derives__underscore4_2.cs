@@ -60,9 +60,9 @@ namespace TALNEDEX.Psharp.Predicates
       Term a2 = arg2.Dereference();
       // The base type is matched before the derived type. If it fails, the second argument is
       // never unified, and nothing from it goes onto the trail.
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -131,9 +131,9 @@ namespace TALNEDEX.Psharp.Predicates
       Term a2 = arg2.Dereference();
       // If the caller passes something other than a symbol or a variable, such as a compound term,
       // unification fails and no binding is kept.
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -190,9 +190,9 @@ namespace TALNEDEX.Psharp.Predicates
       Term a2 = arg2.Dereference();
       // A partly bound query such as derives('System.Enum', X) passes the first test and binds X
       // to 'System.Drawing.Printing.Duplex'.
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -250,9 +250,9 @@ namespace TALNEDEX.Psharp.Predicates
       Term a2 = arg2.Dereference();
       // When both arguments are already bound, this acts as a pure yes or no check and adds no
       // bindings to the trail.
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -309,9 +309,9 @@ namespace TALNEDEX.Psharp.Predicates
       Term a2 = arg2.Dereference();
       // An unbound first argument is bound to 'System.Object' here. That binding is undone if the
       // derived-type match below fails.
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -365,9 +365,9 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       Term a1 = arg1.Dereference();
       Term a2 = arg2.Dereference();
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -421,9 +421,9 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       Term a1 = arg1.Dereference();
       Term a2 = arg2.Dereference();
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -479,9 +479,9 @@ namespace TALNEDEX.Psharp.Predicates
       Term a2 = arg2.Dereference();
       // When both arguments are unbound variables, they bind to the two symbols in order: first
       // the base, then the derived type.
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -536,9 +536,9 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       Term a1 = arg1.Dereference();
       Term a2 = arg2.Dereference();
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -592,9 +592,9 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       Term a1 = arg1.Dereference();
       Term a2 = arg2.Dereference();
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -649,9 +649,9 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       Term a1 = arg1.Dereference();
       Term a2 = arg2.Dereference();
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -705,9 +705,9 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       Term a1 = arg1.Dereference();
       Term a2 = arg2.Dereference();
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -761,9 +761,9 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       Term a1 = arg1.Dereference();
       Term a2 = arg2.Dereference();
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -817,9 +817,9 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       Term a1 = arg1.Dereference();
       Term a2 = arg2.Dereference();
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -873,9 +873,9 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       Term a1 = arg1.Dereference();
       Term a2 = arg2.Dereference();
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;
@@ -931,9 +931,9 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       Term a1 = arg1.Dereference();
       Term a2 = arg2.Dereference();
-      if (((Term)s1).Unify(a1, engine.trail) == false)
+      if (s1.Unify(a1, engine.trail) == false)
         return engine.fail();
-      else if (((Term)s2).Unify(a2, engine.trail) == false)
+      else if (s2.Unify(a2, engine.trail) == false)
         return engine.fail();
       else
         return cont;

@@ -33,8 +33,8 @@ public class Dbtree__1__476Derives__underscore4_2 : Predicate
   /// </summary>
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -91,8 +91,8 @@ public class Dbtree__1__477Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -133,8 +133,8 @@ public class Dbtree__1__478Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -171,8 +171,8 @@ public class Dbtree__1__479Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -209,8 +209,8 @@ public class Dbtree__1__480Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -248,8 +248,8 @@ public class Dbtree__1__481Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -290,8 +290,8 @@ public class Dbtree__1__482Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -328,8 +328,8 @@ public class Dbtree__1__483Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -366,8 +366,8 @@ public class Dbtree__1__484Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -404,8 +404,8 @@ public class Dbtree__1__485Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -442,8 +442,8 @@ public class Dbtree__1__486Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -480,8 +480,8 @@ public class Dbtree__1__487Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -518,8 +518,8 @@ public class Dbtree__1__488Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -557,8 +557,8 @@ public class Dbtree__1__489Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -595,8 +595,8 @@ public class Dbtree__1__490Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)
@@ -634,8 +634,8 @@ public class Dbtree__1__491Derives__underscore4_2 : Predicate
   { }
   public override void setArgument(Term[] args, Predicate cont)
   {
-    this.arg1 = args[(int)0]; ;
-    this.arg2 = args[(int)1]; ;
+    this.arg1 = args[0]; ;
+    this.arg2 = args[1]; ;
     this.cont = cont;
   }
   public override Predicate exec(Prolog engine)

@@ -65,8 +65,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    // Unify pushes each binding it makes onto the trail. If the first argument binds and the
 	    // second then fails, engine.fail() lets backtracking undo that binding, so a partial match
 	    // leaves nothing bound.
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -115,8 +115,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -159,8 +159,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -203,8 +203,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -247,8 +247,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -296,8 +296,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -344,8 +344,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -388,8 +388,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -432,8 +432,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -476,8 +476,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -520,8 +520,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 
@@ -564,8 +564,8 @@ namespace TALNEDEX.Psharp.Predicates
 	    engine.setB0();
 	    Term a1 = this.arg1.Dereference();
 	    Term a2 = this.arg2.Dereference();
-	    if (!((Term)s1).Unify(a1, engine.trail))return engine.fail();
-	    else if (!((Term)s2).Unify(a2, engine.trail))return engine.fail();
+	    if (!s1.Unify(a1, engine.trail))return engine.fail();
+	    else if (!s2.Unify(a2, engine.trail))return engine.fail();
 	    else return cont;
 	}
 

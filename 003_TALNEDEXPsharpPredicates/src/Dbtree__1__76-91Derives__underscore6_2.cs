@@ -76,9 +76,9 @@ namespace TALNEDEX.Psharp.Predicates
             // example, a query with an unbound first argument and a second argument of
             // XmlSchemaGroup binds the first to XmlSchemaAnnotated and then fails, leaving no
             // binding behind.
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -151,9 +151,9 @@ namespace TALNEDEX.Psharp.Predicates
             Term b = arg2.Dereference();
             // A failed first match stops before the second argument is touched, so the second is
             // never bound.
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -211,9 +211,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -274,9 +274,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -330,9 +330,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -386,9 +386,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -442,9 +442,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -500,9 +500,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -559,9 +559,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -619,9 +619,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -679,9 +679,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -736,9 +736,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -796,9 +796,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -855,9 +855,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -914,9 +914,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -977,9 +977,9 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             Term a = arg1.Dereference();
             Term b = arg2.Dereference();
-            if (!((Term) s1).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            else if (!((Term) s2).Unify(b, engine.trail))
+            else if (!s2.Unify(b, engine.trail))
                 return engine.fail();
             else
                 return cont;

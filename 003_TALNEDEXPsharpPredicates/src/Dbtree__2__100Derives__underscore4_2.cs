@@ -34,8 +34,8 @@ public class Dbtree__2__100Derives__underscore4_2 : TALNEDEX.Psharp.Lang.Predica
 	/// moved into the registers only when the goal runs.
 	/// </summary>
 	public Dbtree__2__100Derives__underscore4_2(TALNEDEX.Psharp.Lang.Term a1, TALNEDEX.Psharp.Lang.Term a2, TALNEDEX.Psharp.Lang.Predicate cont){
-		this.arg1 = (TALNEDEX.Psharp.Lang.Term) a1;
-		this.arg2 = (TALNEDEX.Psharp.Lang.Term) a2;
+		this.arg1 = a1;
+		this.arg2 = a2;
 		this.cont = cont;
 	}
 	/// <summary>
@@ -44,8 +44,8 @@ public class Dbtree__2__100Derives__underscore4_2 : TALNEDEX.Psharp.Lang.Predica
 	/// </summary>
 	public Dbtree__2__100Derives__underscore4_2() {}
 	public override void setArgument(TALNEDEX.Psharp.Lang.Term[] args, TALNEDEX.Psharp.Lang.Predicate cont){
-		arg1 = (TALNEDEX.Psharp.Lang.Term) args[0];
-		arg2 = (TALNEDEX.Psharp.Lang.Term) args[1];
+		arg1 = args[0];
+		arg2 = args[1];
 		this.cont = cont;
 	}
 	public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine){

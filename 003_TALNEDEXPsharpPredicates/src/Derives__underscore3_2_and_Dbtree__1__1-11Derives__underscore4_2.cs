@@ -293,9 +293,9 @@ public class Dbtree__1__1Derives__underscore4_2 : Predicate
     // The base is unified first. If arg1 is unbound, it is bound to the base name and the binding
     // is put on the trail. If the derived name then fails to unify, engine.fail() backtracks and
     // undoes that binding. With both arguments unbound, one success yields both names.
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;
@@ -339,9 +339,9 @@ public class Dbtree__1__2Derives__underscore4_2 : Predicate
     engine.setB0();
     Term arg1 = this.arg1.Dereference();
     Term arg2 = this.arg2.Dereference();
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;
@@ -385,9 +385,9 @@ public class Dbtree__1__3Derives__underscore4_2 : Predicate
     engine.setB0();
     Term arg1 = this.arg1.Dereference();
     Term arg2 = this.arg2.Dereference();
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;
@@ -428,9 +428,9 @@ public class Dbtree__1__4Derives__underscore4_2 : Predicate
     engine.setB0();
     Term arg1 = this.arg1.Dereference();
     Term arg2 = this.arg2.Dereference();
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;
@@ -473,9 +473,9 @@ public class Dbtree__1__5Derives__underscore4_2 : Predicate
     engine.setB0();
     Term arg1 = this.arg1.Dereference();
     Term arg2 = this.arg2.Dereference();
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;
@@ -519,9 +519,9 @@ public class Dbtree__1__6Derives__underscore4_2 : Predicate
     engine.setB0();
     Term arg1 = this.arg1.Dereference();
     Term arg2 = this.arg2.Dereference();
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;
@@ -562,9 +562,9 @@ public class Dbtree__1__7Derives__underscore4_2 : Predicate
     engine.setB0();
     Term arg1 = this.arg1.Dereference();
     Term arg2 = this.arg2.Dereference();
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;
@@ -604,9 +604,9 @@ public class Dbtree__1__8Derives__underscore4_2 : Predicate
     engine.setB0();
     Term arg1 = this.arg1.Dereference();
     Term arg2 = this.arg2.Dereference();
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;
@@ -646,9 +646,9 @@ public class Dbtree__1__9Derives__underscore4_2 : Predicate
     engine.setB0();
     Term arg1 = this.arg1.Dereference();
     Term arg2 = this.arg2.Dereference();
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;
@@ -694,9 +694,9 @@ public class Dbtree__1__10Derives__underscore4_2 : Predicate
     engine.setB0();
     Term arg1 = this.arg1.Dereference();
     Term arg2 = this.arg2.Dereference();
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;
@@ -741,9 +741,9 @@ public class Dbtree__1__11Derives__underscore4_2 : Predicate
     engine.setB0();
     Term arg1 = this.arg1.Dereference();
     Term arg2 = this.arg2.Dereference();
-    if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(arg1, engine.trail))
+    if (!s1.Unify(arg1, engine.trail))
       return engine.fail();
-    else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(arg2, engine.trail))
+    else if (!s2.Unify(arg2, engine.trail))
       return engine.fail();
     else
       return cont;

@@ -83,46 +83,46 @@ namespace TALNEDEX.Psharp.Predicates {
         // from the failed earlier attempt have been undone through the trail.
         TALNEDEX.Psharp.Lang.Term t2 = engine.aregs[1].Dereference();
         TALNEDEX.Psharp.Lang.Term t3 = engine.aregs[2].Dereference();
-        TALNEDEX.Psharp.Lang.Predicate cont = (TALNEDEX.Psharp.Lang.Predicate) engine.cont;
+        TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
         // Fact group 500 is tried first. Reordering these branches changes the order in which
         // solutions come back, though it does not change the set of solutions.
-        return (TALNEDEX.Psharp.Lang.Predicate) new Dbtree__3__500Derives__underscore5_2(t2,t3,cont);
+        return new Dbtree__3__500Derives__underscore5_2(t2,t3,cont);
       }
     }
     internal sealed class Dbtree__4__500Derives__underscore5_2_2 : Dbtree__4__500Derives__underscore5_2 {
       public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
         TALNEDEX.Psharp.Lang.Term t2 = engine.aregs[1].Dereference();
         TALNEDEX.Psharp.Lang.Term t3 = engine.aregs[2].Dereference();
-        TALNEDEX.Psharp.Lang.Predicate cont = (TALNEDEX.Psharp.Lang.Predicate) engine.cont;
+        TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
         // Second alternative: fact group 400, reached only after group 500 has failed or been
         // exhausted.
-        return (TALNEDEX.Psharp.Lang.Predicate) new Dbtree__3__400Derives__underscore5_2(t2,t3,cont);
+        return new Dbtree__3__400Derives__underscore5_2(t2,t3,cont);
       }
     }
     internal sealed class Dbtree__4__500Derives__underscore5_2_3 : Dbtree__4__500Derives__underscore5_2 {
       public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
         TALNEDEX.Psharp.Lang.Term t2 = engine.aregs[1].Dereference();
         TALNEDEX.Psharp.Lang.Term t3 = engine.aregs[2].Dereference();
-        TALNEDEX.Psharp.Lang.Predicate cont = (TALNEDEX.Psharp.Lang.Predicate) engine.cont;
-        return (TALNEDEX.Psharp.Lang.Predicate) new Dbtree__3__300Derives__underscore5_2(t2,t3,cont);
+        TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+        return new Dbtree__3__300Derives__underscore5_2(t2,t3,cont);
       }
     }
     internal sealed class Dbtree__4__500Derives__underscore5_2_4 : Dbtree__4__500Derives__underscore5_2 {
       public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
         TALNEDEX.Psharp.Lang.Term t2 = engine.aregs[1].Dereference();
         TALNEDEX.Psharp.Lang.Term t3 = engine.aregs[2].Dereference();
-        TALNEDEX.Psharp.Lang.Predicate cont = (TALNEDEX.Psharp.Lang.Predicate) engine.cont;
-        return (TALNEDEX.Psharp.Lang.Predicate) new Dbtree__3__200Derives__underscore5_2(t2,t3,cont);
+        TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+        return new Dbtree__3__200Derives__underscore5_2(t2,t3,cont);
       }
     }
     internal sealed class Dbtree__4__500Derives__underscore5_2_5 : Dbtree__4__500Derives__underscore5_2 {
       public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {
         TALNEDEX.Psharp.Lang.Term t2 = engine.aregs[1].Dereference();
         TALNEDEX.Psharp.Lang.Term t3 = engine.aregs[2].Dereference();
-        TALNEDEX.Psharp.Lang.Predicate cont = (TALNEDEX.Psharp.Lang.Predicate) engine.cont;
+        TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
         // Final alternative, fact group 100; once it is exhausted the call as a whole fails back
         // to the caller.
-        return (TALNEDEX.Psharp.Lang.Predicate) new Dbtree__3__100Derives__underscore5_2(t2,t3,cont);
+        return new Dbtree__3__100Derives__underscore5_2(t2,t3,cont);
       }
     }
 
@@ -147,7 +147,7 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term t1 = arg2.Dereference();
       // Delegates straight to the five-way dispatcher, passing the caller's continuation
       // unchanged, so every solution found there flows back to the caller.
-      return (TALNEDEX.Psharp.Lang.Predicate) new Dbtree__4__500Derives__underscore5_2(t0,t1,cont);
+      return new Dbtree__4__500Derives__underscore5_2(t0,t1,cont);
     }
     public override int arity() { return 2; }
     public override string ToString() { return "derives__5(" + arg1 + ", " + arg2 + ")"; }
