@@ -74,13 +74,7 @@ namespace TALNEDEX.Psharp.Predicates
         /// </summary>
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_204_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_204_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         /// <summary>
         /// MakeSymbol interns each name, so every fact that refers to the same type shares one
@@ -124,13 +118,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_205_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_205_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         /// <summary>
         /// System.Object appears as the base type in several facts. A query that binds only the
@@ -171,13 +159,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_206_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_206_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         /// <summary>
         /// Design-time editor types are stored with their base editor class as the first argument.
@@ -217,13 +199,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_207_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_207_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         /// <summary>
         /// A dialog type is stored under its forms base class. Names are full namespace paths, so a
@@ -263,13 +239,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_208_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_208_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.Object");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Messaging.XmlMessageFormatter");
@@ -305,13 +275,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_209_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_209_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         /// <summary>
         /// System.Enum is the stored base type for several enumeration facts in this group. A query
@@ -351,13 +315,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_210_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_210_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.Object");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Messaging.Trustee");
@@ -393,13 +351,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_211_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_211_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.Enum");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Messaging.StandardAccessRights");
@@ -435,13 +387,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_212_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_212_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         /// <summary>
         /// Delegate types are stored with System.MulticastDelegate as their base, and several facts
@@ -481,13 +427,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_213_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_213_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         /// <summary>
         /// Event-argument types are stored with System.EventArgs as their base, and more than one
@@ -527,13 +467,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_214_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_214_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.MulticastDelegate");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Messaging.PeekCompletedEventHandler");
@@ -569,13 +503,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_215_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_215_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.EventArgs");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Messaging.PeekCompletedEventArgs");
@@ -611,13 +539,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_216_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_216_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         /// <summary>
         /// An attribute type that derives from another attribute rather than from System.Attribute
@@ -658,13 +580,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_217_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_217_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.Enum");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Messaging.MessageType");
@@ -700,13 +616,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_218_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_218_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.Enum");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Messaging.MessageQueueTransactionType");
@@ -742,13 +652,7 @@ namespace TALNEDEX.Psharp.Predicates
         public override int arity() => 2;
         public override string ToString()
         {
-            object[] a = new object[5];
-            a[0] = "dbtree_1_219_derives__4(";
-            a[1] = arg1;
-            a[2] = ", ";
-            a[3] = arg2;
-            a[4] = ")";
-            return String.Concat(a);
+            return "dbtree_1_219_derives__4(" + arg1 + ", " + arg2 + ")";
         }
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System.Enum");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Messaging.MessageQueueTransactionStatus");

@@ -54,7 +54,6 @@ namespace TALNEDEX.Psharp.Predicates
   /// </summary>
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    // This is called first, before any unification, so the engine's choice-point state is set for
    // this call. Keep it ahead of the unify steps.
    engine.setB0();
@@ -67,13 +66,10 @@ namespace TALNEDEX.Psharp.Predicates
    // The base name is matched before the derived name, and the first mismatch fails at once. A
    // query whose first argument is bound to another type never looks at the second argument.
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   /// <summary>
   /// This must stay 2 to match the two terms read in setArgument and the "/2" shape printed by
@@ -119,20 +115,16 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    // The Enum base is shared with several other entries, so a query that binds only the first
    // argument to System.Enum is narrowed by the second match.
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -169,18 +161,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -217,18 +205,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -265,18 +249,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -313,18 +293,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -367,18 +343,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -415,18 +387,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -463,18 +431,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -511,18 +475,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -559,18 +519,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -607,18 +563,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -655,18 +607,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -703,18 +651,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -751,18 +695,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
@@ -799,18 +739,14 @@ namespace TALNEDEX.Psharp.Predicates
   }
   public override TALNEDEX.Psharp.Lang.Predicate exec(Prolog engine)
   {
-   TALNEDEX.Psharp.Lang.Predicate r;
    engine.setB0();
    Term a1 = this.arg1.Dereference();
    Term a2 = this.arg2.Dereference();
    if (!s1.Unify(a1, engine.trail))
-    r = engine.fail();
-   else
-    if (!s2.Unify(a2, engine.trail))
-     r = engine.fail();
-    else
-     r = this.cont;
-   return r;
+    return engine.fail();
+   if (!s2.Unify(a2, engine.trail))
+    return engine.fail();
+   return this.cont;
   }
   public override int arity()
   {
