@@ -17,11 +17,11 @@ namespace TALNEDEX.Psharp.Predicates {
       // Each unification binds through engine.trail, so a later failure undoes the bindings made
       // here before the next alternative runs. The order only decides where failure stops; a
       // failed argument leaves the later ones untouched.
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(t1, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(t2, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(t3, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(t4, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s7).Unify(t5, engine.trail)) return engine.fail();
+      if (!s1.Unify(t1, engine.trail)) return engine.fail();
+      else if (!s2.Unify(t2, engine.trail)) return engine.fail();
+      else if (!s3.Unify(t3, engine.trail)) return engine.fail();
+      else if (!s4.Unify(t4, engine.trail)) return engine.fail();
+      else if (!s7.Unify(t5, engine.trail)) return engine.fail();
       else return cont;
     }
     public override int arity() { return 5; }
@@ -56,11 +56,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term t1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term t2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term t3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term t4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term t5 = arg5.Dereference();
       // Bindings go on engine.trail, so backtracking to the next alternative clears the namespace,
       // type and kind already bound here.
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(t1, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(t2, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(t3, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(t4, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s7).Unify(t5, engine.trail)) return engine.fail();
+      if (!s1.Unify(t1, engine.trail)) return engine.fail();
+      else if (!s2.Unify(t2, engine.trail)) return engine.fail();
+      else if (!s3.Unify(t3, engine.trail)) return engine.fail();
+      else if (!s4.Unify(t4, engine.trail)) return engine.fail();
+      else if (!s7.Unify(t5, engine.trail)) return engine.fail();
       else return cont;
     }
     public override int arity() { return 5; }

@@ -58,11 +58,11 @@ namespace TALNEDEX.Psharp.Predicates {
       // engine's failure continuation. Any variables bound by the earlier checks are recorded on
       // the trail, so backtracking can undo them. For example, a caller asking for type
       // System.Math matches the namespace and then fails at the second check.
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s8).Unify(e, engine.trail)) return engine.fail();
+      if (!s1.Unify(a, engine.trail)) return engine.fail();
+      else if (!s2.Unify(b, engine.trail)) return engine.fail();
+      else if (!s3.Unify(c, engine.trail)) return engine.fail();
+      else if (!s4.Unify(d, engine.trail)) return engine.fail();
+      else if (!s8.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
 
@@ -157,11 +157,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term d = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term e = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s8).Unify(e, engine.trail)) return engine.fail();
+      if (!s1.Unify(a, engine.trail)) return engine.fail();
+      else if (!s2.Unify(b, engine.trail)) return engine.fail();
+      else if (!s3.Unify(c, engine.trail)) return engine.fail();
+      else if (!s4.Unify(d, engine.trail)) return engine.fail();
+      else if (!s8.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
 
@@ -231,11 +231,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term d = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term e = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s7).Unify(e, engine.trail)) return engine.fail();
+      if (!s1.Unify(a, engine.trail)) return engine.fail();
+      else if (!s2.Unify(b, engine.trail)) return engine.fail();
+      else if (!s3.Unify(c, engine.trail)) return engine.fail();
+      else if (!s4.Unify(d, engine.trail)) return engine.fail();
+      else if (!s7.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
 
@@ -307,11 +307,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term d = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term e = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s9).Unify(e, engine.trail)) return engine.fail();
+      if (!s1.Unify(a, engine.trail)) return engine.fail();
+      else if (!s2.Unify(b, engine.trail)) return engine.fail();
+      else if (!s3.Unify(c, engine.trail)) return engine.fail();
+      else if (!s4.Unify(d, engine.trail)) return engine.fail();
+      else if (!s9.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
 
@@ -389,11 +389,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term d = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term e = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s8).Unify(e, engine.trail)) return engine.fail();
+      if (!s1.Unify(a, engine.trail)) return engine.fail();
+      else if (!s2.Unify(b, engine.trail)) return engine.fail();
+      else if (!s3.Unify(c, engine.trail)) return engine.fail();
+      else if (!s4.Unify(d, engine.trail)) return engine.fail();
+      else if (!s8.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
 
@@ -461,11 +461,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term d = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term e = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s8).Unify(e, engine.trail)) return engine.fail();
+      if (!s1.Unify(a, engine.trail)) return engine.fail();
+      else if (!s2.Unify(b, engine.trail)) return engine.fail();
+      else if (!s3.Unify(c, engine.trail)) return engine.fail();
+      else if (!s4.Unify(d, engine.trail)) return engine.fail();
+      else if (!s8.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
 
@@ -533,11 +533,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term d = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term e = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s8).Unify(e, engine.trail)) return engine.fail();
+      if (!s1.Unify(a, engine.trail)) return engine.fail();
+      else if (!s2.Unify(b, engine.trail)) return engine.fail();
+      else if (!s3.Unify(c, engine.trail)) return engine.fail();
+      else if (!s4.Unify(d, engine.trail)) return engine.fail();
+      else if (!s8.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
 

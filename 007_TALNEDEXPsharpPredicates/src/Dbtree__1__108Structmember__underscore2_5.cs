@@ -51,15 +51,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term s12 = arg5.Dereference();
 	    // Unifies the arguments with this fact's constants in order. The first mismatch fails at
 	    // once, and the trail holds the bindings already made so backtracking can undo them.
-	    if (!((Term)s1).Unify(s5, engine.trail))
+	    if (!s1.Unify(s5, engine.trail))
 		return engine.fail();
-	    if (!((Term)s2).Unify(s9, engine.trail))
+	    if (!s2.Unify(s9, engine.trail))
 		return engine.fail();
-	    if (!((Term)s3).Unify(s10, engine.trail))
+	    if (!s3.Unify(s10, engine.trail))
 		return engine.fail();
-	    if (!((Term)s4).Unify(s11, engine.trail))
+	    if (!s4.Unify(s11, engine.trail))
 		return engine.fail();
-	    if (!((Term)s7).Unify(s12, engine.trail))
+	    if (!s7.Unify(s12, engine.trail))
 		return engine.fail();
 	    // No alternative is pushed here, so this fact yields at most one answer.
 	    return cont;

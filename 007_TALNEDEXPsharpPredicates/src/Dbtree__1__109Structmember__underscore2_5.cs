@@ -51,17 +51,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term s18 = arg3.Dereference();
             Term s19 = arg4.Dereference();
             Term s20 = arg5.Dereference();
-	    if (!((Term)s1).Unify(s13, engine.trail))
+	    if (!s1.Unify(s13, engine.trail))
 		return engine.fail();
-	    if (!((Term)s2).Unify(s17, engine.trail))
+	    if (!s2.Unify(s17, engine.trail))
 		return engine.fail();
-	    if (!((Term)s3).Unify(s18, engine.trail))
+	    if (!s3.Unify(s18, engine.trail))
 		return engine.fail();
-	    if (!((Term)s4).Unify(s19, engine.trail))
+	    if (!s4.Unify(s19, engine.trail))
 		return engine.fail();
 	    // The fifth argument must unify with Ticks(System.Int64); an unbound variable is bound to
 	    // that structure.
-	    if (!((Term)s7).Unify(s20, engine.trail))
+	    if (!s7.Unify(s20, engine.trail))
 		return engine.fail();
 	    return cont;
 	}

@@ -49,17 +49,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term s18 = arg3.Dereference();
             Term s19 = arg4.Dereference();
             Term s21 = arg5.Dereference();
-	    if (!((Term)s1).Unify(s13, engine.trail))
+	    if (!s1.Unify(s13, engine.trail))
 		return engine.fail();
-	    if (!((Term)s2).Unify(s17, engine.trail))
+	    if (!s2.Unify(s17, engine.trail))
 		return engine.fail();
-	    if (!((Term)s3).Unify(s18, engine.trail))
+	    if (!s3.Unify(s18, engine.trail))
 		return engine.fail();
-	    if (!((Term)s4).Unify(s19, engine.trail))
+	    if (!s4.Unify(s19, engine.trail))
 		return engine.fail();
 	    // The first four constants match those of the other constructor facts, so this structure
 	    // is what tells the overloads apart.
-	    if (!((Term)s8).Unify(s21, engine.trail))
+	    if (!s8.Unify(s21, engine.trail))
 		return engine.fail();
 	    return cont;
 	}

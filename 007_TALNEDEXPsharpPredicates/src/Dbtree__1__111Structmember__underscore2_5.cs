@@ -51,17 +51,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term s21 = arg5.Dereference();
 	    // Checks run in argument order, so a mismatch on the namespace atom fails before the later
 	    // terms are touched.
-	    if (!((Term)s1).Unify(s13, engine.trail))
+	    if (!s1.Unify(s13, engine.trail))
 		return engine.fail();
-	    if (!((Term)s2).Unify(s17, engine.trail))
+	    if (!s2.Unify(s17, engine.trail))
 		return engine.fail();
-	    if (!((Term)s3).Unify(s18, engine.trail))
+	    if (!s3.Unify(s18, engine.trail))
 		return engine.fail();
-	    if (!((Term)s4).Unify(s19, engine.trail))
+	    if (!s4.Unify(s19, engine.trail))
 		return engine.fail();
 	    // A query for a constructor with any other arity fails here, since unification compares
 	    // functor name and arity.
-	    if (!((Term)s8).Unify(s21, engine.trail))
+	    if (!s8.Unify(s21, engine.trail))
 		return engine.fail();
 	    // Reaching here means all five unified; the bindings stay until backtracking undoes them
 	    // through the trail.

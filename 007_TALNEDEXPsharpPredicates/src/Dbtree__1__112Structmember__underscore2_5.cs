@@ -48,17 +48,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term s18 = arg3.Dereference();
             Term s19 = arg4.Dereference();
             Term s21 = arg5.Dereference();
-	    if (!((Term)s1).Unify(s13, engine.trail))
+	    if (!s1.Unify(s13, engine.trail))
 		return engine.fail();
-	    if (!((Term)s2).Unify(s17, engine.trail))
+	    if (!s2.Unify(s17, engine.trail))
 		return engine.fail();
-	    if (!((Term)s3).Unify(s18, engine.trail))
+	    if (!s3.Unify(s18, engine.trail))
 		return engine.fail();
-	    if (!((Term)s4).Unify(s19, engine.trail))
+	    if (!s4.Unify(s19, engine.trail))
 		return engine.fail();
 	    // When arg5 is unbound, this binds it to constructor(void, System.Int32, System.Int32,
 	    // System.Int32).
-	    if (!((Term)s8).Unify(s21, engine.trail))
+	    if (!s8.Unify(s21, engine.trail))
 		return engine.fail();
 	    return cont;
 	}

@@ -50,16 +50,16 @@ namespace TALNEDEX.Psharp.Predicates
             Term s18 = arg3.Dereference();
             Term s19 = arg4.Dereference();
             Term s21 = arg5.Dereference();
-	    if (!((Term)s1).Unify(s13, engine.trail))
+	    if (!s1.Unify(s13, engine.trail))
 		return engine.fail();
-	    if (!((Term)s2).Unify(s17, engine.trail))
+	    if (!s2.Unify(s17, engine.trail))
 		return engine.fail();
-	    if (!((Term)s3).Unify(s18, engine.trail))
+	    if (!s3.Unify(s18, engine.trail))
 		return engine.fail();
-	    if (!((Term)s4).Unify(s19, engine.trail))
+	    if (!s4.Unify(s19, engine.trail))
 		return engine.fail();
 	    // Any other parameter count, or an Int32 parameter, fails to unify with this structure.
-	    if (!((Term)s8).Unify(s21, engine.trail))
+	    if (!s8.Unify(s21, engine.trail))
 		return engine.fail();
 	    // Success returns cont without pushing an alternative, so this fact answers at most once.
 	    return cont;

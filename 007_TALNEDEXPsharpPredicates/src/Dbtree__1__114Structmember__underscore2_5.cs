@@ -49,17 +49,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term s19 = arg4.Dereference();
             Term s20 = arg5.Dereference();
 	    // The trail records each binding, so a later failure can undo the ones made before it.
-	    if (!((Term)s1).Unify(s13, engine.trail))
+	    if (!s1.Unify(s13, engine.trail))
 		return engine.fail();
-	    if (!((Term)s2).Unify(s17, engine.trail))
+	    if (!s2.Unify(s17, engine.trail))
 		return engine.fail();
-	    if (!((Term)s3).Unify(s18, engine.trail))
+	    if (!s3.Unify(s18, engine.trail))
 		return engine.fail();
-	    if (!((Term)s4).Unify(s19, engine.trail))
+	    if (!s4.Unify(s19, engine.trail))
 		return engine.fail();
 	    // Binds or checks op_GreaterThanOrEqual with its three types; an op_GreaterThan query
 	    // fails here.
-	    if (!((Term)s7).Unify(s20, engine.trail))
+	    if (!s7.Unify(s20, engine.trail))
 		return engine.fail();
 	    return cont;
 	}

@@ -50,17 +50,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term s18 = arg3.Dereference();
             Term s19 = arg4.Dereference();
             Term s20 = arg5.Dereference();
-	    if (!((Term)s1).Unify(s13, engine.trail))
+	    if (!s1.Unify(s13, engine.trail))
 		return engine.fail();
-	    if (!((Term)s2).Unify(s17, engine.trail))
+	    if (!s2.Unify(s17, engine.trail))
 		return engine.fail();
-	    if (!((Term)s3).Unify(s18, engine.trail))
+	    if (!s3.Unify(s18, engine.trail))
 		return engine.fail();
-	    if (!((Term)s4).Unify(s19, engine.trail))
+	    if (!s4.Unify(s19, engine.trail))
 		return engine.fail();
 	    // A query for op_GreaterThan with arity 2 fails, because the return type takes the first
 	    // of the three slots.
-	    if (!((Term)s7).Unify(s20, engine.trail))
+	    if (!s7.Unify(s20, engine.trail))
 		return engine.fail();
 	    // No choice point is pushed, so this fact gives at most one answer.
 	    return cont;

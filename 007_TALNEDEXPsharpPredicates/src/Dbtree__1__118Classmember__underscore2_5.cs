@@ -52,17 +52,17 @@ namespace TALNEDEX.Psharp.Predicates
 			// Each argument is unified in turn against its stored constant; the first mismatch
 			// fails, and bindings already made are recorded on the trail so backtracking can undo
 			// them.
-			if (!((Term)s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!((Term)s2).Unify(a2, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!((Term)s3).Unify(a3, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!((Term)s4).Unify(a4, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 				return engine.fail();
 			// The signature term is ToDecimal/2 whose first argument is the return type and whose
 			// second is the parameter type.
-			if (!((Term)s8).Unify(a5, engine.trail))
+			if (!s8.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}

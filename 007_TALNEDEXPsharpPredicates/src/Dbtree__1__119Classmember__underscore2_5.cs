@@ -50,17 +50,17 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a5 = arg5.Dereference();
 			// An unbound argument is bound to the stored symbol and a bound one must equal it; any
 			// mismatch fails at once, and trailed bindings are undone on backtracking.
-			if (!((Term)s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!((Term)s2).Unify(a2, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!((Term)s3).Unify(a3, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!((Term)s4).Unify(a4, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 				return engine.fail();
 			// Matches ToDecimal(System.Decimal, System.SByte), which is the return type followed
 			// by the one parameter.
-			if (!((Term)s8).Unify(a5, engine.trail))
+			if (!s8.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}

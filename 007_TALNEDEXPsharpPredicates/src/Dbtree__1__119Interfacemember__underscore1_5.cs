@@ -60,15 +60,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term e = arg5.Dereference();
             // Arguments are checked left to right. The first mismatch backtracks, and the trail
             // lets the engine undo bindings made by earlier checks.
-            if (!((Term)(s1)).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            if (!((Term)(s2)).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
                 return engine.fail();
-            if (!((Term)(s3)).Unify(c, engine.trail))
+            if (!s3.Unify(c, engine.trail))
                 return engine.fail();
-            if (!((Term)(s4)).Unify(d, engine.trail))
+            if (!s4.Unify(d, engine.trail))
                 return engine.fail();
-            if (!((Term)(s8)).Unify(e, engine.trail))
+            if (!s8.Unify(e, engine.trail))
                 return engine.fail();
             // No choice point is left, so the fact succeeds at most once per call.
             return cont;

@@ -50,17 +50,17 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a5 = arg5.Dereference();
 			// Fields are checked in the same order as in the sibling facts; the first failed
 			// unification returns fail, and the trail keeps earlier bindings undoable.
-			if (!((Term)s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!((Term)s2).Unify(a2, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!((Term)s3).Unify(a3, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!((Term)s4).Unify(a4, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 				return engine.fail();
 			// Uses s9 because the extra parameter symbol shifts the numbering; the term is
 			// ToDecimal(System.Decimal, System.Object, System.IFormatProvider).
-			if (!((Term)s9).Unify(a5, engine.trail))
+			if (!s9.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}

@@ -59,17 +59,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term c = arg3.Dereference();
             Term d = arg4.Dereference();
             Term e = arg5.Dereference();
-            if (!((Term)(s1)).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            if (!((Term)(s2)).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
                 return engine.fail();
-            if (!((Term)(s3)).Unify(c, engine.trail))
+            if (!s3.Unify(c, engine.trail))
                 return engine.fail();
-            if (!((Term)(s4)).Unify(d, engine.trail))
+            if (!s4.Unify(d, engine.trail))
                 return engine.fail();
             // The fifth argument must unify with the whole compound term. A partial pattern such
             // as ToInt32(T, _) binds T to System.Int32.
-            if (!((Term)(s8)).Unify(e, engine.trail))
+            if (!s8.Unify(e, engine.trail))
                 return engine.fail();
             // Success passes straight to the continuation with no alternatives left.
             return cont;

@@ -19,7 +19,7 @@ public override void setArgument(Term[]args,Predicate cont){arg1=args[0];arg2=ar
 public override Predicate exec(Prolog engine){
 // Unbound arguments get bound to the stored atoms, and the bindings go on the trail so
 // backtracking can undo them. The first mismatch fails without checking later arguments.
-engine.setB0();Term a=arg1.Dereference(),b=arg2.Dereference(),c=arg3.Dereference(),d=arg4.Dereference(),e=arg5.Dereference();if(!((Term)s1).Unify(a,engine.trail))return engine.fail();if(!((Term)s2).Unify(b,engine.trail))return engine.fail();if(!((Term)s3).Unify(c,engine.trail))return engine.fail();if(!((Term)s4).Unify(d,engine.trail))return engine.fail();if(!((Term)s7).Unify(e,engine.trail))return engine.fail();return cont;}
+engine.setB0();Term a=arg1.Dereference(),b=arg2.Dereference(),c=arg3.Dereference(),d=arg4.Dereference(),e=arg5.Dereference();if(!s1.Unify(a,engine.trail))return engine.fail();if(!s2.Unify(b,engine.trail))return engine.fail();if(!s3.Unify(c,engine.trail))return engine.fail();if(!s4.Unify(d,engine.trail))return engine.fail();if(!s7.Unify(e,engine.trail))return engine.fail();return cont;}
 public override int arity(){return 5;}
 //public="System.AppDomain",type="property",member="Evidence",arity="1",rettype="System.Security.Policy.Evidence"
 public override string ToString(){return"dbtree_1_121_classmember__1("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";}

@@ -49,17 +49,17 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a5 = arg5.Dereference();
 			// Each stored constant must unify with the matching argument; the first failure
 			// returns fail, and bindings made up to that point stay on the trail for undoing.
-			if (!((Term)s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!((Term)s2).Unify(a2, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!((Term)s3).Unify(a3, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!((Term)s4).Unify(a4, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 				return engine.fail();
 			// The signature ToDecimal(System.Decimal, System.Object) is distinct from the
 			// three-argument Object overload, because the functor arities differ.
-			if (!((Term)s8).Unify(a5, engine.trail))
+			if (!s8.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}

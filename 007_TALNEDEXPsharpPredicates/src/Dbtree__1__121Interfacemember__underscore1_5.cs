@@ -57,15 +57,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term e = arg5.Dereference();
             // Each failed unification returns engine.fail(). Bindings already made on earlier
             // arguments are recorded on the trail and undone on backtracking.
-            if (!((Term)(s1)).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            if (!((Term)(s2)).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
                 return engine.fail();
-            if (!((Term)(s3)).Unify(c, engine.trail))
+            if (!s3.Unify(c, engine.trail))
                 return engine.fail();
-            if (!((Term)(s4)).Unify(d, engine.trail))
+            if (!s4.Unify(d, engine.trail))
                 return engine.fail();
-            if (!((Term)(s8)).Unify(e, engine.trail))
+            if (!s8.Unify(e, engine.trail))
                 return engine.fail();
             // Deterministic: one solution, no retry.
             return cont;

@@ -46,15 +46,15 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a5 = arg5.Dereference();
 			// Unification runs field by field and stops at the first mismatch; bindings for
 			// earlier fields are trailed so backtracking restores them.
-			if (!((Term)s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!((Term)s2).Unify(a2, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!((Term)s3).Unify(a3, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!((Term)s4).Unify(a4, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 				return engine.fail();
-			if (!((Term)s8).Unify(a5, engine.trail))
+			if (!s8.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}

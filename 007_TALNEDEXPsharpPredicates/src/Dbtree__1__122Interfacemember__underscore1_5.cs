@@ -59,16 +59,16 @@ namespace TALNEDEX.Psharp.Predicates
             Term c = arg3.Dereference();
             Term d = arg4.Dereference();
             Term e = arg5.Dereference();
-            if (!((Term)(s1)).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            if (!((Term)(s2)).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
                 return engine.fail();
-            if (!((Term)(s3)).Unify(c, engine.trail))
+            if (!s3.Unify(c, engine.trail))
                 return engine.fail();
-            if (!((Term)(s4)).Unify(d, engine.trail))
+            if (!s4.Unify(d, engine.trail))
                 return engine.fail();
             // Matching a compound term checks the functor ToInt64/2 and then both argument types.
-            if (!((Term)(s8)).Unify(e, engine.trail))
+            if (!s8.Unify(e, engine.trail))
                 return engine.fail();
             // No choice point remains, so a later retry fails past this fact.
             return cont;

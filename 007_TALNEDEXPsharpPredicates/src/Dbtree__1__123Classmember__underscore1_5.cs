@@ -18,7 +18,7 @@ public override void setArgument(Term[]args,Predicate cont){arg1=args[0];arg2=ar
 public override Predicate exec(Prolog engine){
 // A failed unification returns the engine's failure continuation. Bindings made by earlier
 // successful unifications stay on the trail for the engine to undo.
-engine.setB0();Term a=arg1.Dereference(),b=arg2.Dereference(),c=arg3.Dereference(),d=arg4.Dereference(),e=arg5.Dereference();if(!((Term)s1).Unify(a,engine.trail))return engine.fail();if(!((Term)s2).Unify(b,engine.trail))return engine.fail();if(!((Term)s3).Unify(c,engine.trail))return engine.fail();if(!((Term)s4).Unify(d,engine.trail))return engine.fail();if(!((Term)s14).Unify(e,engine.trail))return engine.fail();return cont;}
+engine.setB0();Term a=arg1.Dereference(),b=arg2.Dereference(),c=arg3.Dereference(),d=arg4.Dereference(),e=arg5.Dereference();if(!s1.Unify(a,engine.trail))return engine.fail();if(!s2.Unify(b,engine.trail))return engine.fail();if(!s3.Unify(c,engine.trail))return engine.fail();if(!s4.Unify(d,engine.trail))return engine.fail();if(!s14.Unify(e,engine.trail))return engine.fail();return cont;}
 public override int arity(){return 5;}
 //public="System.AppDomain",type="method",member="CreateInstanceFromAndUnwrap",arity="10",rettype="System.Object"
 public override string ToString(){return"dbtree_1_123_classmember__1("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";}

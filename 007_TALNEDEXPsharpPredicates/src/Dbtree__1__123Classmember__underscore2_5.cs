@@ -46,15 +46,15 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a5 = arg5.Dereference();
 			// Returns fail as soon as any stored constant does not unify with its argument;
 			// earlier bindings are on the trail and are undone when the engine backtracks.
-			if (!((Term)s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!((Term)s2).Unify(a2, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!((Term)s3).Unify(a3, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!((Term)s4).Unify(a4, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 				return engine.fail();
-			if (!((Term)s8).Unify(a5, engine.trail))
+			if (!s8.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}

@@ -59,17 +59,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term e = arg5.Dereference();
             // A mismatch at any argument fails at once. Earlier bindings stay on the trail until
             // the engine backtracks.
-            if (!((Term)(s1)).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            if (!((Term)(s2)).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
                 return engine.fail();
-            if (!((Term)(s3)).Unify(c, engine.trail))
+            if (!s3.Unify(c, engine.trail))
                 return engine.fail();
-            if (!((Term)(s4)).Unify(d, engine.trail))
+            if (!s4.Unify(d, engine.trail))
                 return engine.fail();
             // Unifying with the stored structure can bind a caller's variable to the whole
             // ToUInt64 term.
-            if (!((Term)(s8)).Unify(e, engine.trail))
+            if (!s8.Unify(e, engine.trail))
                 return engine.fail();
             // Single solution: control goes to cont and nothing is left to retry.
             return cont;

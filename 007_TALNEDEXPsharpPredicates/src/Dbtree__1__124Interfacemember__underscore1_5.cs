@@ -58,16 +58,16 @@ namespace TALNEDEX.Psharp.Predicates
             Term e = arg5.Dereference();
             // Constants are matched in argument order. The first failure backtracks, and the trail
             // undoes bindings from earlier arguments.
-            if (!((Term)(s1)).Unify(a, engine.trail))
+            if (!s1.Unify(a, engine.trail))
                 return engine.fail();
-            if (!((Term)(s2)).Unify(b, engine.trail))
+            if (!s2.Unify(b, engine.trail))
                 return engine.fail();
-            if (!((Term)(s3)).Unify(c, engine.trail))
+            if (!s3.Unify(c, engine.trail))
                 return engine.fail();
-            if (!((Term)(s4)).Unify(d, engine.trail))
+            if (!s4.Unify(d, engine.trail))
                 return engine.fail();
             // An unbound fifth argument receives ToSingle(System.Single, System.IFormatProvider).
-            if (!((Term)(s8)).Unify(e, engine.trail))
+            if (!s8.Unify(e, engine.trail))
                 return engine.fail();
             // Succeeds once, with no choice point left behind.
             return cont;

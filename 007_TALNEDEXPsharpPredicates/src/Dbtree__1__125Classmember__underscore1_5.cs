@@ -17,7 +17,7 @@ public override void setArgument(Term[]args,Predicate cont){arg1=args[0];arg2=ar
 public override Predicate exec(Prolog engine){
 // Unification succeeds when a query argument is unbound or equal to the stored term; the first
 // mismatch fails the fact.
-engine.setB0();Term a=arg1.Dereference(),b=arg2.Dereference(),c=arg3.Dereference(),d=arg4.Dereference(),e=arg5.Dereference();if(!((Term)s1).Unify(a,engine.trail))return engine.fail();if(!((Term)s2).Unify(b,engine.trail))return engine.fail();if(!((Term)s3).Unify(c,engine.trail))return engine.fail();if(!((Term)s4).Unify(d,engine.trail))return engine.fail();if(!((Term)s8).Unify(e,engine.trail))return engine.fail();return cont;}
+engine.setB0();Term a=arg1.Dereference(),b=arg2.Dereference(),c=arg3.Dereference(),d=arg4.Dereference(),e=arg5.Dereference();if(!s1.Unify(a,engine.trail))return engine.fail();if(!s2.Unify(b,engine.trail))return engine.fail();if(!s3.Unify(c,engine.trail))return engine.fail();if(!s4.Unify(d,engine.trail))return engine.fail();if(!s8.Unify(e,engine.trail))return engine.fail();return cont;}
 public override int arity(){return 5;}
 //public="System.AppDomain",type="method",member="CreateInstanceFromAndUnwrap",arity="3",rettype="System.Object"
 public override string ToString(){return"dbtree_1_125_classmember__1("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";}

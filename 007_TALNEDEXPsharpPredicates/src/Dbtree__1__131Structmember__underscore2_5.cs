@@ -72,7 +72,7 @@ public class Dbtree__1__131Structmember__underscore2_5 : Predicate {
 	 }
 
 	 public override String ToString() {
-	 return "dbtree_1_131_structmember__2(" +(object)arg1+", " +(object)arg2+", " +(object)arg3+", " +(object)arg4+", " +(object)arg5+")";
+	 return "dbtree_1_131_structmember__2(" +arg1+", " +arg2+", " +arg3+", " +arg4+", " +arg5+")";
 	 }
 }
 }

@@ -67,15 +67,15 @@ namespace TALNEDEX.Psharp.Predicates
 			while (true) {
 			// The first failed unification ends the match, and engine.fail() undoes through the
 			// trail any bindings made so far.
-			if (!((Term) s1).Unify(a, engine.trail))
+			if (!s1.Unify(a, engine.trail))
 				return engine.fail();
-			if (!((Term) s2).Unify(b, engine.trail))
+			if (!s2.Unify(b, engine.trail))
 				return engine.fail();
-			if (!((Term) s3).Unify(c, engine.trail))
+			if (!s3.Unify(c, engine.trail))
 				return engine.fail();
-			if (!((Term) s4).Unify(d, engine.trail))
+			if (!s4.Unify(d, engine.trail))
 				return engine.fail();
-			if (!((Term) s7).Unify(e, engine.trail))
+			if (!s7.Unify(e, engine.trail))
 				return engine.fail();
 			// This is a single fact with no further choice, so success continues straight on with
 			// the caller's continuation.

@@ -48,11 +48,11 @@ namespace TALNEDEX.Psharp.Predicates
       Term e = arg5.Dereference();
       // Unification runs in argument order and stops at the first mismatch; bindings made before a
       // failure are recorded on the trail and undone on backtracking.
-      if (((Term) s1).Unify(a, engine.trail) == false) return engine.fail();
-      else if (((Term) s2).Unify(b, engine.trail) == false) return engine.fail();
-      else if (((Term) s3).Unify(c, engine.trail) == false) return engine.fail();
-      else if (((Term) s4).Unify(d, engine.trail) == false) return engine.fail();
-      else if (((Term) s7).Unify(e, engine.trail) == false) return engine.fail();
+      if (s1.Unify(a, engine.trail) == false) return engine.fail();
+      else if (s2.Unify(b, engine.trail) == false) return engine.fail();
+      else if (s3.Unify(c, engine.trail) == false) return engine.fail();
+      else if (s4.Unify(d, engine.trail) == false) return engine.fail();
+      else if (s7.Unify(e, engine.trail) == false) return engine.fail();
       else return cont;
     }
     public override int arity()

@@ -53,17 +53,17 @@ public class Dbtree__1__153Classmember__underscore2_5 : TALNEDEX.Psharp.Lang.Pre
 	  Term a51 = arg5.Dereference();
 	  // Each unification binds free arguments and logs them on the trail; on the first mismatch
 	  // the engine backtracks and undoes earlier bindings.
-	  if (!((Term)s1).Unify(a11,engine.trail))
+	  if (!s1.Unify(a11,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s2).Unify(a21,engine.trail))
+	  if (!s2.Unify(a21,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s3).Unify(a31,engine.trail))
+	  if (!s3.Unify(a31,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s4).Unify(a41,engine.trail))
+	  if (!s4.Unify(a41,engine.trail))
 	    return engine.fail();
 	  // The signature compound is ToSingle(System.Single, System.Char): return type first, then
 	  // parameter types.
-	  if (!((Term)s8).Unify(a51,engine.trail))
+	  if (!s8.Unify(a51,engine.trail))
 	    return engine.fail();
 	  return cont;
 	}

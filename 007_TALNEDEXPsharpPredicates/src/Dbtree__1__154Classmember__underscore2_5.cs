@@ -49,17 +49,17 @@ public class Dbtree__1__154Classmember__underscore2_5 : TALNEDEX.Psharp.Lang.Pre
 	  Term a41 = arg4.Dereference();
 	  // Dereferencing lets a caller pass variables already bound elsewhere.
 	  Term a51 = arg5.Dereference();
-	  if (!((Term)s1).Unify(a11,engine.trail))
+	  if (!s1.Unify(a11,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s2).Unify(a21,engine.trail))
+	  if (!s2.Unify(a21,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s3).Unify(a31,engine.trail))
+	  if (!s3.Unify(a31,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s4).Unify(a41,engine.trail))
+	  if (!s4.Unify(a41,engine.trail))
 	    return engine.fail();
 	  // Fifth argument must unify with ToSingle(System.Single, System.Byte); a caller can leave it
 	  // unbound to read the signature back.
-	  if (!((Term)s8).Unify(a51,engine.trail))
+	  if (!s8.Unify(a51,engine.trail))
 	    return engine.fail();
 	  // With no body goals, success simply passes control to the continuation.
 	  return cont;

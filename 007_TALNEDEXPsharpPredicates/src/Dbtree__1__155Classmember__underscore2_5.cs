@@ -49,17 +49,17 @@ public class Dbtree__1__155Classmember__underscore2_5 : TALNEDEX.Psharp.Lang.Pre
 	  Term a41 = arg4.Dereference();
 	  // All five arguments are dereferenced up front so each check below sees the final binding.
 	  Term a51 = arg5.Dereference();
-	  if (!((Term)s1).Unify(a11,engine.trail))
+	  if (!s1.Unify(a11,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s2).Unify(a21,engine.trail))
+	  if (!s2.Unify(a21,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s3).Unify(a31,engine.trail))
+	  if (!s3.Unify(a31,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s4).Unify(a41,engine.trail))
+	  if (!s4.Unify(a41,engine.trail))
 	    return engine.fail();
 	  // Signature compound ToSingle(System.Single, System.SByte); order within h9 is return type
 	  // then parameter.
-	  if (!((Term)s8).Unify(a51,engine.trail))
+	  if (!s8.Unify(a51,engine.trail))
 	    return engine.fail();
 	  // Reaching here means every argument matched; bindings stay on the trail until backtracking.
 	  return cont;

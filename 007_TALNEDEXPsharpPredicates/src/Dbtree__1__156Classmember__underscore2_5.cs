@@ -48,17 +48,17 @@ public class Dbtree__1__156Classmember__underscore2_5 : TALNEDEX.Psharp.Lang.Pre
 	  Term a41 = arg4.Dereference();
 	  // Dereference so bound variables compare by value during unification.
 	  Term a51 = arg5.Dereference();
-	  if (!((Term)s1).Unify(a11,engine.trail))
+	  if (!s1.Unify(a11,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s2).Unify(a21,engine.trail))
+	  if (!s2.Unify(a21,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s3).Unify(a31,engine.trail))
+	  if (!s3.Unify(a31,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s4).Unify(a41,engine.trail))
+	  if (!s4.Unify(a41,engine.trail))
 	    return engine.fail();
 	  // Signature compound here is s9, not s8, because s8 holds the IFormatProvider parameter
 	  // symbol.
-	  if (!((Term)s9).Unify(a51,engine.trail))
+	  if (!s9.Unify(a51,engine.trail))
 	    return engine.fail();
 	  // Success passes directly to the continuation with no further goals.
 	  return cont;

@@ -56,11 +56,11 @@ namespace TALNEDEX.Psharp.Predicates
 		Term e = arg5.Dereference();
 		// The steps run in argument order and stop at the first mismatch. Bindings made before
 		// that point sit on the trail and are undone when the engine backtracks.
-		if (!((Term) s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term) s2).Unify(b, engine.trail)) return engine.fail();
-		else if (!((Term) s3).Unify(c, engine.trail)) return engine.fail();
-		else if (!((Term) s4).Unify(d, engine.trail)) return engine.fail();
-		else if (!((Term) s7).Unify(e, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
+		else if (!s3.Unify(c, engine.trail)) return engine.fail();
+		else if (!s4.Unify(d, engine.trail)) return engine.fail();
+		else if (!s7.Unify(e, engine.trail)) return engine.fail();
 		else return cont;
 	}
 

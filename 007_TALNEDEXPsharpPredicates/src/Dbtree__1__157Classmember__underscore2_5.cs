@@ -49,17 +49,17 @@ public class Dbtree__1__157Classmember__underscore2_5 : TALNEDEX.Psharp.Lang.Pre
 	  Term a41 = arg4.Dereference();
 	  // Arguments are dereferenced so variable chains resolve before comparison.
 	  Term a51 = arg5.Dereference();
-	  if (!((Term)s1).Unify(a11,engine.trail))
+	  if (!s1.Unify(a11,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s2).Unify(a21,engine.trail))
+	  if (!s2.Unify(a21,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s3).Unify(a31,engine.trail))
+	  if (!s3.Unify(a31,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s4).Unify(a41,engine.trail))
+	  if (!s4.Unify(a41,engine.trail))
 	    return engine.fail();
 	  // Fifth argument must match ToSingle(System.Single, System.Object) exactly; a two-element
 	  // compound never unifies with a three-element one.
-	  if (!((Term)s8).Unify(a51,engine.trail))
+	  if (!s8.Unify(a51,engine.trail))
 	    return engine.fail();
 	  // All five matched, so the fact succeeds once and continues.
 	  return cont;

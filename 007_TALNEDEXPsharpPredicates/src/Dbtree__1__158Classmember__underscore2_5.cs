@@ -48,17 +48,17 @@ public class Dbtree__1__158Classmember__underscore2_5 : TALNEDEX.Psharp.Lang.Pre
 	  Term a41 = arg4.Dereference();
 	  // Dereference lets pre-bound caller variables be compared by value.
 	  Term a51 = arg5.Dereference();
-	  if (!((Term)s1).Unify(a11,engine.trail))
+	  if (!s1.Unify(a11,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s2).Unify(a21,engine.trail))
+	  if (!s2.Unify(a21,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s3).Unify(a31,engine.trail))
+	  if (!s3.Unify(a31,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s4).Unify(a41,engine.trail))
+	  if (!s4.Unify(a41,engine.trail))
 	    return engine.fail();
 	  // Signature compound ToUInt64(System.UInt64, System.DateTime); return type first, then the
 	  // parameter type.
-	  if (!((Term)s8).Unify(a51,engine.trail))
+	  if (!s8.Unify(a51,engine.trail))
 	    return engine.fail();
 	  // Any earlier failure returns through engine.fail, so reaching here means a full match.
 	  return cont;

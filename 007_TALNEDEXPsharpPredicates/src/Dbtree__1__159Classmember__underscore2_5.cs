@@ -48,17 +48,17 @@ public class Dbtree__1__159Classmember__underscore2_5 : TALNEDEX.Psharp.Lang.Pre
 	  Term a41 = arg4.Dereference();
 	  // Dereferencing first ensures unification sees each argument's current binding.
 	  Term a51 = arg5.Dereference();
-	  if (!((Term)s1).Unify(a11,engine.trail))
+	  if (!s1.Unify(a11,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s2).Unify(a21,engine.trail))
+	  if (!s2.Unify(a21,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s3).Unify(a31,engine.trail))
+	  if (!s3.Unify(a31,engine.trail))
 	    return engine.fail();
-	  if (!((Term)s4).Unify(a41,engine.trail))
+	  if (!s4.Unify(a41,engine.trail))
 	    return engine.fail();
 	  // s9 holds ToUInt64(System.UInt64, System.String, System.IFormatProvider); s8 is only the
 	  // provider symbol.
-	  if (!((Term)s9).Unify(a51,engine.trail))
+	  if (!s9.Unify(a51,engine.trail))
 	    return engine.fail();
 	  // Success hands control to the continuation; bindings are undone only on backtracking.
 	  return cont;

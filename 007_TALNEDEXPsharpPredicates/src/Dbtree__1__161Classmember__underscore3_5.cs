@@ -50,11 +50,11 @@ namespace TALNEDEX.Psharp.Predicates
 		Term c = arg3.Dereference();
 		Term d = arg4.Dereference();
 		Term e = arg5.Dereference();
-		if (!((Term) s1).Unify(a, engine.trail)) return engine.fail();
-		else if (!((Term) s2).Unify(b, engine.trail)) return engine.fail();
-		else if (!((Term) s3).Unify(c, engine.trail)) return engine.fail();
-		else if (!((Term) s4).Unify(d, engine.trail)) return engine.fail();
-		else if (!((Term) s7).Unify(e, engine.trail)) return engine.fail();
+		if (!s1.Unify(a, engine.trail)) return engine.fail();
+		else if (!s2.Unify(b, engine.trail)) return engine.fail();
+		else if (!s3.Unify(c, engine.trail)) return engine.fail();
+		else if (!s4.Unify(d, engine.trail)) return engine.fail();
+		else if (!s7.Unify(e, engine.trail)) return engine.fail();
 		else return cont;
 	}
 

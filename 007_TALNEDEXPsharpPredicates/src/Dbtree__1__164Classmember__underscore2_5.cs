@@ -74,31 +74,31 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a4 = arg4.Dereference();
 			Term a5 = arg5.Dereference();
 			// Fields unify in fixed order, failing on the first one that does not match.
-			if (!((Term)s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 			{
 				return engine.fail();
 			}
 			else
 			{
-				if (!((Term)s2).Unify(a2, engine.trail))
+				if (!s2.Unify(a2, engine.trail))
 				{
 					return engine.fail();
 				}
 				else
 				{
-					if (!((Term)s3).Unify(a3, engine.trail))
+					if (!s3.Unify(a3, engine.trail))
 					{
 						return engine.fail();
 					}
 					else
 					{
-						if (!((Term)s4).Unify(a4, engine.trail))
+						if (!s4.Unify(a4, engine.trail))
 						{
 							return engine.fail();
 						}
 						else
 						{
-							if (!((Term)s7).Unify(a5, engine.trail))
+							if (!s7.Unify(a5, engine.trail))
 							{
 								return engine.fail();
 							}

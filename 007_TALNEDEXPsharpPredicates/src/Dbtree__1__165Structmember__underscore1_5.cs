@@ -64,16 +64,16 @@ namespace TALNEDEX.Psharp.Predicates
 			// The first mismatch returns engine.fail() at once, and the remaining arguments are
 			// never unified. A caller that passes an unbound variable gets it bound to the
 			// constant.
-			if (!((Term) Dbtree__1__165Structmember__underscore1_5.s1).Unify(term1, engine.trail))
+			if (!Dbtree__1__165Structmember__underscore1_5.s1.Unify(term1, engine.trail))
 				return engine.fail();
-			if (!((Term) Dbtree__1__165Structmember__underscore1_5.s2).Unify(term2, engine.trail))
+			if (!Dbtree__1__165Structmember__underscore1_5.s2.Unify(term2, engine.trail))
 				return engine.fail();
-			if (!((Term) Dbtree__1__165Structmember__underscore1_5.s3).Unify(term3, engine.trail))
+			if (!Dbtree__1__165Structmember__underscore1_5.s3.Unify(term3, engine.trail))
 				return engine.fail();
-			if (!((Term) Dbtree__1__165Structmember__underscore1_5.s4).Unify(term4, engine.trail))
+			if (!Dbtree__1__165Structmember__underscore1_5.s4.Unify(term4, engine.trail))
 				return engine.fail();
 			// The whole fact succeeds only if all five unify. Success hands control to cont.
-			return ((Term) Dbtree__1__165Structmember__underscore1_5.s6).Unify(term5, engine.trail) ? this.cont : engine.fail();
+			return Dbtree__1__165Structmember__underscore1_5.s6.Unify(term5, engine.trail) ? this.cont : engine.fail();
 		}
 
 		public override int arity()
@@ -83,7 +83,7 @@ namespace TALNEDEX.Psharp.Predicates
 
 		public override string ToString()
 		{
-			return "dbtree_1_165_structmember__1(" + (object) this.arg1 + ", " + (object) this.arg2 + ", " + (object) this.arg3 + ", " + (object) this.arg4 + ", " + (object) this.arg5 + ")";
+			return "dbtree_1_165_structmember__1(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
 		}
 	}
 }

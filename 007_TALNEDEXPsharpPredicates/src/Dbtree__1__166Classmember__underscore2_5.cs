@@ -75,31 +75,31 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a4 = arg4.Dereference();
 			Term a5 = arg5.Dereference();
 			// Fields are checked in order; the first mismatch returns failure.
-			if (!((Term)s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 			{
 				return engine.fail();
 			}
 			else
 			{
-				if (!((Term)s2).Unify(a2, engine.trail))
+				if (!s2.Unify(a2, engine.trail))
 				{
 					return engine.fail();
 				}
 				else
 				{
-					if (!((Term)s3).Unify(a3, engine.trail))
+					if (!s3.Unify(a3, engine.trail))
 					{
 						return engine.fail();
 					}
 					else
 					{
-						if (!((Term)s4).Unify(a4, engine.trail))
+						if (!s4.Unify(a4, engine.trail))
 						{
 							return engine.fail();
 						}
 						else
 						{
-							if (!((Term)s8).Unify(a5, engine.trail))
+							if (!s8.Unify(a5, engine.trail))
 							{
 								return engine.fail();
 							}

@@ -60,17 +60,17 @@ namespace TALNEDEX.Psharp.Predicates
 			Term term3 = this.arg3.Dereference();
 			Term term4 = this.arg4.Dereference();
 			Term term5 = this.arg5.Dereference();
-			if (!((Term) Dbtree__1__168Structmember__underscore1_5.s1).Unify(term1, engine.trail))
+			if (!Dbtree__1__168Structmember__underscore1_5.s1.Unify(term1, engine.trail))
 				return engine.fail();
-			if (!((Term) Dbtree__1__168Structmember__underscore1_5.s2).Unify(term2, engine.trail))
+			if (!Dbtree__1__168Structmember__underscore1_5.s2.Unify(term2, engine.trail))
 				return engine.fail();
-			if (!((Term) Dbtree__1__168Structmember__underscore1_5.s3).Unify(term3, engine.trail))
+			if (!Dbtree__1__168Structmember__underscore1_5.s3.Unify(term3, engine.trail))
 				return engine.fail();
-			if (!((Term) Dbtree__1__168Structmember__underscore1_5.s4).Unify(term4, engine.trail))
+			if (!Dbtree__1__168Structmember__underscore1_5.s4.Unify(term4, engine.trail))
 				return engine.fail();
 			// This is reached only when arguments 1 to 4 have all unified. If this last
 			// unification fails, their trailed bindings can be undone as well.
-			return ((Term) Dbtree__1__168Structmember__underscore1_5.s6).Unify(term5, engine.trail) ? this.cont : engine.fail();
+			return Dbtree__1__168Structmember__underscore1_5.s6.Unify(term5, engine.trail) ? this.cont : engine.fail();
 		}
 
 		public override int arity()
@@ -81,7 +81,7 @@ namespace TALNEDEX.Psharp.Predicates
 
 		public override string ToString()
 		{
-			return "dbtree_1_168_structmember__1(" + (object) this.arg1 + ", " + (object) this.arg2 + ", " + (object) this.arg3 + ", " + (object) this.arg4 + ", " + (object) this.arg5 + ")";
+			return "dbtree_1_168_structmember__1(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
 		}
 	}
 }

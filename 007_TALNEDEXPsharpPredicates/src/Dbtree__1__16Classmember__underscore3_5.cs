@@ -60,15 +60,15 @@ namespace TALNEDEX.Psharp.Predicates
 			Term d = arg4.Dereference();
 			Term e = arg5.Dereference();
 			while (true) {
-			if (!((Term) s1).Unify(a, engine.trail))
+			if (!s1.Unify(a, engine.trail))
 				return engine.fail();
-			if (!((Term) s2).Unify(b, engine.trail))
+			if (!s2.Unify(b, engine.trail))
 				return engine.fail();
-			if (!((Term) s3).Unify(c, engine.trail))
+			if (!s3.Unify(c, engine.trail))
 				return engine.fail();
-			if (!((Term) s4).Unify(d, engine.trail))
+			if (!s4.Unify(d, engine.trail))
 				return engine.fail();
-			if (!((Term) s7).Unify(e, engine.trail))
+			if (!s7.Unify(e, engine.trail))
 				return engine.fail();
 			return cont;
 			} // end of while

@@ -98,15 +98,15 @@ namespace TALNEDEX.Psharp.Predicates
             // The arguments are unified in order, and the first mismatch stops the call. Bindings
             // made by earlier steps are recorded on the trail, so the engine's fail() can undo
             // them.
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!((Term)s7).Unify(a5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             // On success the continuation runs next. A fact has no body, so there is nothing else
             // to do.
@@ -199,17 +199,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term a3 = arg3.Dereference();
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
             // A caller may pass a partial signature, such as CompareTo(R, P), and receive R and P
             // bound from this fact. A signature with a different arity does not unify.
-            if (!((Term)s8).Unify(a5, engine.trail))
+            if (!s8.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }
@@ -290,17 +290,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term a3 = arg3.Dereference();
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
             // The third and fourth arguments are separate constants here, and each is matched on
             // its own. A query must agree with both for the fact to hold.
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!((Term)s7).Unify(a5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }
@@ -377,15 +377,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term a3 = arg3.Dereference();
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!((Term)s7).Unify(a5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }
@@ -471,15 +471,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term a3 = arg3.Dereference();
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!((Term)s9).Unify(a5, engine.trail))
+            if (!s9.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }
@@ -561,15 +561,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term a3 = arg3.Dereference();
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!((Term)s9).Unify(a5, engine.trail))
+            if (!s9.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }
@@ -657,17 +657,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term a3 = arg3.Dereference();
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
             // Because the whole signature must unify, a query that gives only the functor name
             // with variable arguments still has to use arity 5 to match this fact.
-            if (!((Term)s10).Unify(a5, engine.trail))
+            if (!s10.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }

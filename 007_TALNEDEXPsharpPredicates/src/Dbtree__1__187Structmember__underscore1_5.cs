@@ -55,11 +55,11 @@ public class Dbtree__1__187Structmember__underscore1_5
     Term a5 = this.arg5.Dereference();
     // Fails at the first of the five arguments that does not unify, so later arguments are never
     // bound; bindings already made are recorded on the trail for undoing on backtrack.
-    if (!(((Term)s1)).Unify(a1, engine.trail)) return engine.fail();
-    else if (!(((Term)s2)).Unify(a2, engine.trail)) return engine.fail();
-    else if (!(((Term)s3)).Unify(a3, engine.trail)) return engine.fail();
-    else if (!(((Term)s4)).Unify(a4, engine.trail)) return engine.fail();
-    else if (!(((Term)s8)).Unify(a5, engine.trail)) return engine.fail();
+    if (!(s1).Unify(a1, engine.trail)) return engine.fail();
+    else if (!(s2).Unify(a2, engine.trail)) return engine.fail();
+    else if (!(s3).Unify(a3, engine.trail)) return engine.fail();
+    else if (!(s4).Unify(a4, engine.trail)) return engine.fail();
+    else if (!(s8).Unify(a5, engine.trail)) return engine.fail();
     return this.cont;
   }
 

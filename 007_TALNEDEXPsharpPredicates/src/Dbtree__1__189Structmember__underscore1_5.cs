@@ -55,11 +55,11 @@ public class Dbtree__1__189Structmember__underscore1_5
     Term a5 = this.arg5.Dereference();
     // Each argument may be an unbound variable that gets bound here, or a bound value that must
     // match. Bindings are trailed so backtracking can undo them.
-    if (!(((Term)s1)).Unify(a1, engine.trail)) return engine.fail();
-    else if (!(((Term)s2)).Unify(a2, engine.trail)) return engine.fail();
-    else if (!(((Term)s3)).Unify(a3, engine.trail)) return engine.fail();
-    else if (!(((Term)s4)).Unify(a4, engine.trail)) return engine.fail();
-    else if (!(((Term)s8)).Unify(a5, engine.trail)) return engine.fail();
+    if (!(s1).Unify(a1, engine.trail)) return engine.fail();
+    else if (!(s2).Unify(a2, engine.trail)) return engine.fail();
+    else if (!(s3).Unify(a3, engine.trail)) return engine.fail();
+    else if (!(s4).Unify(a4, engine.trail)) return engine.fail();
+    else if (!(s8).Unify(a5, engine.trail)) return engine.fail();
     return this.cont;
   }
 

@@ -43,11 +43,11 @@ public class Dbtree__1__18Interfacemember__underscore1_5: Predicate {
 		Term a5 = this.arg5.Dereference();
 		// Bindings made by earlier unifications are recorded on the trail, so a failure here lets
 		// the engine undo them on backtracking.
-		if (!((Term)Dbtree__1__18Interfacemember__underscore1_5.s1).Unify(a1, engine.trail)) return engine.fail();
-		if (!((Term)Dbtree__1__18Interfacemember__underscore1_5.s2).Unify(a2, engine.trail)) return engine.fail();
-		if (!((Term)Dbtree__1__18Interfacemember__underscore1_5.s3).Unify(a3, engine.trail)) return engine.fail();
-		if (!((Term)Dbtree__1__18Interfacemember__underscore1_5.s4).Unify(a4, engine.trail)) return engine.fail();
-		if (!((Term)Dbtree__1__18Interfacemember__underscore1_5.s7).Unify(a5, engine.trail)) return engine.fail();
+		if (!Dbtree__1__18Interfacemember__underscore1_5.s1.Unify(a1, engine.trail)) return engine.fail();
+		if (!Dbtree__1__18Interfacemember__underscore1_5.s2.Unify(a2, engine.trail)) return engine.fail();
+		if (!Dbtree__1__18Interfacemember__underscore1_5.s3.Unify(a3, engine.trail)) return engine.fail();
+		if (!Dbtree__1__18Interfacemember__underscore1_5.s4.Unify(a4, engine.trail)) return engine.fail();
+		if (!Dbtree__1__18Interfacemember__underscore1_5.s7.Unify(a5, engine.trail)) return engine.fail();
 		return this.cont;
 	}
 	public override int arity() {

@@ -54,11 +54,11 @@ public class Dbtree__1__193Structmember__underscore1_5
     Term a5 = this.arg5.Dereference();
     // Unification goes in order from namespace to signature and stops at the first argument that
     // does not match; bindings are trailed for undo.
-    if (!(((Term)s1)).Unify(a1, engine.trail)) return engine.fail();
-    else if (!(((Term)s2)).Unify(a2, engine.trail)) return engine.fail();
-    else if (!(((Term)s3)).Unify(a3, engine.trail)) return engine.fail();
-    else if (!(((Term)s4)).Unify(a4, engine.trail)) return engine.fail();
-    else if (!(((Term)s6)).Unify(a5, engine.trail)) return engine.fail();
+    if (!(s1).Unify(a1, engine.trail)) return engine.fail();
+    else if (!(s2).Unify(a2, engine.trail)) return engine.fail();
+    else if (!(s3).Unify(a3, engine.trail)) return engine.fail();
+    else if (!(s4).Unify(a4, engine.trail)) return engine.fail();
+    else if (!(s6).Unify(a5, engine.trail)) return engine.fail();
     return this.cont;
   }
 

@@ -54,11 +54,11 @@ public class Dbtree__1__194Structmember__underscore1_5
     Term a5 = this.arg5.Dereference();
     // Arguments are unified left to right and the first mismatch fails the call; bindings made
     // before that point are undone by the trail.
-    if (!(((Term)s1)).Unify(a1, engine.trail)) return engine.fail();
-    else if (!(((Term)s2)).Unify(a2, engine.trail)) return engine.fail();
-    else if (!(((Term)s3)).Unify(a3, engine.trail)) return engine.fail();
-    else if (!(((Term)s4)).Unify(a4, engine.trail)) return engine.fail();
-    else if (!(((Term)s6)).Unify(a5, engine.trail)) return engine.fail();
+    if (!(s1).Unify(a1, engine.trail)) return engine.fail();
+    else if (!(s2).Unify(a2, engine.trail)) return engine.fail();
+    else if (!(s3).Unify(a3, engine.trail)) return engine.fail();
+    else if (!(s4).Unify(a4, engine.trail)) return engine.fail();
+    else if (!(s6).Unify(a5, engine.trail)) return engine.fail();
     return this.cont;
   }
 

@@ -55,17 +55,17 @@ new StructureTerm(f5, h8);
     // Each unification binds an unbound argument or checks a bound one, with bindings logged on
     // the trail so a later failure can undo them. The first mismatch fails, and the fields after
     // it are left untouched.
-    if (!((Term)s1).Unify(a1, engine.trail)) return engine.fail();
+    if (!s1.Unify(a1, engine.trail)) return engine.fail();
 
-    if (!((Term)s2).Unify(a2, engine.trail)) return engine.fail();
+    if (!s2.Unify(a2, engine.trail)) return engine.fail();
 
-    if (!((Term)s3).Unify(a3, engine.trail)) return engine.fail();
+    if (!s3.Unify(a3, engine.trail)) return engine.fail();
 
-    if (!((Term)s4).Unify(a4, engine.trail)) return engine.fail();
+    if (!s4.Unify(a4, engine.trail)) return engine.fail();
 
     // The fifth argument must match StackTrace(System.String), a one-argument structure whose
     // argument is the member's type.
-    if (!((Term)s7).Unify(a5, engine.trail)) return engine.fail();
+    if (!s7.Unify(a5, engine.trail)) return engine.fail();
 
     return cont;
   }

@@ -54,16 +54,16 @@ new StructureTerm(f5, h8);
     // Fields are matched in order from namespace to signature. Any mismatch returns the engine's
     // failure continuation. Bindings made before it remain on the trail, so backtracking can undo
     // them.
-    if (!((Term)s1).Unify(a1, engine.trail)) return engine.fail();
+    if (!s1.Unify(a1, engine.trail)) return engine.fail();
 
-    if (!((Term)s2).Unify(a2, engine.trail)) return engine.fail();
+    if (!s2.Unify(a2, engine.trail)) return engine.fail();
 
-    if (!((Term)s3).Unify(a3, engine.trail)) return engine.fail();
+    if (!s3.Unify(a3, engine.trail)) return engine.fail();
 
-    if (!((Term)s4).Unify(a4, engine.trail)) return engine.fail();
+    if (!s4.Unify(a4, engine.trail)) return engine.fail();
 
     // The signature term TargetSite/1 carries System.Reflection.MethodBase as the member's type.
-    if (!((Term)s7).Unify(a5, engine.trail)) return engine.fail();
+    if (!s7.Unify(a5, engine.trail)) return engine.fail();
 
     return cont;
   }

@@ -53,17 +53,17 @@ new StructureTerm(f5, h8);
     // A variable argument gets bound to the constant and an instantiated one must be equal, so
     // this fact serves lookups as well as enumeration. Failing at any step skips the remaining
     // fields.
-    if (!((Term)s1).Unify(a1, engine.trail)) return engine.fail();
+    if (!s1.Unify(a1, engine.trail)) return engine.fail();
 
-    if (!((Term)s2).Unify(a2, engine.trail)) return engine.fail();
+    if (!s2.Unify(a2, engine.trail)) return engine.fail();
 
-    if (!((Term)s3).Unify(a3, engine.trail)) return engine.fail();
+    if (!s3.Unify(a3, engine.trail)) return engine.fail();
 
-    if (!((Term)s4).Unify(a4, engine.trail)) return engine.fail();
+    if (!s4.Unify(a4, engine.trail)) return engine.fail();
 
     // The signature term is InnerException with one argument, System.Exception, which is the
     // property type.
-    if (!((Term)s7).Unify(a5, engine.trail)) return engine.fail();
+    if (!s7.Unify(a5, engine.trail)) return engine.fail();
 
     return cont;
   }

@@ -63,15 +63,15 @@ namespace TALNEDEX.Psharp.Predicates
             // already made are recorded on engine.trail, so the engine can undo them when it
             // backtracks. An unbound query variable is bound to the constant, which is how a query
             // such as "which members does System.AppDomain have" receives its answers.
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!((Term)s7).Unify(a5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return this.cont;
         }
@@ -158,15 +158,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
 
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!((Term)s7).Unify(a5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return this.cont;
         }
@@ -241,15 +241,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
 
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!((Term)s7).Unify(a5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return this.cont;
         }
@@ -319,17 +319,17 @@ namespace TALNEDEX.Psharp.Predicates
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
 
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
             // The signature term is s8 here because the extra type shifts the field numbering by
             // one. It is not s7, which is only the System.Type symbol.
-            if (!((Term)s8).Unify(a5, engine.trail))
+            if (!s8.Unify(a5, engine.trail))
                 return engine.fail();
             return this.cont;
         }
@@ -409,15 +409,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
 
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!((Term)s7).Unify(a5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return this.cont;
         }
@@ -492,15 +492,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
 
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!((Term)s7).Unify(a5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return this.cont;
         }
@@ -571,16 +571,16 @@ namespace TALNEDEX.Psharp.Predicates
             Term a4 = arg4.Dereference();
             Term a5 = arg5.Dereference();
 
-            if (!((Term)s1).Unify(a1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!((Term)s2).Unify(a2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!((Term)s3).Unify(a3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!((Term)s4).Unify(a4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
             // The signature term is s9 because three type symbols (s6 to s8) come before it.
-            if (!((Term)s9).Unify(a5, engine.trail))
+            if (!s9.Unify(a5, engine.trail))
                 return engine.fail();
             return this.cont;
         }

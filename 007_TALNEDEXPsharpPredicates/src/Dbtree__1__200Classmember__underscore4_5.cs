@@ -52,17 +52,17 @@ new StructureTerm(f5, h8);
     Term a5 = arg5.Dereference();
     // The order of checks matters only for how early a failing query stops. Bindings are trailed,
     // so a failure anywhere leaves nothing permanent.
-    if (!((Term)s1).Unify(a1, engine.trail)) return engine.fail();
+    if (!s1.Unify(a1, engine.trail)) return engine.fail();
 
-    if (!((Term)s2).Unify(a2, engine.trail)) return engine.fail();
+    if (!s2.Unify(a2, engine.trail)) return engine.fail();
 
-    if (!((Term)s3).Unify(a3, engine.trail)) return engine.fail();
+    if (!s3.Unify(a3, engine.trail)) return engine.fail();
 
-    if (!((Term)s4).Unify(a4, engine.trail)) return engine.fail();
+    if (!s4.Unify(a4, engine.trail)) return engine.fail();
 
     // The signature term is Message(System.String). A query with a different arity or type does
     // not unify.
-    if (!((Term)s7).Unify(a5, engine.trail)) return engine.fail();
+    if (!s7.Unify(a5, engine.trail)) return engine.fail();
 
     return cont;
   }

@@ -63,15 +63,15 @@ new StructureTerm(f5, h10);
     Term a5 = arg5.Dereference();
     // Unifies fields from namespace through signature. Each binding is trailed, and the first
     // mismatch returns failure.
-    if (!((Term)s1).Unify(a1, engine.trail)) return engine.fail();
+    if (!s1.Unify(a1, engine.trail)) return engine.fail();
 
-    if (!((Term)s2).Unify(a2, engine.trail)) return engine.fail();
+    if (!s2.Unify(a2, engine.trail)) return engine.fail();
 
-    if (!((Term)s3).Unify(a3, engine.trail)) return engine.fail();
+    if (!s3.Unify(a3, engine.trail)) return engine.fail();
 
-    if (!((Term)s4).Unify(a4, engine.trail)) return engine.fail();
+    if (!s4.Unify(a4, engine.trail)) return engine.fail();
 
-    if (!((Term)s9).Unify(a5, engine.trail)) return engine.fail();
+    if (!s9.Unify(a5, engine.trail)) return engine.fail();
 
     return cont;
   }

@@ -58,15 +58,15 @@ new StructureTerm(f5, h9);
     Term a5 = arg5.Dereference();
     // Each check binds or tests one field, and failure stops at the first mismatch. Bindings can
     // be undone through the trail on backtracking.
-    if (!((Term)s1).Unify(a1, engine.trail)) return engine.fail();
+    if (!s1.Unify(a1, engine.trail)) return engine.fail();
 
-    if (!((Term)s2).Unify(a2, engine.trail)) return engine.fail();
+    if (!s2.Unify(a2, engine.trail)) return engine.fail();
 
-    if (!((Term)s3).Unify(a3, engine.trail)) return engine.fail();
+    if (!s3.Unify(a3, engine.trail)) return engine.fail();
 
-    if (!((Term)s4).Unify(a4, engine.trail)) return engine.fail();
+    if (!s4.Unify(a4, engine.trail)) return engine.fail();
 
-    if (!((Term)s8).Unify(a5, engine.trail)) return engine.fail();
+    if (!s8.Unify(a5, engine.trail)) return engine.fail();
 
     return cont;
   }

@@ -55,15 +55,15 @@ new StructureTerm(f5, h8);
     Term a5 = arg5.Dereference();
     // The fields unify in order and any mismatch fails immediately. Trailed bindings let the
     // engine undo partial matches.
-    if (!((Term)s1).Unify(a1, engine.trail)) return engine.fail();
+    if (!s1.Unify(a1, engine.trail)) return engine.fail();
 
-    if (!((Term)s2).Unify(a2, engine.trail)) return engine.fail();
+    if (!s2.Unify(a2, engine.trail)) return engine.fail();
 
-    if (!((Term)s3).Unify(a3, engine.trail)) return engine.fail();
+    if (!s3.Unify(a3, engine.trail)) return engine.fail();
 
-    if (!((Term)s4).Unify(a4, engine.trail)) return engine.fail();
+    if (!s4.Unify(a4, engine.trail)) return engine.fail();
 
-    if (!((Term)s7).Unify(a5, engine.trail)) return engine.fail();
+    if (!s7.Unify(a5, engine.trail)) return engine.fail();
 
     return cont;
   }

@@ -32,13 +32,13 @@ public class Dbtree__1__203Structmember__underscore1_5: Predicate {
     Term c = arg3.Dereference();
     Term d = arg4.Dereference();
     Term e = arg5.Dereference();
-    if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-    if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
-    if (!((Term)s3).Unify(c, engine.trail)) return engine.fail();
-    if (!((Term)s4).Unify(d, engine.trail)) return engine.fail();
+    if (!s1.Unify(a, engine.trail)) return engine.fail();
+    if (!s2.Unify(b, engine.trail)) return engine.fail();
+    if (!s3.Unify(c, engine.trail)) return engine.fail();
+    if (!s4.Unify(d, engine.trail)) return engine.fail();
     // Matches the whole structure constructor(void, System.Int32). The first element is the return
     // type and the second is the parameter type.
-    if (!((Term)s8).Unify(e, engine.trail)) return engine.fail();
+    if (!s8.Unify(e, engine.trail)) return engine.fail();
     return cont;
   }
 

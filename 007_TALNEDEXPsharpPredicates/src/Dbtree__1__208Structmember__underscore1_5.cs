@@ -31,13 +31,13 @@ public class Dbtree__1__208Structmember__underscore1_5: Predicate {
     Term c = arg3.Dereference();
     Term d = arg4.Dereference();
     Term e = arg5.Dereference();
-    if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-    if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
-    if (!((Term)s3).Unify(c, engine.trail)) return engine.fail();
-    if (!((Term)s4).Unify(d, engine.trail)) return engine.fail();
+    if (!s1.Unify(a, engine.trail)) return engine.fail();
+    if (!s2.Unify(b, engine.trail)) return engine.fail();
+    if (!s3.Unify(c, engine.trail)) return engine.fail();
+    if (!s4.Unify(d, engine.trail)) return engine.fail();
     // Matches op_Inequality(System.Boolean, System.Decimal, System.Decimal). The arity of 3 counts
     // the return type plus two operands.
-    if (!((Term)s7).Unify(e, engine.trail)) return engine.fail();
+    if (!s7.Unify(e, engine.trail)) return engine.fail();
     return cont;
   }
 

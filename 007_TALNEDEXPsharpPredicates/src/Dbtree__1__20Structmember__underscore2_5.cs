@@ -31,12 +31,12 @@ namespace TALNEDEX.Psharp.Predicates
      Term h4 = arg5.Dereference();
    // Each argument must unify with its constant in order; unbound arguments get bound and trailed,
    // and the first mismatch fails the whole fact.
-   if (!((Term)s1).Unify(h0,engine.trail)) return engine.fail();
-   if (!((Term)s2).Unify(h1,engine.trail)) return engine.fail();
-   if (!((Term)s3).Unify(h2,engine.trail)) return engine.fail();
-   if (!((Term)s4).Unify(h3,engine.trail)) return engine.fail();
+   if (!s1.Unify(h0,engine.trail)) return engine.fail();
+   if (!s2.Unify(h1,engine.trail)) return engine.fail();
+   if (!s3.Unify(h2,engine.trail)) return engine.fail();
+   if (!s4.Unify(h3,engine.trail)) return engine.fail();
    // The signature is matched as one structure, so both parameter positions must agree in order.
-   if (!((Term)s7).Unify(h4,engine.trail)) return engine.fail();
+   if (!s7.Unify(h4,engine.trail)) return engine.fail();
    return cont;
    }
    public override int arity() { return 5; }

@@ -31,13 +31,13 @@ namespace TALNEDEX.Psharp.Predicates
      Term h4 = arg5.Dereference();
    // Bindings made by earlier unifications stay on the trail when a later one fails, and
    // engine.fail() undoes them.
-   if (!((Term)s1).Unify(h0,engine.trail)) return engine.fail();
-   if (!((Term)s2).Unify(h1,engine.trail)) return engine.fail();
-   if (!((Term)s3).Unify(h2,engine.trail)) return engine.fail();
-   if (!((Term)s4).Unify(h3,engine.trail)) return engine.fail();
+   if (!s1.Unify(h0,engine.trail)) return engine.fail();
+   if (!s2.Unify(h1,engine.trail)) return engine.fail();
+   if (!s3.Unify(h2,engine.trail)) return engine.fail();
+   if (!s4.Unify(h3,engine.trail)) return engine.fail();
    // h8 lists the source type before the target type, which separates this fact from the UIntPtr
    // to UInt64 one.
-   if (!((Term)s7).Unify(h4,engine.trail)) return engine.fail();
+   if (!s7.Unify(h4,engine.trail)) return engine.fail();
    return cont;
    }
    public override int arity() { return 5; }

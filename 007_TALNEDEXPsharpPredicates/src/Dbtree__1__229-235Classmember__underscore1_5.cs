@@ -61,11 +61,11 @@ namespace TALNEDEX.Psharp.Predicates
       // Each unification binds variables on the engine trail, so a failure later in the chain is
       // undone by backtracking; the order only decides which mismatch is found first, and a caller
       // with all five arguments unbound always gets exactly this one answer.
-      if(!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s7).Unify(e, engine.trail)) return engine.fail();
+      if(!s1.Unify(a, engine.trail)) return engine.fail();
+      else if(!s2.Unify(b, engine.trail)) return engine.fail();
+      else if(!s3.Unify(c, engine.trail)) return engine.fail();
+      else if(!s4.Unify(d, engine.trail)) return engine.fail();
+      else if(!s7.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
     
@@ -143,11 +143,11 @@ namespace TALNEDEX.Psharp.Predicates
       c = arg3.Dereference();
       d = arg4.Dereference();
       e = arg5.Dereference();
-      if(!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s9).Unify(e, engine.trail)) return engine.fail();
+      if(!s1.Unify(a, engine.trail)) return engine.fail();
+      else if(!s2.Unify(b, engine.trail)) return engine.fail();
+      else if(!s3.Unify(c, engine.trail)) return engine.fail();
+      else if(!s4.Unify(d, engine.trail)) return engine.fail();
+      else if(!s9.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
     
@@ -222,11 +222,11 @@ namespace TALNEDEX.Psharp.Predicates
       c = arg3.Dereference();
       d = arg4.Dereference();
       e = arg5.Dereference();
-      if(!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s8).Unify(e, engine.trail)) return engine.fail();
+      if(!s1.Unify(a, engine.trail)) return engine.fail();
+      else if(!s2.Unify(b, engine.trail)) return engine.fail();
+      else if(!s3.Unify(c, engine.trail)) return engine.fail();
+      else if(!s4.Unify(d, engine.trail)) return engine.fail();
+      else if(!s8.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
     
@@ -296,11 +296,11 @@ namespace TALNEDEX.Psharp.Predicates
       c = arg3.Dereference();
       d = arg4.Dereference();
       e = arg5.Dereference();
-      if(!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s7).Unify(e, engine.trail)) return engine.fail();
+      if(!s1.Unify(a, engine.trail)) return engine.fail();
+      else if(!s2.Unify(b, engine.trail)) return engine.fail();
+      else if(!s3.Unify(c, engine.trail)) return engine.fail();
+      else if(!s4.Unify(d, engine.trail)) return engine.fail();
+      else if(!s7.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
     
@@ -370,11 +370,11 @@ namespace TALNEDEX.Psharp.Predicates
       c = arg3.Dereference();
       d = arg4.Dereference();
       e = arg5.Dereference();
-      if(!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s9).Unify(e, engine.trail)) return engine.fail();
+      if(!s1.Unify(a, engine.trail)) return engine.fail();
+      else if(!s2.Unify(b, engine.trail)) return engine.fail();
+      else if(!s3.Unify(c, engine.trail)) return engine.fail();
+      else if(!s4.Unify(d, engine.trail)) return engine.fail();
+      else if(!s9.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
     
@@ -449,11 +449,11 @@ namespace TALNEDEX.Psharp.Predicates
       c = arg3.Dereference();
       d = arg4.Dereference();
       e = arg5.Dereference();
-      if(!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s9).Unify(e, engine.trail)) return engine.fail();
+      if(!s1.Unify(a, engine.trail)) return engine.fail();
+      else if(!s2.Unify(b, engine.trail)) return engine.fail();
+      else if(!s3.Unify(c, engine.trail)) return engine.fail();
+      else if(!s4.Unify(d, engine.trail)) return engine.fail();
+      else if(!s9.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
     
@@ -524,11 +524,11 @@ namespace TALNEDEX.Psharp.Predicates
       c = arg3.Dereference();
       d = arg4.Dereference();
       e = arg5.Dereference();
-      if(!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s2).Unify(b, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s3).Unify(c, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s4).Unify(d, engine.trail)) return engine.fail();
-      else if(!((TALNEDEX.Psharp.Lang.Term)s8).Unify(e, engine.trail)) return engine.fail();
+      if(!s1.Unify(a, engine.trail)) return engine.fail();
+      else if(!s2.Unify(b, engine.trail)) return engine.fail();
+      else if(!s3.Unify(c, engine.trail)) return engine.fail();
+      else if(!s4.Unify(d, engine.trail)) return engine.fail();
+      else if(!s8.Unify(e, engine.trail)) return engine.fail();
       else return cont;
     }
     

@@ -31,13 +31,13 @@ namespace TALNEDEX.Psharp.Predicates
      Term h4 = arg5.Dereference();
    // Constants are unified in argument order; an argument bound to some other constant fails at
    // once, and later arguments are left untouched.
-   if (!((Term)s1).Unify(h0,engine.trail)) return engine.fail();
-   if (!((Term)s2).Unify(h1,engine.trail)) return engine.fail();
-   if (!((Term)s3).Unify(h2,engine.trail)) return engine.fail();
-   if (!((Term)s4).Unify(h3,engine.trail)) return engine.fail();
+   if (!s1.Unify(h0,engine.trail)) return engine.fail();
+   if (!s2.Unify(h1,engine.trail)) return engine.fail();
+   if (!s3.Unify(h2,engine.trail)) return engine.fail();
+   if (!s4.Unify(h3,engine.trail)) return engine.fail();
    // Swapping the two types in h8 would make this fact describe UIntPtr to UInt32 instead, which
    // another fact already covers.
-   if (!((Term)s7).Unify(h4,engine.trail)) return engine.fail();
+   if (!s7.Unify(h4,engine.trail)) return engine.fail();
    return cont;
    }
    public override int arity() { return 5; }

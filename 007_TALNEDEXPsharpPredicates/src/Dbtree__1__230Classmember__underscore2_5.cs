@@ -36,13 +36,13 @@ namespace TALNEDEX.Psharp.Predicates {
             Term h5 = this.arg5.Dereference();
             // Unification runs in argument order and stops at the first mismatch, so bindings made
             // by earlier arguments stay on the trail until the engine backtracks.
-            if (!((Term)s1).Unify(h1, engine.trail)) { return engine.fail(); }
-            if (!((Term)s2).Unify(h2, engine.trail)) { return engine.fail(); }
-            if (!((Term)s3).Unify(h3, engine.trail)) { return engine.fail(); }
-            if (!((Term)s4).Unify(h4, engine.trail)) { return engine.fail(); }
+            if (!s1.Unify(h1, engine.trail)) { return engine.fail(); }
+            if (!s2.Unify(h2, engine.trail)) { return engine.fail(); }
+            if (!s3.Unify(h3, engine.trail)) { return engine.fail(); }
+            if (!s4.Unify(h4, engine.trail)) { return engine.fail(); }
             // The fifth argument is a structure whose first element is the return type and the
             // rest are parameter types, here ToUInt16(UInt16, DateTime).
-            if (!((Term)s8).Unify(h5, engine.trail)) { return engine.fail(); }
+            if (!s8.Unify(h5, engine.trail)) { return engine.fail(); }
             else { return this.cont; }
         }
         public override int arity() { return 5; }

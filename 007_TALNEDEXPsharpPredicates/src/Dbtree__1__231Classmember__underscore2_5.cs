@@ -38,13 +38,13 @@ namespace TALNEDEX.Psharp.Predicates {
             Term h3 = this.arg3.Dereference();
             Term h4 = this.arg4.Dereference();
             Term h5 = this.arg5.Dereference();
-            if (!((Term)s1).Unify(h1, engine.trail)) { return engine.fail(); }
-            if (!((Term)s2).Unify(h2, engine.trail)) { return engine.fail(); }
-            if (!((Term)s3).Unify(h3, engine.trail)) { return engine.fail(); }
-            if (!((Term)s4).Unify(h4, engine.trail)) { return engine.fail(); }
+            if (!s1.Unify(h1, engine.trail)) { return engine.fail(); }
+            if (!s2.Unify(h2, engine.trail)) { return engine.fail(); }
+            if (!s3.Unify(h3, engine.trail)) { return engine.fail(); }
+            if (!s4.Unify(h4, engine.trail)) { return engine.fail(); }
             // The signature term has the return type followed by two parameter types, so a query
             // for ToUInt16 with two elements never matches this fact.
-            if (!((Term)s9).Unify(h5, engine.trail)) { return engine.fail(); }
+            if (!s9.Unify(h5, engine.trail)) { return engine.fail(); }
             else { return this.cont; }
         }
         public override int arity() { return 5; }

@@ -36,13 +36,13 @@ namespace TALNEDEX.Psharp.Predicates {
             Term h5 = this.arg5.Dereference();
             // Namespace, class, static flag and member kind are checked before the signature, so
             // queries that leave the signature unbound still enumerate this fact.
-            if (!((Term)s1).Unify(h1, engine.trail)) { return engine.fail(); }
-            if (!((Term)s2).Unify(h2, engine.trail)) { return engine.fail(); }
-            if (!((Term)s3).Unify(h3, engine.trail)) { return engine.fail(); }
-            if (!((Term)s4).Unify(h4, engine.trail)) { return engine.fail(); }
+            if (!s1.Unify(h1, engine.trail)) { return engine.fail(); }
+            if (!s2.Unify(h2, engine.trail)) { return engine.fail(); }
+            if (!s3.Unify(h3, engine.trail)) { return engine.fail(); }
+            if (!s4.Unify(h4, engine.trail)) { return engine.fail(); }
             // Matching here only succeeds for a ToUInt16 structure of arity two whose elements
             // unify with UInt16 and String.
-            if (!((Term)s8).Unify(h5, engine.trail)) { return engine.fail(); }
+            if (!s8.Unify(h5, engine.trail)) { return engine.fail(); }
             else { return this.cont; }
         }
         public override int arity() { return 5; }

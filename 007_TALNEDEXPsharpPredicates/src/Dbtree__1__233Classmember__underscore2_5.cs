@@ -36,13 +36,13 @@ namespace TALNEDEX.Psharp.Predicates {
             Term h5 = this.arg5.Dereference();
             // A query arriving with unbound variables gets them bound to these constants, so a
             // caller can read back namespace, class and kind from this fact.
-            if (!((Term)s1).Unify(h1, engine.trail)) { return engine.fail(); }
-            if (!((Term)s2).Unify(h2, engine.trail)) { return engine.fail(); }
-            if (!((Term)s3).Unify(h3, engine.trail)) { return engine.fail(); }
-            if (!((Term)s4).Unify(h4, engine.trail)) { return engine.fail(); }
+            if (!s1.Unify(h1, engine.trail)) { return engine.fail(); }
+            if (!s2.Unify(h2, engine.trail)) { return engine.fail(); }
+            if (!s3.Unify(h3, engine.trail)) { return engine.fail(); }
+            if (!s4.Unify(h4, engine.trail)) { return engine.fail(); }
             // The signature lists the return type first, so UInt16 here is the result and Decimal
             // is the single parameter.
-            if (!((Term)s8).Unify(h5, engine.trail)) { return engine.fail(); }
+            if (!s8.Unify(h5, engine.trail)) { return engine.fail(); }
             else { return this.cont; }
         }
         public override int arity() { return 5; }

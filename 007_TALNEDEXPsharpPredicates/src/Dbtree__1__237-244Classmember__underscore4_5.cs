@@ -88,7 +88,7 @@ namespace TALNEDEX.Psharp.Predicates
         /// The text is used only for display, and unification does not read it. Unbound arguments
         /// print in whatever form Term gives them.
         /// </summary>
-        public override string ToString() => "dbtree_1_237_classmember__4(" + (object)this.arg1 + ", " + (object)this.arg2 + ", " + (object)this.arg3 + ", " + (object)this.arg4 + ", " + (object)this.arg5 + ")";
+        public override string ToString() => "dbtree_1_237_classmember__4(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
 
         /// <summary>
         /// These constants are compared by unification against the caller's terms. Changing any of
@@ -108,7 +108,7 @@ namespace TALNEDEX.Psharp.Predicates
         /// This holds the single argument of the compound term. Adding or removing an element means
         /// changing the arity in f5 to match.
         /// </summary>
-        internal static readonly Term[] h8 = new Term[1] { (Term)Dbtree__1__237Classmember__underscore4_5.s6 };
+        internal static readonly Term[] h8 = new Term[1] { Dbtree__1__237Classmember__underscore4_5.s6 };
         /// <summary>
         /// The fifth argument must match this compound term, IsClass('System.Boolean'). It is built
         /// once from f5 and h8 and shared by every call. Because it is ground, unification compares
@@ -171,7 +171,7 @@ namespace TALNEDEX.Psharp.Predicates
 
         public override int arity() => 5;
 
-        public override string ToString() => "dbtree_1_238_classmember__4(" + (object)this.arg1 + ", " + (object)this.arg2 + ", " + (object)this.arg3 + ", " + (object)this.arg4 + ", " + (object)this.arg5 + ")";
+        public override string ToString() => "dbtree_1_238_classmember__4(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
 
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
@@ -185,7 +185,7 @@ namespace TALNEDEX.Psharp.Predicates
         internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
         internal static readonly Term[] h8 = new Term[1]
         {
-      (Term) Dbtree__1__238Classmember__underscore4_5.s6
+      Dbtree__1__238Classmember__underscore4_5.s6
         };
         internal static readonly StructureTerm s7 = new StructureTerm(Dbtree__1__238Classmember__underscore4_5.f5, Dbtree__1__238Classmember__underscore4_5.h8);
     }
@@ -244,7 +244,7 @@ namespace TALNEDEX.Psharp.Predicates
 
         public override int arity() => 5;
 
-        public override string ToString() => "dbtree_1_239_classmember__4(" + (object)this.arg1 + ", " + (object)this.arg2 + ", " + (object)this.arg3 + ", " + (object)this.arg4 + ", " + (object)this.arg5 + ")";
+        public override string ToString() => "dbtree_1_239_classmember__4(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
 
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
@@ -257,7 +257,7 @@ namespace TALNEDEX.Psharp.Predicates
         internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
         internal static readonly Term[] h8 = new Term[1]
         {
-      (Term) Dbtree__1__239Classmember__underscore4_5.s6
+      Dbtree__1__239Classmember__underscore4_5.s6
         };
         internal static readonly StructureTerm s7 = new StructureTerm(Dbtree__1__239Classmember__underscore4_5.f5, Dbtree__1__239Classmember__underscore4_5.h8);
     }
@@ -316,7 +316,7 @@ namespace TALNEDEX.Psharp.Predicates
 
         public override int arity() => 5;
 
-        public override string ToString() => "dbtree_1_240_classmember__4(" + (object)this.arg1 + ", " + (object)this.arg2 + ", " + (object)this.arg3 + ", " + (object)this.arg4 + ", " + (object)this.arg5 + ")";
+        public override string ToString() => "dbtree_1_240_classmember__4(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
 
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
@@ -329,7 +329,7 @@ namespace TALNEDEX.Psharp.Predicates
         internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
         internal static readonly Term[] h8 = new Term[1]
         {
-      (Term) Dbtree__1__240Classmember__underscore4_5.s6
+      Dbtree__1__240Classmember__underscore4_5.s6
         };
         internal static readonly StructureTerm s7 = new StructureTerm(Dbtree__1__240Classmember__underscore4_5.f5, Dbtree__1__240Classmember__underscore4_5.h8);
     }
@@ -389,7 +389,7 @@ namespace TALNEDEX.Psharp.Predicates
 
         public override int arity() => 5;
 
-        public override string ToString() => "dbtree_1_241_classmember__4(" + (object)this.arg1 + ", " + (object)this.arg2 + ", " + (object)this.arg3 + ", " + (object)this.arg4 + ", " + (object)this.arg5 + ")";
+        public override string ToString() => "dbtree_1_241_classmember__4(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
 
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
@@ -402,7 +402,7 @@ namespace TALNEDEX.Psharp.Predicates
         internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
         internal static readonly Term[] h8 = new Term[1]
         {
-      (Term) Dbtree__1__241Classmember__underscore4_5.s6
+      Dbtree__1__241Classmember__underscore4_5.s6
         };
         internal static readonly StructureTerm s7 = new StructureTerm(Dbtree__1__241Classmember__underscore4_5.f5, Dbtree__1__241Classmember__underscore4_5.h8);
     }
@@ -462,7 +462,7 @@ namespace TALNEDEX.Psharp.Predicates
 
         public override int arity() => 5;
 
-        public override string ToString() => "dbtree_1_242_classmember__4(" + (object)this.arg1 + ", " + (object)this.arg2 + ", " + (object)this.arg3 + ", " + (object)this.arg4 + ", " + (object)this.arg5 + ")";
+        public override string ToString() => "dbtree_1_242_classmember__4(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
 
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
@@ -475,7 +475,7 @@ namespace TALNEDEX.Psharp.Predicates
         internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
         internal static readonly Term[] h8 = new Term[1]
         {
-      (Term) Dbtree__1__242Classmember__underscore4_5.s6
+      Dbtree__1__242Classmember__underscore4_5.s6
         };
         internal static readonly StructureTerm s7 = new StructureTerm(Dbtree__1__242Classmember__underscore4_5.f5, Dbtree__1__242Classmember__underscore4_5.h8);
     }
@@ -534,7 +534,7 @@ namespace TALNEDEX.Psharp.Predicates
 
         public override int arity() => 5;
 
-        public override string ToString() => "dbtree_1_243_classmember__4(" + (object)this.arg1 + ", " + (object)this.arg2 + ", " + (object)this.arg3 + ", " + (object)this.arg4 + ", " + (object)this.arg5 + ")";
+        public override string ToString() => "dbtree_1_243_classmember__4(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
 
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
@@ -547,7 +547,7 @@ namespace TALNEDEX.Psharp.Predicates
         internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
         internal static readonly Term[] h8 = new Term[1]
         {
-      (Term) Dbtree__1__243Classmember__underscore4_5.s6
+      Dbtree__1__243Classmember__underscore4_5.s6
         };
         internal static readonly StructureTerm s7 = new StructureTerm(Dbtree__1__243Classmember__underscore4_5.f5, Dbtree__1__243Classmember__underscore4_5.h8);
     }
@@ -606,7 +606,7 @@ namespace TALNEDEX.Psharp.Predicates
 
         public override int arity() => 5;
 
-        public override string ToString() => "dbtree_1_244_classmember__4(" + (object)this.arg1 + ", " + (object)this.arg2 + ", " + (object)this.arg3 + ", " + (object)this.arg4 + ", " + (object)this.arg5 + ")";
+        public override string ToString() => "dbtree_1_244_classmember__4(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
 
         internal static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
         internal static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Type");
@@ -619,7 +619,7 @@ namespace TALNEDEX.Psharp.Predicates
         internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.Boolean");
         internal static readonly Term[] h8 = new Term[1]
         {
-      (Term) Dbtree__1__244Classmember__underscore4_5.s6
+      Dbtree__1__244Classmember__underscore4_5.s6
         };
         internal static readonly StructureTerm s7 = new StructureTerm(Dbtree__1__244Classmember__underscore4_5.f5, Dbtree__1__244Classmember__underscore4_5.h8);
     }

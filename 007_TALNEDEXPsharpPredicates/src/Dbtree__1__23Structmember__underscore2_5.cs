@@ -31,13 +31,13 @@ namespace TALNEDEX.Psharp.Predicates
      Term h4 = arg5.Dereference();
    // Every argument is dereferenced first, so a variable chain is matched at its end value and not
    // at the reference.
-   if (!((Term)s1).Unify(h0,engine.trail)) return engine.fail();
-   if (!((Term)s2).Unify(h1,engine.trail)) return engine.fail();
-   if (!((Term)s3).Unify(h2,engine.trail)) return engine.fail();
-   if (!((Term)s4).Unify(h3,engine.trail)) return engine.fail();
+   if (!s1.Unify(h0,engine.trail)) return engine.fail();
+   if (!s2.Unify(h1,engine.trail)) return engine.fail();
+   if (!s3.Unify(h2,engine.trail)) return engine.fail();
+   if (!s4.Unify(h3,engine.trail)) return engine.fail();
    // A query with an unbound fifth argument receives the whole structure, letting callers list the
    // conversion signatures for System.UIntPtr.
-   if (!((Term)s7).Unify(h4,engine.trail)) return engine.fail();
+   if (!s7.Unify(h4,engine.trail)) return engine.fail();
    return cont;
    }
    public override int arity() { return 5; }

@@ -43,11 +43,11 @@ public class Dbtree__1__24Interfacemember__underscore1_5: Predicate {
 		Term a5 = this.arg5.Dereference();
 		// The shared fields here are s1 to s4 and s8; s8 is the signature, unlike the s7 used by
 		// single-argument facts.
-		if (!((Term)Dbtree__1__24Interfacemember__underscore1_5.s1).Unify(a1, engine.trail)) return engine.fail();
-		if (!((Term)Dbtree__1__24Interfacemember__underscore1_5.s2).Unify(a2, engine.trail)) return engine.fail();
-		if (!((Term)Dbtree__1__24Interfacemember__underscore1_5.s3).Unify(a3, engine.trail)) return engine.fail();
-		if (!((Term)Dbtree__1__24Interfacemember__underscore1_5.s4).Unify(a4, engine.trail)) return engine.fail();
-		if (!((Term)Dbtree__1__24Interfacemember__underscore1_5.s8).Unify(a5, engine.trail)) return engine.fail();
+		if (!Dbtree__1__24Interfacemember__underscore1_5.s1.Unify(a1, engine.trail)) return engine.fail();
+		if (!Dbtree__1__24Interfacemember__underscore1_5.s2.Unify(a2, engine.trail)) return engine.fail();
+		if (!Dbtree__1__24Interfacemember__underscore1_5.s3.Unify(a3, engine.trail)) return engine.fail();
+		if (!Dbtree__1__24Interfacemember__underscore1_5.s4.Unify(a4, engine.trail)) return engine.fail();
+		if (!Dbtree__1__24Interfacemember__underscore1_5.s8.Unify(a5, engine.trail)) return engine.fail();
 		return this.cont;
 	}
 	public override int arity() {

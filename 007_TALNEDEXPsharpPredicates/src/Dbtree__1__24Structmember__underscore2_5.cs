@@ -31,13 +31,13 @@ namespace TALNEDEX.Psharp.Predicates
      Term h4 = arg5.Dereference();
    // The namespace, type, kind and member-kind checks run first, so most lookups fail before the
    // signature structure is compared.
-   if (!((Term)s1).Unify(h0,engine.trail)) return engine.fail();
-   if (!((Term)s2).Unify(h1,engine.trail)) return engine.fail();
-   if (!((Term)s3).Unify(h2,engine.trail)) return engine.fail();
-   if (!((Term)s4).Unify(h3,engine.trail)) return engine.fail();
+   if (!s1.Unify(h0,engine.trail)) return engine.fail();
+   if (!s2.Unify(h1,engine.trail)) return engine.fail();
+   if (!s3.Unify(h2,engine.trail)) return engine.fail();
+   if (!s4.Unify(h3,engine.trail)) return engine.fail();
    // This differs from the UInt32 to UIntPtr fact only in the order inside h8, so that order has
    // to be kept.
-   if (!((Term)s7).Unify(h4,engine.trail)) return engine.fail();
+   if (!s7.Unify(h4,engine.trail)) return engine.fail();
    return cont;
    }
    public override int arity() { return 5; }

@@ -40,11 +40,11 @@ Term d = arg4.Dereference();
 Term e = arg5.Dereference();
 // Arguments are matched in order, and the first mismatch fails the call. Bindings made before that
 // point stay on engine.trail, so backtracking can undo them.
-if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
-if (!((Term)s3).Unify(c, engine.trail)) return engine.fail();
-if (!((Term)s4).Unify(d, engine.trail)) return engine.fail();
-if (!((Term)s7).Unify(e, engine.trail)) return engine.fail();
+if (!s1.Unify(a, engine.trail)) return engine.fail();
+if (!s2.Unify(b, engine.trail)) return engine.fail();
+if (!s3.Unify(c, engine.trail)) return engine.fail();
+if (!s4.Unify(d, engine.trail)) return engine.fail();
+if (!s7.Unify(e, engine.trail)) return engine.fail();
 return cont;
 }
 public override int arity() {

@@ -40,11 +40,11 @@ Term d = arg4.Dereference();
 Term e = arg5.Dereference();
 // The order of checks matches the argument order. Once one fails, the rest are skipped, and
 // trailed bindings are undone on backtracking.
-if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
-if (!((Term)s3).Unify(c, engine.trail)) return engine.fail();
-if (!((Term)s4).Unify(d, engine.trail)) return engine.fail();
-if (!((Term)s7).Unify(e, engine.trail)) return engine.fail();
+if (!s1.Unify(a, engine.trail)) return engine.fail();
+if (!s2.Unify(b, engine.trail)) return engine.fail();
+if (!s3.Unify(c, engine.trail)) return engine.fail();
+if (!s4.Unify(d, engine.trail)) return engine.fail();
+if (!s7.Unify(e, engine.trail)) return engine.fail();
 return cont;
 }
 public override int arity() {

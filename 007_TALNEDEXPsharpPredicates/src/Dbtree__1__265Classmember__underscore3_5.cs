@@ -40,11 +40,11 @@ Term d = arg4.Dereference();
 Term e = arg5.Dereference();
 // Unification proceeds left to right and stops at the first mismatch. Bindings already made are
 // trailed so backtracking restores the caller's terms.
-if (!((Term)s1).Unify(a, engine.trail)) return engine.fail();
-if (!((Term)s2).Unify(b, engine.trail)) return engine.fail();
-if (!((Term)s3).Unify(c, engine.trail)) return engine.fail();
-if (!((Term)s4).Unify(d, engine.trail)) return engine.fail();
-if (!((Term)s7).Unify(e, engine.trail)) return engine.fail();
+if (!s1.Unify(a, engine.trail)) return engine.fail();
+if (!s2.Unify(b, engine.trail)) return engine.fail();
+if (!s3.Unify(c, engine.trail)) return engine.fail();
+if (!s4.Unify(d, engine.trail)) return engine.fail();
+if (!s7.Unify(e, engine.trail)) return engine.fail();
 return cont;
 }
 public override int arity() {

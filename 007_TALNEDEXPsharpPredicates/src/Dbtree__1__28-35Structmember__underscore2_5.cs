@@ -61,11 +61,11 @@ namespace TALNEDEX.Psharp.Predicates
    Term a5 = arg5.Dereference();
    // The five checks run in argument order and stop at the first mismatch. Bindings made by
    // earlier checks were pushed on engine.trail, so the failure path can undo them.
-   if (!((Term)s1  ).Unify(a1,engine.trail)) return engine.fail();
-   if (!((Term)s2  ).Unify(a2,engine.trail)) return engine.fail();
-   if (!((Term)s3  ).Unify(a3,engine.trail)) return engine.fail();
-   if (!((Term)s4  ).Unify(a4,engine.trail)) return engine.fail();
-   if (!((Term)s8  ).Unify(a5,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
+   if (!s8.Unify(a5,engine.trail)) return engine.fail();
    // Success hands control to the continuation without leaving an alternative, so this fact can
    // succeed at most once per call.
    return cont;
@@ -122,11 +122,11 @@ namespace TALNEDEX.Psharp.Predicates
    Term a3 = arg3.Dereference();
    Term a4 = arg4.Dereference();
    Term a5 = arg5.Dereference();
-   if (!((Term)s1  ).Unify(a1,engine.trail)) return engine.fail();
-   if (!((Term)s2  ).Unify(a2,engine.trail)) return engine.fail();
-   if (!((Term)s3  ).Unify(a3,engine.trail)) return engine.fail();
-   if (!((Term)s4  ).Unify(a4,engine.trail)) return engine.fail();
-   if (!((Term)s7  ).Unify(a5,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
+   if (!s7.Unify(a5,engine.trail)) return engine.fail();
    return cont;
   }
   public override int arity() {return 5;}
@@ -175,11 +175,11 @@ namespace TALNEDEX.Psharp.Predicates
    Term a3 = arg3.Dereference();
    Term a4 = arg4.Dereference();
    Term a5 = arg5.Dereference();
-   if (!((Term)s1  ).Unify(a1,engine.trail)) return engine.fail();
-   if (!((Term)s2  ).Unify(a2,engine.trail)) return engine.fail();
-   if (!((Term)s3  ).Unify(a3,engine.trail)) return engine.fail();
-   if (!((Term)s4  ).Unify(a4,engine.trail)) return engine.fail();
-   if (!((Term)s6  ).Unify(a5,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
+   if (!s6.Unify(a5,engine.trail)) return engine.fail();
    return cont;
   }
   public override int arity() {return 5;}
@@ -231,11 +231,11 @@ namespace TALNEDEX.Psharp.Predicates
    Term a3 = arg3.Dereference();
    Term a4 = arg4.Dereference();
    Term a5 = arg5.Dereference();
-   if (!((Term)s1  ).Unify(a1,engine.trail)) return engine.fail();
-   if (!((Term)s2  ).Unify(a2,engine.trail)) return engine.fail();
-   if (!((Term)s3  ).Unify(a3,engine.trail)) return engine.fail();
-   if (!((Term)s4  ).Unify(a4,engine.trail)) return engine.fail();
-   if (!((Term)s9  ).Unify(a5,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
+   if (!s9.Unify(a5,engine.trail)) return engine.fail();
    return cont;
   }
   public override int arity() {return 5;}
@@ -288,11 +288,11 @@ namespace TALNEDEX.Psharp.Predicates
    Term a3 = arg3.Dereference();
    Term a4 = arg4.Dereference();
    Term a5 = arg5.Dereference();
-   if (!((Term)s1  ).Unify(a1,engine.trail)) return engine.fail();
-   if (!((Term)s2  ).Unify(a2,engine.trail)) return engine.fail();
-   if (!((Term)s3  ).Unify(a3,engine.trail)) return engine.fail();
-   if (!((Term)s4  ).Unify(a4,engine.trail)) return engine.fail();
-   if (!((Term)s8  ).Unify(a5,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
+   if (!s8.Unify(a5,engine.trail)) return engine.fail();
    return cont;
   }
   public override int arity() {return 5;}
@@ -344,11 +344,11 @@ namespace TALNEDEX.Psharp.Predicates
    Term a3 = arg3.Dereference();
    Term a4 = arg4.Dereference();
    Term a5 = arg5.Dereference();
-   if (!((Term)s1  ).Unify(a1,engine.trail)) return engine.fail();
-   if (!((Term)s2  ).Unify(a2,engine.trail)) return engine.fail();
-   if (!((Term)s3  ).Unify(a3,engine.trail)) return engine.fail();
-   if (!((Term)s4  ).Unify(a4,engine.trail)) return engine.fail();
-   if (!((Term)s8  ).Unify(a5,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
+   if (!s8.Unify(a5,engine.trail)) return engine.fail();
    return cont;
   }
   public override int arity() {return 5;}
@@ -394,11 +394,11 @@ namespace TALNEDEX.Psharp.Predicates
    Term a3 = arg3.Dereference();
    Term a4 = arg4.Dereference();
    Term a5 = arg5.Dereference();
-   if (!((Term)s1  ).Unify(a1,engine.trail)) return engine.fail();
-   if (!((Term)s2  ).Unify(a2,engine.trail)) return engine.fail();
-   if (!((Term)s3  ).Unify(a3,engine.trail)) return engine.fail();
-   if (!((Term)s4  ).Unify(a4,engine.trail)) return engine.fail();
-   if (!((Term)s7  ).Unify(a5,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
+   if (!s7.Unify(a5,engine.trail)) return engine.fail();
    return cont;
   }
   public override int arity() {return 5;}
@@ -448,11 +448,11 @@ namespace TALNEDEX.Psharp.Predicates
    Term a3 = arg3.Dereference();
    Term a4 = arg4.Dereference();
    Term a5 = arg5.Dereference();
-   if (!((Term)s1  ).Unify(a1,engine.trail)) return engine.fail();
-   if (!((Term)s2  ).Unify(a2,engine.trail)) return engine.fail();
-   if (!((Term)s3  ).Unify(a3,engine.trail)) return engine.fail();
-   if (!((Term)s4  ).Unify(a4,engine.trail)) return engine.fail();
-   if (!((Term)s7  ).Unify(a5,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
+   if (!s7.Unify(a5,engine.trail)) return engine.fail();
    return cont;
   }
   public override int arity() {return 5;}

@@ -63,7 +63,7 @@ namespace TALNEDEX.Psharp.Predicates {
     	}
 
     	public override int arity() {
-            return (int)(5);
+            return 5;
         }
 
 

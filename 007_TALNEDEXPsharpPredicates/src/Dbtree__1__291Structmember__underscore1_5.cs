@@ -34,11 +34,11 @@ namespace TALNEDEX.Psharp.Predicates
      Term a3 = arg3.Dereference();
      Term a4 = arg4.Dereference();
      Term a5 = arg5.Dereference();
-     if (!((Term)s1).Unify(a1, engine.trail)) return engine.fail();
-     else if (!((Term)s2).Unify(a2, engine.trail)) return engine.fail();
-     else if (!((Term)s3).Unify(a3, engine.trail)) return engine.fail();
-     else if (!((Term)s4).Unify(a4, engine.trail)) return engine.fail();
-     else if (!((Term)s7).Unify(a5, engine.trail)) return engine.fail();
+     if (!s1.Unify(a1, engine.trail)) return engine.fail();
+     else if (!s2.Unify(a2, engine.trail)) return engine.fail();
+     else if (!s3.Unify(a3, engine.trail)) return engine.fail();
+     else if (!s4.Unify(a4, engine.trail)) return engine.fail();
+     else if (!s7.Unify(a5, engine.trail)) return engine.fail();
      else return cont;
    }
    public override int arity() { return 5; }

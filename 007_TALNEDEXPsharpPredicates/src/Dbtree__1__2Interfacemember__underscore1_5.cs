@@ -67,7 +67,7 @@ public class Dbtree__1__2Interfacemember__underscore1_5 : Predicate
 		Term a5 = arg5.Dereference();
 		// Checks run left to right and stop at the first mismatch. Bindings made before then stay
 		// on the trail, and engine.fail() undoes them.
-		return ((Term)s1).Unify(a1, engine.trail) ? ((Term)s2).Unify(a2, engine.trail) ? ((Term)s3).Unify(a3, engine.trail) ? ((Term)s4).Unify(a4, engine.trail) ? ((Term)s8).Unify(a5, engine.trail) ? cont : engine.fail() : engine.fail() : engine.fail() : engine.fail() : engine.fail();
+		return s1.Unify(a1, engine.trail) ? s2.Unify(a2, engine.trail) ? s3.Unify(a3, engine.trail) ? s4.Unify(a4, engine.trail) ? s8.Unify(a5, engine.trail) ? cont : engine.fail() : engine.fail() : engine.fail() : engine.fail() : engine.fail();
 	}
 
 

@@ -15,11 +15,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term t1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term t2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term t3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term t4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term t5 = arg5.Dereference();
       // When the caller passes unbound variables, each successful unification binds one of them,
       // so a fully open query gets every field of this fact.
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(t1, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(t2, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(t3, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(t4, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s7).Unify(t5, engine.trail)) return engine.fail();
+      if (!s1.Unify(t1, engine.trail)) return engine.fail();
+      else if (!s2.Unify(t2, engine.trail)) return engine.fail();
+      else if (!s3.Unify(t3, engine.trail)) return engine.fail();
+      else if (!s4.Unify(t4, engine.trail)) return engine.fail();
+      else if (!s7.Unify(t5, engine.trail)) return engine.fail();
       else return cont;
     }
     public override int arity() { return 5; }
@@ -47,11 +47,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term t1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term t2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term t3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term t4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term t5 = arg5.Dereference();
       // A failure here sends control back to the engine, which restores the trail and resumes the
       // next pending alternative, if one is left.
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(t1, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(t2, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(t3, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(t4, engine.trail)) return engine.fail();
-      else if (!((TALNEDEX.Psharp.Lang.Term)s7).Unify(t5, engine.trail)) return engine.fail();
+      if (!s1.Unify(t1, engine.trail)) return engine.fail();
+      else if (!s2.Unify(t2, engine.trail)) return engine.fail();
+      else if (!s3.Unify(t3, engine.trail)) return engine.fail();
+      else if (!s4.Unify(t4, engine.trail)) return engine.fail();
+      else if (!s7.Unify(t5, engine.trail)) return engine.fail();
       else return cont;
     }
     public override int arity() { return 5; }

@@ -67,7 +67,7 @@ namespace TALNEDEX.Psharp.Predicates
             // Each argument is unified in turn against its constant, and the first mismatch fails,
             // undoing bindings via the trail; unbound query arguments get bound, so one fact
             // answers both lookups and checks.
-            if (!((Term) s1).Unify(a, engine.trail)) return engine.fail(); else if (!((Term) s2).Unify(b, engine.trail)) return engine.fail(); else if (!((Term) s3).Unify(c, engine.trail)) return engine.fail(); else if (!((Term) s4).Unify(d, engine.trail)) return engine.fail(); else if (!((Term) s8).Unify(e, engine.trail)) return engine.fail(); else return this.cont;
+            if (!s1.Unify(a, engine.trail)) return engine.fail(); else if (!s2.Unify(b, engine.trail)) return engine.fail(); else if (!s3.Unify(c, engine.trail)) return engine.fail(); else if (!s4.Unify(d, engine.trail)) return engine.fail(); else if (!s8.Unify(e, engine.trail)) return engine.fail(); else return this.cont;
         }
 
         public override int arity()

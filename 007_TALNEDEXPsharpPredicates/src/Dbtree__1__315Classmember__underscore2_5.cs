@@ -66,7 +66,7 @@ namespace TALNEDEX.Psharp.Predicates
             // Unifies the five arguments in order and fails at the first mismatch; a successful
             // unification leaves bindings on the trail so backtracking can undo them before the
             // next clause is tried.
-            if (!((Term) s1).Unify(a, engine.trail)) return engine.fail(); else if (!((Term) s2).Unify(b, engine.trail)) return engine.fail(); else if (!((Term) s3).Unify(c, engine.trail)) return engine.fail(); else if (!((Term) s4).Unify(d, engine.trail)) return engine.fail(); else if (!((Term) s8).Unify(e, engine.trail)) return engine.fail(); else return this.cont;
+            if (!s1.Unify(a, engine.trail)) return engine.fail(); else if (!s2.Unify(b, engine.trail)) return engine.fail(); else if (!s3.Unify(c, engine.trail)) return engine.fail(); else if (!s4.Unify(d, engine.trail)) return engine.fail(); else if (!s8.Unify(e, engine.trail)) return engine.fail(); else return this.cont;
         }
 
         public override int arity()

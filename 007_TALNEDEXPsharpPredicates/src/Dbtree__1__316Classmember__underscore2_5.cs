@@ -65,7 +65,7 @@ namespace TALNEDEX.Psharp.Predicates
             // Fails as soon as any argument cannot unify with its constant, otherwise continues
             // with cont; a query that leaves the signature unbound receives this ToChar(Char,
             // Char) structure.
-            if (!((Term) s1).Unify(a, engine.trail)) return engine.fail(); else if (!((Term) s2).Unify(b, engine.trail)) return engine.fail(); else if (!((Term) s3).Unify(c, engine.trail)) return engine.fail(); else if (!((Term) s4).Unify(d, engine.trail)) return engine.fail(); else if (!((Term) s7).Unify(e, engine.trail)) return engine.fail(); else return this.cont;
+            if (!s1.Unify(a, engine.trail)) return engine.fail(); else if (!s2.Unify(b, engine.trail)) return engine.fail(); else if (!s3.Unify(c, engine.trail)) return engine.fail(); else if (!s4.Unify(d, engine.trail)) return engine.fail(); else if (!s7.Unify(e, engine.trail)) return engine.fail(); else return this.cont;
         }
 
         public override int arity()

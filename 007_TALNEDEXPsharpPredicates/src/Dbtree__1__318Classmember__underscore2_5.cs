@@ -68,7 +68,7 @@ namespace TALNEDEX.Psharp.Predicates
             // Unifies namespace, class, modifier, kind and signature in order, failing at the
             // first mismatch; an unbound fifth argument is bound to the three-slot ToChar
             // structure.
-            if (!((Term) s1).Unify(a, engine.trail)) return engine.fail(); else if (!((Term) s2).Unify(b, engine.trail)) return engine.fail(); else if (!((Term) s3).Unify(c, engine.trail)) return engine.fail(); else if (!((Term) s4).Unify(d, engine.trail)) return engine.fail(); else if (!((Term) s9).Unify(e, engine.trail)) return engine.fail(); else return this.cont;
+            if (!s1.Unify(a, engine.trail)) return engine.fail(); else if (!s2.Unify(b, engine.trail)) return engine.fail(); else if (!s3.Unify(c, engine.trail)) return engine.fail(); else if (!s4.Unify(d, engine.trail)) return engine.fail(); else if (!s9.Unify(e, engine.trail)) return engine.fail(); else return this.cont;
         }
 
         public override int arity()

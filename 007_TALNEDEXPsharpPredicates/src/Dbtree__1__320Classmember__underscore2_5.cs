@@ -65,7 +65,7 @@ namespace TALNEDEX.Psharp.Predicates
             Term e = this.arg5.Dereference();
             // Unifies all five arguments against the stored constants, failing on the first
             // mismatch; success yields cont, so the engine goes on with the rest of the query.
-            if (!((Term) s1).Unify(a, engine.trail)) return engine.fail(); else if (!((Term) s2).Unify(b, engine.trail)) return engine.fail(); else if (!((Term) s3).Unify(c, engine.trail)) return engine.fail(); else if (!((Term) s4).Unify(d, engine.trail)) return engine.fail(); else if (!((Term) s8).Unify(e, engine.trail)) return engine.fail(); else return this.cont;
+            if (!s1.Unify(a, engine.trail)) return engine.fail(); else if (!s2.Unify(b, engine.trail)) return engine.fail(); else if (!s3.Unify(c, engine.trail)) return engine.fail(); else if (!s4.Unify(d, engine.trail)) return engine.fail(); else if (!s8.Unify(e, engine.trail)) return engine.fail(); else return this.cont;
         }
 
         public override int arity()

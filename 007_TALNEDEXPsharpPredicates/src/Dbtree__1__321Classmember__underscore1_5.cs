@@ -66,11 +66,11 @@ namespace TALNEDEX.Psharp.Predicates {
             Term e = arg5.Dereference();
             // Unifies in argument order and stops at the first mismatch; bindings made before a
             // failure stay on the trail, so backtracking can undo them.
-            return ((Term)s1).Unify(a,engine.trail)
-                        ?((Term)s2).Unify(b,engine.trail)
-                        ?((Term)s3).Unify(c,engine.trail)
-                        ?((Term)s4).Unify(d,engine.trail)
-                        ?((Term)s8).Unify(e,engine.trail)
+            return s1.Unify(a,engine.trail)
+                        ?s2.Unify(b,engine.trail)
+                        ?s3.Unify(c,engine.trail)
+                        ?s4.Unify(d,engine.trail)
+                        ?s8.Unify(e,engine.trail)
                         ?cont:engine.fail()
                         :engine.fail()
                         :engine.fail()

@@ -59,11 +59,11 @@ namespace TALNEDEX.Psharp.Predicates {
             Term e = arg5.Dereference();
             // Returns the continuation only when all five unifications succeed; otherwise it
             // returns the failure continuation.
-            return ((Term)s1).Unify(a,engine.trail)
-                        ?((Term)s2).Unify(b,engine.trail)
-                        ?((Term)s3).Unify(c,engine.trail)
-                        ?((Term)s4).Unify(d,engine.trail)
-                        ?((Term)s7).Unify(e,engine.trail)
+            return s1.Unify(a,engine.trail)
+                        ?s2.Unify(b,engine.trail)
+                        ?s3.Unify(c,engine.trail)
+                        ?s4.Unify(d,engine.trail)
+                        ?s7.Unify(e,engine.trail)
                         ?cont:engine.fail()
                         :engine.fail()
                         :engine.fail()

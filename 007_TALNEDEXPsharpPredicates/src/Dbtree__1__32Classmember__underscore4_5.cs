@@ -65,15 +65,15 @@ namespace TALNEDEX.Psharp.Predicates
 			e = arg5.Dereference();
 			// Each step binds or checks one argument, with bindings recorded on engine.trail; the
 			// first mismatch fails the whole call.
-			if(!((Term)s1).Unify(a, engine.trail)) return engine.fail();
+			if(!s1.Unify(a, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+			if(!s2.Unify(b, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s3).Unify(c, engine.trail)) return engine.fail();
+			if(!s3.Unify(c, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s4).Unify(d, engine.trail)) return engine.fail();
+			if(!s4.Unify(d, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s8).Unify(e, engine.trail)) return engine.fail();
+			if(!s8.Unify(e, engine.trail)) return engine.fail();
 			else
 			return cont;
 		}

@@ -65,15 +65,15 @@ namespace TALNEDEX.Psharp.Predicates
 			e = arg5.Dereference();
 			// An unbound argument is bound to the stored symbol, while a bound one must match it;
 			// all bindings are recorded on engine.trail so they are undone on backtracking.
-			if(!((Term)s1).Unify(a, engine.trail)) return engine.fail();
+			if(!s1.Unify(a, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+			if(!s2.Unify(b, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s3).Unify(c, engine.trail)) return engine.fail();
+			if(!s3.Unify(c, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s4).Unify(d, engine.trail)) return engine.fail();
+			if(!s4.Unify(d, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s8).Unify(e, engine.trail)) return engine.fail();
+			if(!s8.Unify(e, engine.trail)) return engine.fail();
 			else
 			return cont;
 		}

@@ -62,15 +62,15 @@ namespace TALNEDEX.Psharp.Predicates
 			e = arg5.Dereference();
 			// Unification runs left to right and stops at the first failure; on success the
 			// continuation is returned so the caller goes on with the next goal.
-			if(!((Term)s1).Unify(a, engine.trail)) return engine.fail();
+			if(!s1.Unify(a, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+			if(!s2.Unify(b, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s3).Unify(c, engine.trail)) return engine.fail();
+			if(!s3.Unify(c, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s4).Unify(d, engine.trail)) return engine.fail();
+			if(!s4.Unify(d, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s7).Unify(e, engine.trail)) return engine.fail();
+			if(!s7.Unify(e, engine.trail)) return engine.fail();
 			else
 			return cont;
 		}

@@ -50,15 +50,15 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a7 = arg5.Dereference();
 			// Checks run in argument order; the first mismatch fails, and bindings made by earlier
 			// checks stay on the trail for the engine to undo.
-			if (!((Term) s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!((Term) s2).Unify(a2, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!((Term) s3).Unify(a3, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!((Term) s4).Unify(a4, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 				return engine.fail();
-			if (!((Term) s7).Unify(a7, engine.trail))
+			if (!s7.Unify(a7, engine.trail))
 				return engine.fail();
 			return cont;
 		}

@@ -48,17 +48,17 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a3 = arg3.Dereference();
 			Term a4 = arg4.Dereference();
 			Term a7 = arg5.Dereference();
-			if (!((Term) s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!((Term) s2).Unify(a2, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!((Term) s3).Unify(a3, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!((Term) s4).Unify(a4, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 				return engine.fail();
 			// Overloads are told apart by functor arity and argument types, so this entry and the
 			// four-argument one never match the same term.
-			if (!((Term) s7).Unify(a7, engine.trail))
+			if (!s7.Unify(a7, engine.trail))
 				return engine.fail();
 			return cont;
 		}

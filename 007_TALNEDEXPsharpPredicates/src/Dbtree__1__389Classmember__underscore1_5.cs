@@ -48,17 +48,17 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a3 = arg3.Dereference();
 			Term a4 = arg4.Dereference();
 			Term a5 = arg5.Dereference();
-			if (!((Term) s1).Unify(a1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!((Term) s2).Unify(a2, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!((Term) s3).Unify(a3, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!((Term) s4).Unify(a4, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 				return engine.fail();
 			// Fifth argument must unify with LastIndexOfAny of three arguments; the four- and
 			// two-argument entries carry other functors and never match here.
-			if (!((Term) s8).Unify(a5, engine.trail))
+			if (!s8.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}

@@ -63,15 +63,15 @@ namespace TALNEDEX.Psharp.Predicates
 			e = arg5.Dereference();
 			// Arguments are unified in order 1 to 5 and the first mismatch fails at once; bindings
 			// made by earlier steps are recorded on engine.trail so backtracking can undo them.
-			if(!((Term)s1).Unify(a, engine.trail)) return engine.fail();
+			if(!s1.Unify(a, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s2).Unify(b, engine.trail)) return engine.fail();
+			if(!s2.Unify(b, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s3).Unify(c, engine.trail)) return engine.fail();
+			if(!s3.Unify(c, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s4).Unify(d, engine.trail)) return engine.fail();
+			if(!s4.Unify(d, engine.trail)) return engine.fail();
 			else
-			if(!((Term)s7).Unify(e, engine.trail)) return engine.fail();
+			if(!s7.Unify(e, engine.trail)) return engine.fail();
 			else
 			return cont;
 		}

@@ -64,7 +64,7 @@ public class Dbtree__1__3Interfacemember__underscore1_5 : Predicate
 		Term a5 = arg5.Dereference();
 		// Arguments are dereferenced first, so bound variables compare by their values. Unbound
 		// ones get bound to these constants through the trail.
-		return ((Term)s1).Unify(a1, engine.trail) ? ((Term)s2).Unify(a2, engine.trail) ? ((Term)s3).Unify(a3, engine.trail) ? ((Term)s4).Unify(a4, engine.trail) ? ((Term)s7).Unify(a5, engine.trail) ? cont : engine.fail() : engine.fail() : engine.fail() : engine.fail() : engine.fail();
+		return s1.Unify(a1, engine.trail) ? s2.Unify(a2, engine.trail) ? s3.Unify(a3, engine.trail) ? s4.Unify(a4, engine.trail) ? s7.Unify(a5, engine.trail) ? cont : engine.fail() : engine.fail() : engine.fail() : engine.fail() : engine.fail();
 	}
 
 

@@ -68,11 +68,11 @@ namespace TALNEDEX.Psharp.Predicates {
 			Term t4 = arg5.Dereference();
 			// Stops at the first argument that fails to unify; the bindings are on the trail and
 			// are undone when backtracking.
-			if (!((Term) s1).Unify(t0,engine.trail)) return engine.fail();
-			if (!((Term) s2).Unify(t1,engine.trail)) return engine.fail();
-			if (!((Term) s3).Unify(t2,engine.trail)) return engine.fail();
-			if (!((Term) s4).Unify(t3,engine.trail)) return engine.fail();
-			if (!((Term) s7).Unify(t4,engine.trail)) return engine.fail();
+			if (!s1.Unify(t0,engine.trail)) return engine.fail();
+			if (!s2.Unify(t1,engine.trail)) return engine.fail();
+			if (!s3.Unify(t2,engine.trail)) return engine.fail();
+			if (!s4.Unify(t3,engine.trail)) return engine.fail();
+			if (!s7.Unify(t4,engine.trail)) return engine.fail();
 			return cont;
 		}
 

@@ -68,11 +68,11 @@ namespace TALNEDEX.Psharp.Predicates {
 			Term t4 = arg5.Dereference();
 			// Unifies in argument order and returns engine.fail() at the first mismatch; bindings
 			// already made stay on the trail until backtracking.
-			if (!((Term) s1).Unify(t0,engine.trail)) return engine.fail();
-			if (!((Term) s2).Unify(t1,engine.trail)) return engine.fail();
-			if (!((Term) s3).Unify(t2,engine.trail)) return engine.fail();
-			if (!((Term) s4).Unify(t3,engine.trail)) return engine.fail();
-			if (!((Term) s7).Unify(t4,engine.trail)) return engine.fail();
+			if (!s1.Unify(t0,engine.trail)) return engine.fail();
+			if (!s2.Unify(t1,engine.trail)) return engine.fail();
+			if (!s3.Unify(t2,engine.trail)) return engine.fail();
+			if (!s4.Unify(t3,engine.trail)) return engine.fail();
+			if (!s7.Unify(t4,engine.trail)) return engine.fail();
 			return cont;
 		}
 

@@ -65,11 +65,11 @@ namespace TALNEDEX.Psharp.Predicates {
 			Term t3 = arg4.Dereference();
 			Term t4 = arg5.Dereference();
 			// Returns engine.fail() at the first mismatch; later arguments are not unified.
-			if (!((Term) s1).Unify(t0,engine.trail)) return engine.fail();
-			if (!((Term) s2).Unify(t1,engine.trail)) return engine.fail();
-			if (!((Term) s3).Unify(t2,engine.trail)) return engine.fail();
-			if (!((Term) s4).Unify(t3,engine.trail)) return engine.fail();
-			if (!((Term) s6).Unify(t4,engine.trail)) return engine.fail();
+			if (!s1.Unify(t0,engine.trail)) return engine.fail();
+			if (!s2.Unify(t1,engine.trail)) return engine.fail();
+			if (!s3.Unify(t2,engine.trail)) return engine.fail();
+			if (!s4.Unify(t3,engine.trail)) return engine.fail();
+			if (!s6.Unify(t4,engine.trail)) return engine.fail();
 			return cont;
 		}
 

@@ -66,11 +66,11 @@ namespace TALNEDEX.Psharp.Predicates {
 			Term t4 = arg5.Dereference();
 			// Unifies in argument order and stops at the first mismatch; bindings made earlier are
 			// undone when backtracking.
-			if (!((Term) s1).Unify(t0,engine.trail)) return engine.fail();
-			if (!((Term) s2).Unify(t1,engine.trail)) return engine.fail();
-			if (!((Term) s3).Unify(t2,engine.trail)) return engine.fail();
-			if (!((Term) s4).Unify(t3,engine.trail)) return engine.fail();
-			if (!((Term) s6).Unify(t4,engine.trail)) return engine.fail();
+			if (!s1.Unify(t0,engine.trail)) return engine.fail();
+			if (!s2.Unify(t1,engine.trail)) return engine.fail();
+			if (!s3.Unify(t2,engine.trail)) return engine.fail();
+			if (!s4.Unify(t3,engine.trail)) return engine.fail();
+			if (!s6.Unify(t4,engine.trail)) return engine.fail();
 			return cont;
 		}
 

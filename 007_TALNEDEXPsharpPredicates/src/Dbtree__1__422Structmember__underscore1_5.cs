@@ -41,17 +41,17 @@ this.cont = cont;
         }
 
   internal static readonly SymbolTerm s1 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System");
+ SymbolTerm.MakeSymbol("System");
   internal static readonly SymbolTerm s2 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.DateTime");
+ SymbolTerm.MakeSymbol("System.DateTime");
   internal static readonly SymbolTerm s3 =
- (SymbolTerm)SymbolTerm.MakeSymbol("property");
+ SymbolTerm.MakeSymbol("property");
   internal static readonly SymbolTerm s4 =
- (SymbolTerm)SymbolTerm.MakeSymbol("field");
+ SymbolTerm.MakeSymbol("field");
   internal static readonly SymbolTerm f5 =
- (SymbolTerm)SymbolTerm.MakeSymbol("DayOfWeek", 1);
+ SymbolTerm.MakeSymbol("DayOfWeek", 1);
   internal static readonly SymbolTerm s6 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.DayOfWeek");
+ SymbolTerm.MakeSymbol("System.DayOfWeek");
   /// <summary>
   /// One-element argument array, so the signature term is DayOfWeek(System.DayOfWeek); a query
   /// giving Int32 here fails.

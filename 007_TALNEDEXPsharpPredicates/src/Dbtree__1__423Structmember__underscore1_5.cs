@@ -41,17 +41,17 @@ this.cont = cont;
         }
 
   internal static readonly SymbolTerm s1 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System");
+ SymbolTerm.MakeSymbol("System");
   internal static readonly SymbolTerm s2 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.DateTime");
+ SymbolTerm.MakeSymbol("System.DateTime");
   internal static readonly SymbolTerm s3 =
- (SymbolTerm)SymbolTerm.MakeSymbol("property");
+ SymbolTerm.MakeSymbol("property");
   internal static readonly SymbolTerm s4 =
- (SymbolTerm)SymbolTerm.MakeSymbol("field");
+ SymbolTerm.MakeSymbol("field");
   internal static readonly SymbolTerm f5 =
- (SymbolTerm)SymbolTerm.MakeSymbol("Day", 1);
+ SymbolTerm.MakeSymbol("Day", 1);
   internal static readonly SymbolTerm s6 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.Int32");
+ SymbolTerm.MakeSymbol("System.Int32");
   /// <summary>
   /// One-element argument array, so the signature term is Day/1; the functor name alone separates
   /// this fact from the Hour and DayOfYear facts.

@@ -41,15 +41,15 @@ this.cont = cont;
         }
 
   internal static readonly SymbolTerm s1 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System");
+ SymbolTerm.MakeSymbol("System");
   internal static readonly SymbolTerm s2 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.DateTime");
+ SymbolTerm.MakeSymbol("System.DateTime");
   internal static readonly SymbolTerm s3 =
- (SymbolTerm)SymbolTerm.MakeSymbol("property");
+ SymbolTerm.MakeSymbol("property");
   internal static readonly SymbolTerm s4 =
- (SymbolTerm)SymbolTerm.MakeSymbol("field");
+ SymbolTerm.MakeSymbol("field");
   internal static readonly SymbolTerm f5 =
- (SymbolTerm)SymbolTerm.MakeSymbol("Date", 1);
+ SymbolTerm.MakeSymbol("Date", 1);
   /// <summary>
   /// Reusing s2 ties the member's stated type to the same atom used for the declaring type in the
   /// second argument.

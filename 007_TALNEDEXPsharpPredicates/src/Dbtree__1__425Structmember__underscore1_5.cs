@@ -41,25 +41,25 @@ this.cont = cont;
         }
 
   internal static readonly SymbolTerm s1 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System");
+ SymbolTerm.MakeSymbol("System");
   internal static readonly SymbolTerm s2 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.DateTime");
+ SymbolTerm.MakeSymbol("System.DateTime");
   internal static readonly SymbolTerm s3 =
- (SymbolTerm)SymbolTerm.MakeSymbol("constructor");
+ SymbolTerm.MakeSymbol("constructor");
   internal static readonly SymbolTerm s4 =
- (SymbolTerm)SymbolTerm.MakeSymbol("method");
+ SymbolTerm.MakeSymbol("method");
   /// <summary>
   /// The functor arity of 9 must equal the length of h10; the first slot is the return type void,
   /// and the other eight are parameter types.
   /// </summary>
   internal static readonly SymbolTerm f5 =
- (SymbolTerm)SymbolTerm.MakeSymbol("constructor", 9);
+ SymbolTerm.MakeSymbol("constructor", 9);
   internal static readonly SymbolTerm s6 =
- (SymbolTerm)SymbolTerm.MakeSymbol("void");
+ SymbolTerm.MakeSymbol("void");
   internal static readonly SymbolTerm s7 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.Int32");
+ SymbolTerm.MakeSymbol("System.Int32");
   internal static readonly SymbolTerm s8 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.Globalization.Calendar");
+ SymbolTerm.MakeSymbol("System.Globalization.Calendar");
   /// <summary>
   /// Order matters: seven Int32 parameters, then the calendar type last, so a query with the types
   /// in a different order fails.

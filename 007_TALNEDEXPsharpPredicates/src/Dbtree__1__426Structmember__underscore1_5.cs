@@ -41,22 +41,22 @@ this.cont = cont;
         }
 
   internal static readonly SymbolTerm s1 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System");
+ SymbolTerm.MakeSymbol("System");
   internal static readonly SymbolTerm s2 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.DateTime");
+ SymbolTerm.MakeSymbol("System.DateTime");
   internal static readonly SymbolTerm s3 =
- (SymbolTerm)SymbolTerm.MakeSymbol("constructor");
+ SymbolTerm.MakeSymbol("constructor");
   internal static readonly SymbolTerm s4 =
- (SymbolTerm)SymbolTerm.MakeSymbol("method");
+ SymbolTerm.MakeSymbol("method");
   /// <summary>
   /// Arity 8 counts the void slot plus seven parameters, and it must equal the length of h9.
   /// </summary>
   internal static readonly SymbolTerm f5 =
- (SymbolTerm)SymbolTerm.MakeSymbol("constructor", 8);
+ SymbolTerm.MakeSymbol("constructor", 8);
   internal static readonly SymbolTerm s6 =
- (SymbolTerm)SymbolTerm.MakeSymbol("void");
+ SymbolTerm.MakeSymbol("void");
   internal static readonly SymbolTerm s7 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.Int32");
+ SymbolTerm.MakeSymbol("System.Int32");
   /// <summary>
   /// This has the same functor constructor/8 as the fact in 427, so only the last slot, Int32 here
   /// and Calendar there, tells the two apart.

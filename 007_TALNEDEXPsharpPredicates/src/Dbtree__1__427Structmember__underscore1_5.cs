@@ -41,24 +41,24 @@ this.cont = cont;
         }
 
   internal static readonly SymbolTerm s1 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System");
+ SymbolTerm.MakeSymbol("System");
   internal static readonly SymbolTerm s2 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.DateTime");
+ SymbolTerm.MakeSymbol("System.DateTime");
   internal static readonly SymbolTerm s3 =
- (SymbolTerm)SymbolTerm.MakeSymbol("constructor");
+ SymbolTerm.MakeSymbol("constructor");
   internal static readonly SymbolTerm s4 =
- (SymbolTerm)SymbolTerm.MakeSymbol("method");
+ SymbolTerm.MakeSymbol("method");
   /// <summary>
   /// Arity 8 is one void slot plus seven parameters, and it must equal the length of h10.
   /// </summary>
   internal static readonly SymbolTerm f5 =
- (SymbolTerm)SymbolTerm.MakeSymbol("constructor", 8);
+ SymbolTerm.MakeSymbol("constructor", 8);
   internal static readonly SymbolTerm s6 =
- (SymbolTerm)SymbolTerm.MakeSymbol("void");
+ SymbolTerm.MakeSymbol("void");
   internal static readonly SymbolTerm s7 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.Int32");
+ SymbolTerm.MakeSymbol("System.Int32");
   internal static readonly SymbolTerm s8 =
- (SymbolTerm)SymbolTerm.MakeSymbol("System.Globalization.Calendar");
+ SymbolTerm.MakeSymbol("System.Globalization.Calendar");
   /// <summary>
   /// The Calendar type comes last and there are six Int32 values, not seven, so a query unifies
   /// only with this exact order and count.

@@ -29,11 +29,11 @@ namespace TALNEDEX.Psharp.Predicates
 
         public override void setArgument(Term[] args, Predicate cont)
         {
-            arg1 = (Term)args[0];
-            arg2 = (Term)args[1];
-            arg3 = (Term)args[2];
-            arg4 = (Term)args[3];
-            arg5 = (Term)args[4];
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
             this.cont = cont;
         }
 

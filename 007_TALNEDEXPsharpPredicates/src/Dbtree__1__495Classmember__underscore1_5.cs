@@ -63,27 +63,27 @@ namespace TALNEDEX.Psharp.Predicates
 			Term t4 = arg4.Dereference();
 			Term t5 = arg5.Dereference();
 			// Each mismatch fails at once; earlier bindings stay on the trail for undoing.
-			if (!((Term)s1).Unify(t1, engine.trail))
+			if (!s1.Unify(t1, engine.trail))
 			{
 				return engine.fail();
 			}
 
-			if (!((Term)s2).Unify(t2, engine.trail))
+			if (!s2.Unify(t2, engine.trail))
 			{
 				return engine.fail();
 			}
 
-			if (!((Term)s3).Unify(t3, engine.trail))
+			if (!s3.Unify(t3, engine.trail))
 			{
 				return engine.fail();
 			}
 
-			if (!((Term)s4).Unify(t4, engine.trail))
+			if (!s4.Unify(t4, engine.trail))
 			{
 				return engine.fail();
 			}
 
-			if (!((Term)s7).Unify(t5, engine.trail))
+			if (!s7.Unify(t5, engine.trail))
 			{
 				return engine.fail();
 			}

@@ -66,7 +66,7 @@ public class Dbtree__1__4Interfacemember__underscore1_5 : Predicate
 		Term a5 = arg5.Dereference();
 		// Each Unify may bind an unbound argument on the trail. The first failure returns
 		// engine.fail(), which undoes those bindings. All five must match before cont runs.
-		return ((Term)s1).Unify(a1, engine.trail) ? ((Term)s2).Unify(a2, engine.trail) ? ((Term)s3).Unify(a3, engine.trail) ? ((Term)s4).Unify(a4, engine.trail) ? ((Term)s9).Unify(a5, engine.trail) ? cont : engine.fail() : engine.fail() : engine.fail() : engine.fail() : engine.fail();
+		return s1.Unify(a1, engine.trail) ? s2.Unify(a2, engine.trail) ? s3.Unify(a3, engine.trail) ? s4.Unify(a4, engine.trail) ? s9.Unify(a5, engine.trail) ? cont : engine.fail() : engine.fail() : engine.fail() : engine.fail() : engine.fail();
 	}
 
 

@@ -57,19 +57,19 @@ namespace TALNEDEX.Psharp.Predicates {
       // that follows fail() undoes them. Unbound query arguments are bound to the constants, and
       // bound ones must match exactly.
       if
-        (!((Term)symSystem).Unify(a1, engine.trail))
+        (!symSystem.Unify(a1, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symType).Unify(a2, engine.trail))
+        (!symType.Unify(a2, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symStatic).Unify(a3, engine.trail))
+        (!symStatic.Unify(a3, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symMethod).Unify(a4, engine.trail))
+        (!symMethod.Unify(a4, engine.trail))
         return engine.fail();
       else if
-        (!((Term)memberSignature).Unify(a5, engine.trail))
+        (!memberSignature.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -151,19 +151,19 @@ namespace TALNEDEX.Psharp.Predicates {
       Term a4 = arg4.Dereference();
       Term a5 = arg5.Dereference();
       if
-        (!((Term)symSystem).Unify(a1, engine.trail))
+        (!symSystem.Unify(a1, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symType).Unify(a2, engine.trail))
+        (!symType.Unify(a2, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symStatic).Unify(a3, engine.trail))
+        (!symStatic.Unify(a3, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symMethod).Unify(a4, engine.trail))
+        (!symMethod.Unify(a4, engine.trail))
         return engine.fail();
       else if
-        (!((Term)memberSignature).Unify(a5, engine.trail))
+        (!memberSignature.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -234,19 +234,19 @@ namespace TALNEDEX.Psharp.Predicates {
       Term a4 = arg4.Dereference();
       Term a5 = arg5.Dereference();
       if
-        (!((Term)symSystem).Unify(a1, engine.trail))
+        (!symSystem.Unify(a1, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symType).Unify(a2, engine.trail))
+        (!symType.Unify(a2, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symStatic).Unify(a3, engine.trail))
+        (!symStatic.Unify(a3, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symMethod).Unify(a4, engine.trail))
+        (!symMethod.Unify(a4, engine.trail))
         return engine.fail();
       else if
-        (!((Term)memberSignature).Unify(a5, engine.trail))
+        (!memberSignature.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -312,19 +312,19 @@ namespace TALNEDEX.Psharp.Predicates {
       Term a4 = arg4.Dereference();
       Term a5 = arg5.Dereference();
       if
-        (!((Term)symSystem).Unify(a1, engine.trail))
+        (!symSystem.Unify(a1, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symType).Unify(a2, engine.trail))
+        (!symType.Unify(a2, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symStatic).Unify(a3, engine.trail))
+        (!symStatic.Unify(a3, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symMethod).Unify(a4, engine.trail))
+        (!symMethod.Unify(a4, engine.trail))
         return engine.fail();
       else if
-        (!((Term)memberSignature).Unify(a5, engine.trail))
+        (!memberSignature.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -388,19 +388,19 @@ namespace TALNEDEX.Psharp.Predicates {
       Term a4 = arg4.Dereference();
       Term a5 = arg5.Dereference();
       if
-        (!((Term)symSystem).Unify(a1, engine.trail))
+        (!symSystem.Unify(a1, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symType).Unify(a2, engine.trail))
+        (!symType.Unify(a2, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symStatic).Unify(a3, engine.trail))
+        (!symStatic.Unify(a3, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symMethod).Unify(a4, engine.trail))
+        (!symMethod.Unify(a4, engine.trail))
         return engine.fail();
       else if
-        (!((Term)memberSignature).Unify(a5, engine.trail))
+        (!memberSignature.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -463,19 +463,19 @@ namespace TALNEDEX.Psharp.Predicates {
       Term a4 = arg4.Dereference();
       Term a5 = arg5.Dereference();
       if
-        (!((Term)symSystem).Unify(a1, engine.trail))
+        (!symSystem.Unify(a1, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symType).Unify(a2, engine.trail))
+        (!symType.Unify(a2, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symStatic).Unify(a3, engine.trail))
+        (!symStatic.Unify(a3, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symMethod).Unify(a4, engine.trail))
+        (!symMethod.Unify(a4, engine.trail))
         return engine.fail();
       else if
-        (!((Term)memberSignature).Unify(a5, engine.trail))
+        (!memberSignature.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -543,19 +543,19 @@ namespace TALNEDEX.Psharp.Predicates {
       Term a4 = arg4.Dereference();
       Term a5 = arg5.Dereference();
       if
-        (!((Term)symSystem).Unify(a1, engine.trail))
+        (!symSystem.Unify(a1, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symType).Unify(a2, engine.trail))
+        (!symType.Unify(a2, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symStatic).Unify(a3, engine.trail))
+        (!symStatic.Unify(a3, engine.trail))
         return engine.fail();
       else if
-        (!((Term)symMethod).Unify(a4, engine.trail))
+        (!symMethod.Unify(a4, engine.trail))
         return engine.fail();
       else if
-        (!((Term)memberSignature).Unify(a5, engine.trail))
+        (!memberSignature.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;

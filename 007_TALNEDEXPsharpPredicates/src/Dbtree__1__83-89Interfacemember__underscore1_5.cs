@@ -54,11 +54,11 @@ namespace TALNEDEX.Psharp.Predicates {
       // engine.fail(), so later arguments are never tried. Any bindings already made are on
       // engine.trail, and backtracking undoes them. An unbound argument is bound to the constant,
       // so this fact can both check a description and produce one.
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a9, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(a10, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(a11, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(a12, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s14).Unify(a6, engine.trail)) return engine.fail(); else return cont;
+      if (!s1.Unify(a9, engine.trail)) return engine.fail(); else 
+      if (!s2.Unify(a10, engine.trail)) return engine.fail(); else 
+      if (!s3.Unify(a11, engine.trail)) return engine.fail(); else 
+      if (!s4.Unify(a12, engine.trail)) return engine.fail(); else 
+      if (!s14.Unify(a6, engine.trail)) return engine.fail(); else return cont;
     }
     /// <summary>
     /// This must stay 5, the number of fields copied in setArgument and unified in exec.
@@ -137,11 +137,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term a11 = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term a12 = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term a6 = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a9, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(a10, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(a11, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(a12, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s14).Unify(a6, engine.trail)) return engine.fail(); else return cont;
+      if (!s1.Unify(a9, engine.trail)) return engine.fail(); else 
+      if (!s2.Unify(a10, engine.trail)) return engine.fail(); else 
+      if (!s3.Unify(a11, engine.trail)) return engine.fail(); else 
+      if (!s4.Unify(a12, engine.trail)) return engine.fail(); else 
+      if (!s14.Unify(a6, engine.trail)) return engine.fail(); else return cont;
     }
     public override int arity() { return 5; }
     public override string ToString() {
@@ -209,11 +209,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term a7 = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term a8 = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term a3 = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a5, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(a6, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(a7, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(a8, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s8).Unify(a3, engine.trail)) return engine.fail(); else return cont;
+      if (!s1.Unify(a5, engine.trail)) return engine.fail(); else 
+      if (!s2.Unify(a6, engine.trail)) return engine.fail(); else 
+      if (!s3.Unify(a7, engine.trail)) return engine.fail(); else 
+      if (!s4.Unify(a8, engine.trail)) return engine.fail(); else 
+      if (!s8.Unify(a3, engine.trail)) return engine.fail(); else return cont;
     }
     /// <summary>
     /// This is arity 5, the same as the other facts of this predicate. All facts must agree so that
@@ -272,11 +272,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term a7 = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term a8 = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term a3 = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a5, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(a6, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(a7, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(a8, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s8).Unify(a3, engine.trail)) return engine.fail(); else return cont;
+      if (!s1.Unify(a5, engine.trail)) return engine.fail(); else 
+      if (!s2.Unify(a6, engine.trail)) return engine.fail(); else 
+      if (!s3.Unify(a7, engine.trail)) return engine.fail(); else 
+      if (!s4.Unify(a8, engine.trail)) return engine.fail(); else 
+      if (!s8.Unify(a3, engine.trail)) return engine.fail(); else return cont;
     }
     public override int arity() { return 5; }
     public override string ToString() {
@@ -331,11 +331,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term a7 = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term a8 = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term a3 = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a5, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(a6, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(a7, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(a8, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s8).Unify(a3, engine.trail)) return engine.fail(); else return cont;
+      if (!s1.Unify(a5, engine.trail)) return engine.fail(); else 
+      if (!s2.Unify(a6, engine.trail)) return engine.fail(); else 
+      if (!s3.Unify(a7, engine.trail)) return engine.fail(); else 
+      if (!s4.Unify(a8, engine.trail)) return engine.fail(); else 
+      if (!s8.Unify(a3, engine.trail)) return engine.fail(); else return cont;
     }
     public override int arity() { return 5; }
     public override string ToString() {
@@ -390,11 +390,11 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term a7 = arg3.Dereference();
       TALNEDEX.Psharp.Lang.Term a8 = arg4.Dereference();
       TALNEDEX.Psharp.Lang.Term a3 = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a5, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(a6, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(a7, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(a8, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s8).Unify(a3, engine.trail)) return engine.fail(); else return cont;
+      if (!s1.Unify(a5, engine.trail)) return engine.fail(); else 
+      if (!s2.Unify(a6, engine.trail)) return engine.fail(); else 
+      if (!s3.Unify(a7, engine.trail)) return engine.fail(); else 
+      if (!s4.Unify(a8, engine.trail)) return engine.fail(); else 
+      if (!s8.Unify(a3, engine.trail)) return engine.fail(); else return cont;
     }
     public override int arity() { return 5; }
     public override string ToString() {
@@ -456,11 +456,11 @@ namespace TALNEDEX.Psharp.Predicates {
       // bound structure, for example one with only the method name fixed, binds the rest of its
       // arguments.
       TALNEDEX.Psharp.Lang.Term a3 = arg5.Dereference();
-      if (!((TALNEDEX.Psharp.Lang.Term)s1).Unify(a5, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s2).Unify(a6, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s3).Unify(a7, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s4).Unify(a8, engine.trail)) return engine.fail(); else 
-      if (!((TALNEDEX.Psharp.Lang.Term)s9).Unify(a3, engine.trail)) return engine.fail(); else return cont;
+      if (!s1.Unify(a5, engine.trail)) return engine.fail(); else 
+      if (!s2.Unify(a6, engine.trail)) return engine.fail(); else 
+      if (!s3.Unify(a7, engine.trail)) return engine.fail(); else 
+      if (!s4.Unify(a8, engine.trail)) return engine.fail(); else 
+      if (!s9.Unify(a3, engine.trail)) return engine.fail(); else return cont;
     }
     public override int arity() { return 5; }
     public override string ToString() {

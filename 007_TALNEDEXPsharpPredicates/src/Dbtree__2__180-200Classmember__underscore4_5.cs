@@ -15,31 +15,31 @@ namespace TALNEDEX.Psharp.Predicates
 		/// state, because the arguments travel in engine registers, so one copy serves every call
 		/// and every thread of evaluation that uses this engine layout.
 		/// </summary>
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_1 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_1();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_1 = new Dbtree__2__180Classmember__underscore4_5_1();
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_2 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_2();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_2 = new Dbtree__2__180Classmember__underscore4_5_2();
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_3 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_3();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_3 = new Dbtree__2__180Classmember__underscore4_5_3();
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_4 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_4();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_4 = new Dbtree__2__180Classmember__underscore4_5_4();
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_5 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_5();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_5 = new Dbtree__2__180Classmember__underscore4_5_5();
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_6 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_6();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_6 = new Dbtree__2__180Classmember__underscore4_5_6();
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_7 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_7();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_7 = new Dbtree__2__180Classmember__underscore4_5_7();
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_8 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_8();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_8 = new Dbtree__2__180Classmember__underscore4_5_8();
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_9 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_9();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_9 = new Dbtree__2__180Classmember__underscore4_5_9();
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_10 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_10();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_10 = new Dbtree__2__180Classmember__underscore4_5_10();
 
 		/// <summary>
 		/// Only the first backtracking step is held here. Each later step is a static in the step
 		/// before it, which forms a linked chain sub_1 to sub_9.
 		/// </summary>
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_1 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_sub_1();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_1 = new Dbtree__2__180Classmember__underscore4_5_sub_1();
 
 		public Term arg1;
 
@@ -165,7 +165,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__180Classmember__underscore4_5.Dbtree__2__180Classmember__underscore4_5_2, Dbtree__2__180Classmember__underscore4_5_sub_2);
 		}
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_2 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_sub_2();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_2 = new Dbtree__2__180Classmember__underscore4_5_sub_2();
 	}
 
 	/// <summary>
@@ -192,7 +192,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__180Classmember__underscore4_5.Dbtree__2__180Classmember__underscore4_5_3, Dbtree__2__180Classmember__underscore4_5_sub_3);
 		}
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_3 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_sub_3();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_3 = new Dbtree__2__180Classmember__underscore4_5_sub_3();
 	}
 
 	/// <summary>
@@ -219,7 +219,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__180Classmember__underscore4_5.Dbtree__2__180Classmember__underscore4_5_4, Dbtree__2__180Classmember__underscore4_5_sub_4);
 		}
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_4 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_sub_4();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_4 = new Dbtree__2__180Classmember__underscore4_5_sub_4();
 	}
 
 	/// <summary>
@@ -246,7 +246,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__180Classmember__underscore4_5.Dbtree__2__180Classmember__underscore4_5_5, Dbtree__2__180Classmember__underscore4_5_sub_5);
 		}
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_5 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_sub_5();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_5 = new Dbtree__2__180Classmember__underscore4_5_sub_5();
 	}
 
 	/// <summary>
@@ -273,7 +273,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__180Classmember__underscore4_5.Dbtree__2__180Classmember__underscore4_5_6, Dbtree__2__180Classmember__underscore4_5_sub_6);
 		}
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_6 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_sub_6();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_6 = new Dbtree__2__180Classmember__underscore4_5_sub_6();
 	}
 
 	/// <summary>
@@ -300,7 +300,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__180Classmember__underscore4_5.Dbtree__2__180Classmember__underscore4_5_7, Dbtree__2__180Classmember__underscore4_5_sub_7);
 		}
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_7 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_sub_7();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_7 = new Dbtree__2__180Classmember__underscore4_5_sub_7();
 	}
 
 	/// <summary>
@@ -327,7 +327,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__180Classmember__underscore4_5.Dbtree__2__180Classmember__underscore4_5_8, Dbtree__2__180Classmember__underscore4_5_sub_8);
 		}
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_8 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_sub_8();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_8 = new Dbtree__2__180Classmember__underscore4_5_sub_8();
 	}
 
 	/// <summary>
@@ -354,7 +354,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__180Classmember__underscore4_5.Dbtree__2__180Classmember__underscore4_5_9, Dbtree__2__180Classmember__underscore4_5_sub_9);
 		}
 
-		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_9 = (Predicate)new Dbtree__2__180Classmember__underscore4_5_sub_9();
+		internal static readonly Predicate Dbtree__2__180Classmember__underscore4_5_sub_9 = new Dbtree__2__180Classmember__underscore4_5_sub_9();
 	}
 
 	/// <summary>
@@ -408,27 +408,27 @@ namespace TALNEDEX.Psharp.Predicates
 	/// </summary>
 	public class Dbtree__2__190Classmember__underscore4_5 : Predicate
 	{
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_1 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_1();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_1 = new Dbtree__2__190Classmember__underscore4_5_1();
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_2 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_2();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_2 = new Dbtree__2__190Classmember__underscore4_5_2();
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_3 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_3();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_3 = new Dbtree__2__190Classmember__underscore4_5_3();
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_4 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_4();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_4 = new Dbtree__2__190Classmember__underscore4_5_4();
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_5 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_5();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_5 = new Dbtree__2__190Classmember__underscore4_5_5();
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_6 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_6();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_6 = new Dbtree__2__190Classmember__underscore4_5_6();
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_7 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_7();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_7 = new Dbtree__2__190Classmember__underscore4_5_7();
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_8 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_8();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_8 = new Dbtree__2__190Classmember__underscore4_5_8();
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_9 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_9();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_9 = new Dbtree__2__190Classmember__underscore4_5_9();
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_10 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_10();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_10 = new Dbtree__2__190Classmember__underscore4_5_10();
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_1 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_sub_1();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_1 = new Dbtree__2__190Classmember__underscore4_5_sub_1();
 
 		public Term arg1;
 
@@ -531,7 +531,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__190Classmember__underscore4_5.Dbtree__2__190Classmember__underscore4_5_2, Dbtree__2__190Classmember__underscore4_5_sub_2);
 		}
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_2 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_sub_2();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_2 = new Dbtree__2__190Classmember__underscore4_5_sub_2();
 	}
 
 	/// <summary>
@@ -558,7 +558,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__190Classmember__underscore4_5.Dbtree__2__190Classmember__underscore4_5_3, Dbtree__2__190Classmember__underscore4_5_sub_3);
 		}
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_3 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_sub_3();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_3 = new Dbtree__2__190Classmember__underscore4_5_sub_3();
 	}
 
 	/// <summary>
@@ -585,7 +585,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__190Classmember__underscore4_5.Dbtree__2__190Classmember__underscore4_5_4, Dbtree__2__190Classmember__underscore4_5_sub_4);
 		}
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_4 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_sub_4();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_4 = new Dbtree__2__190Classmember__underscore4_5_sub_4();
 	}
 
 	/// <summary>
@@ -612,7 +612,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__190Classmember__underscore4_5.Dbtree__2__190Classmember__underscore4_5_5, Dbtree__2__190Classmember__underscore4_5_sub_5);
 		}
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_5 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_sub_5();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_5 = new Dbtree__2__190Classmember__underscore4_5_sub_5();
 	}
 
 	/// <summary>
@@ -639,7 +639,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__190Classmember__underscore4_5.Dbtree__2__190Classmember__underscore4_5_6, Dbtree__2__190Classmember__underscore4_5_sub_6);
 		}
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_6 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_sub_6();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_6 = new Dbtree__2__190Classmember__underscore4_5_sub_6();
 	}
 
 	/// <summary>
@@ -666,7 +666,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__190Classmember__underscore4_5.Dbtree__2__190Classmember__underscore4_5_7, Dbtree__2__190Classmember__underscore4_5_sub_7);
 		}
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_7 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_sub_7();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_7 = new Dbtree__2__190Classmember__underscore4_5_sub_7();
 	}
 
 	/// <summary>
@@ -693,7 +693,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__190Classmember__underscore4_5.Dbtree__2__190Classmember__underscore4_5_8, Dbtree__2__190Classmember__underscore4_5_sub_8);
 		}
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_8 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_sub_8();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_8 = new Dbtree__2__190Classmember__underscore4_5_sub_8();
 	}
 
 	/// <summary>
@@ -720,7 +720,7 @@ namespace TALNEDEX.Psharp.Predicates
 			return engine.retry(Dbtree__2__190Classmember__underscore4_5.Dbtree__2__190Classmember__underscore4_5_9, Dbtree__2__190Classmember__underscore4_5_sub_9);
 		}
 
-		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_9 = (Predicate)new Dbtree__2__190Classmember__underscore4_5_sub_9();
+		internal static readonly Predicate Dbtree__2__190Classmember__underscore4_5_sub_9 = new Dbtree__2__190Classmember__underscore4_5_sub_9();
 	}
 
 	/// <summary>
