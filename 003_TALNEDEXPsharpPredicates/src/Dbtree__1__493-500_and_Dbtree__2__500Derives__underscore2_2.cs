@@ -497,8 +497,8 @@ return "dbtree_1_500_derives__2("
     }   //end_of_predicate_Dbtree__1__500Derives__underscore2_2
 
     /// <summary>
-    /// Combined derives/2. Every alternative is a subclass of this type, and they pass the call
-    /// through the shared engine registers.
+    /// Combined dbtree_2_500_derives__2/2. Every alternative is a subclass of this type, and they
+    /// pass the call through the shared engine registers.
     /// </summary>
     public class Dbtree__2__500Derives__underscore2_2 : Predicate
     {

@@ -4,7 +4,7 @@ namespace TALNEDEX.Psharp.Predicates
     using global::TALNEDEX.Psharp.Lang;
 
     /// <summary>
-    /// Implements a predicate dbtree/2.
+    /// Implements the predicate dbtree_2_460_derives__4/2.
     /// </summary>
     public class Dbtree__2__460Derives__underscore4_2 : Predicate
     {

@@ -10,7 +10,7 @@ namespace TALNEDEX.Psharp.Predicates
 
 
     /// <summary>
-    /// Predicate Class : Dbtree__2__500Derives__underscore5_2.  Implements the predicate derives/2
+    /// Predicate Class : Dbtree__2__500Derives__underscore5_2.  Implements the predicate dbtree_2_500_derives__5/2
     /// </summary>
     public class Dbtree__2__500Derives__underscore5_2 : Predicate
     {
@@ -43,7 +43,7 @@ namespace TALNEDEX.Psharp.Predicates
         }
 
         /// <summary>
-        /// Actual code for derives/2
+        /// Actual code for dbtree_2_500_derives__5/2
         /// WAM Simulated. Do not modify.
         /// </summary>
         public override Predicate exec(Prolog engine)
@@ -65,7 +65,7 @@ namespace TALNEDEX.Psharp.Predicates
         }
 
         /// <summary>
-        /// Actual code for derives/2
+        /// Actual code for dbtree_2_500_derives__5/2
         /// Simulates WAM code for a predicate
         ///    Call by subclasses
         /// </summary>
