@@ -266,10 +266,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__120Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__120Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -285,10 +282,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__119Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__119Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -304,10 +298,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__118Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__118Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -323,10 +314,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__117Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__117Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -342,10 +330,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__116Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__116Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -361,10 +346,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__115Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__115Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -380,10 +362,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__114Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__114Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -399,10 +378,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__113Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__113Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -418,10 +394,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__112Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__112Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -437,10 +410,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__111Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__111Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 }

@@ -267,10 +267,7 @@ namespace TALNEDEX.Psharp.Predicates
 			
 			// Returning the new goal lets the engine run it next instead of nesting a call on the
 			// C# stack.
-			Predicate let1 = new Dbtree__1__129Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__129Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -286,10 +283,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__128Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__128Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -305,10 +299,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__127Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__127Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -324,10 +315,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__126Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__126Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -343,10 +331,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__125Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__125Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -362,10 +347,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__124Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__124Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -381,10 +363,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__123Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__123Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -400,10 +379,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__122Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__122Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 
@@ -419,10 +395,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a2 = engine.aregs[ 2 ].Dereference();
 			Predicate _cont_ = engine.cont;
 			
-			Predicate let1 = new Dbtree__1__121Derives__underscore1_2( a1, a2, _cont_ );
-	
-			
-			return let1;
+			return new Dbtree__1__121Derives__underscore1_2( a1, a2, _cont_ );
 		}
 	}
 }

@@ -51,22 +51,17 @@ public class Dbtree__1__367Structmember__underscore1_5 : Predicate {
         // Dereference follows variable bindings first, so a caller may pass either an unbound
         // variable (which gets bound to s1) or an already bound term (which must equal s1).
         Term a = arg1.Dereference();
-        Term t1 = s1;
-        if (!t1.Unify(a, engine.trail)) return engine.fail();
+        if (!s1.Unify(a, engine.trail)) return engine.fail();
         Term b = arg2.Dereference();
-        Term t2 = s2;
-        if (!t2.Unify(b, engine.trail)) return engine.fail();
+        if (!s2.Unify(b, engine.trail)) return engine.fail();
         Term c = arg3.Dereference();
-        Term t3 = s3;
-        if (!t3.Unify(c, engine.trail)) return engine.fail();
+        if (!s3.Unify(c, engine.trail)) return engine.fail();
         Term d = arg4.Dereference();
-        Term t4 = s4;
-        if (!t4.Unify(d, engine.trail)) return engine.fail();
+        if (!s4.Unify(d, engine.trail)) return engine.fail();
         Term e = arg5.Dereference();
         // The signature is a compound term Class(System.AttributeTargets), so a caller can query
         // with Class(X) to read the field type back through X.
-        Term t6 = s6;
-        if (!t6.Unify(e, engine.trail)) return engine.fail();
+        if (!s6.Unify(e, engine.trail)) return engine.fail();
         // Returning cont rather than calling it keeps the stack flat; the engine's driver loop
         // runs the continuation.
         return cont;
@@ -139,20 +134,15 @@ public class Dbtree__1__368Structmember__underscore1_5 : Predicate {
     public override Predicate exec(Prolog engine) {
         engine.setB0();
         Term a = arg1.Dereference();
-        Term t1 = s1;
-        if (!t1.Unify(a, engine.trail)) return engine.fail();
+        if (!s1.Unify(a, engine.trail)) return engine.fail();
         Term b = arg2.Dereference();
-        Term t2 = s2;
-        if (!t2.Unify(b, engine.trail)) return engine.fail();
+        if (!s2.Unify(b, engine.trail)) return engine.fail();
         Term c = arg3.Dereference();
-        Term t3 = s3;
-        if (!t3.Unify(c, engine.trail)) return engine.fail();
+        if (!s3.Unify(c, engine.trail)) return engine.fail();
         Term d = arg4.Dereference();
-        Term t4 = s4;
-        if (!t4.Unify(d, engine.trail)) return engine.fail();
+        if (!s4.Unify(d, engine.trail)) return engine.fail();
         Term e = arg5.Dereference();
-        Term t6 = s6;
-        if (!t6.Unify(e, engine.trail)) return engine.fail();
+        if (!s6.Unify(e, engine.trail)) return engine.fail();
         return cont;
     }
     public override int arity() { return 5; }
@@ -206,20 +196,15 @@ public class Dbtree__1__369Structmember__underscore1_5 : Predicate {
     public override Predicate exec(Prolog engine) {
         engine.setB0();
         Term a = arg1.Dereference();
-        Term t1 = s1;
-        if (!t1.Unify(a, engine.trail)) return engine.fail();
+        if (!s1.Unify(a, engine.trail)) return engine.fail();
         Term b = arg2.Dereference();
-        Term t2 = s2;
-        if (!t2.Unify(b, engine.trail)) return engine.fail();
+        if (!s2.Unify(b, engine.trail)) return engine.fail();
         Term c = arg3.Dereference();
-        Term t3 = s3;
-        if (!t3.Unify(c, engine.trail)) return engine.fail();
+        if (!s3.Unify(c, engine.trail)) return engine.fail();
         Term d = arg4.Dereference();
-        Term t4 = s4;
-        if (!t4.Unify(d, engine.trail)) return engine.fail();
+        if (!s4.Unify(d, engine.trail)) return engine.fail();
         Term e = arg5.Dereference();
-        Term t6 = s6;
-        if (!t6.Unify(e, engine.trail)) return engine.fail();
+        if (!s6.Unify(e, engine.trail)) return engine.fail();
         return cont;
     }
     public override int arity() { return 5; }
@@ -273,22 +258,17 @@ public class Dbtree__1__370Structmember__underscore1_5 : Predicate {
     public override Predicate exec(Prolog engine) {
         engine.setB0();
         Term a = arg1.Dereference();
-        Term t1 = s1;
-        if (!t1.Unify(a, engine.trail)) return engine.fail();
+        if (!s1.Unify(a, engine.trail)) return engine.fail();
         Term b = arg2.Dereference();
-        Term t2 = s2;
-        if (!t2.Unify(b, engine.trail)) return engine.fail();
+        if (!s2.Unify(b, engine.trail)) return engine.fail();
         Term c = arg3.Dereference();
-        Term t3 = s3;
-        if (!t3.Unify(c, engine.trail)) return engine.fail();
+        if (!s3.Unify(c, engine.trail)) return engine.fail();
         Term d = arg4.Dereference();
-        Term t4 = s4;
-        if (!t4.Unify(d, engine.trail)) return engine.fail();
+        if (!s4.Unify(d, engine.trail)) return engine.fail();
         // Unlike the named enum members, this fact is instance-level, and its signature holds the
         // underlying storage type System.Int32 instead of the enum type.
         Term e = arg5.Dereference();
-        Term t7 = s7;
-        if (!t7.Unify(e, engine.trail)) return engine.fail();
+        if (!s7.Unify(e, engine.trail)) return engine.fail();
         return cont;
     }
     public override int arity() { return 5; }
@@ -345,20 +325,15 @@ public class Dbtree__1__371Structmember__underscore1_5 : Predicate {
     public override Predicate exec(Prolog engine) {
         engine.setB0();
         Term a = arg1.Dereference();
-        Term t1 = s1;
-        if (!t1.Unify(a, engine.trail)) return engine.fail();
+        if (!s1.Unify(a, engine.trail)) return engine.fail();
         Term b = arg2.Dereference();
-        Term t2 = s2;
-        if (!t2.Unify(b, engine.trail)) return engine.fail();
+        if (!s2.Unify(b, engine.trail)) return engine.fail();
         Term c = arg3.Dereference();
-        Term t3 = s3;
-        if (!t3.Unify(c, engine.trail)) return engine.fail();
+        if (!s3.Unify(c, engine.trail)) return engine.fail();
         Term d = arg4.Dereference();
-        Term t4 = s4;
-        if (!t4.Unify(d, engine.trail)) return engine.fail();
+        if (!s4.Unify(d, engine.trail)) return engine.fail();
         Term e = arg5.Dereference();
-        Term t9 = s9;
-        if (!t9.Unify(e, engine.trail)) return engine.fail();
+        if (!s9.Unify(e, engine.trail)) return engine.fail();
         return cont;
     }
     public override int arity() { return 5; }
@@ -428,20 +403,15 @@ public class Dbtree__1__372Structmember__underscore1_5 : Predicate {
     public override Predicate exec(Prolog engine) {
         engine.setB0();
         Term a = arg1.Dereference();
-        Term t1 = s1;
-        if (!t1.Unify(a, engine.trail)) return engine.fail();
+        if (!s1.Unify(a, engine.trail)) return engine.fail();
         Term b = arg2.Dereference();
-        Term t2 = s2;
-        if (!t2.Unify(b, engine.trail)) return engine.fail();
+        if (!s2.Unify(b, engine.trail)) return engine.fail();
         Term c = arg3.Dereference();
-        Term t3 = s3;
-        if (!t3.Unify(c, engine.trail)) return engine.fail();
+        if (!s3.Unify(c, engine.trail)) return engine.fail();
         Term d = arg4.Dereference();
-        Term t4 = s4;
-        if (!t4.Unify(d, engine.trail)) return engine.fail();
+        if (!s4.Unify(d, engine.trail)) return engine.fail();
         Term e = arg5.Dereference();
-        Term t8 = s8;
-        if (!t8.Unify(e, engine.trail)) return engine.fail();
+        if (!s8.Unify(e, engine.trail)) return engine.fail();
         return cont;
     }
     public override int arity() { return 5; }
@@ -505,20 +475,15 @@ public class Dbtree__1__373Structmember__underscore1_5 : Predicate {
     public override Predicate exec(Prolog engine) {
         engine.setB0();
         Term a = arg1.Dereference();
-        Term t1 = s1;
-        if (!t1.Unify(a, engine.trail)) return engine.fail();
+        if (!s1.Unify(a, engine.trail)) return engine.fail();
         Term b = arg2.Dereference();
-        Term t2 = s2;
-        if (!t2.Unify(b, engine.trail)) return engine.fail();
+        if (!s2.Unify(b, engine.trail)) return engine.fail();
         Term c = arg3.Dereference();
-        Term t3 = s3;
-        if (!t3.Unify(c, engine.trail)) return engine.fail();
+        if (!s3.Unify(c, engine.trail)) return engine.fail();
         Term d = arg4.Dereference();
-        Term t4 = s4;
-        if (!t4.Unify(d, engine.trail)) return engine.fail();
+        if (!s4.Unify(d, engine.trail)) return engine.fail();
         Term e = arg5.Dereference();
-        Term t7 = s7;
-        if (!t7.Unify(e, engine.trail)) return engine.fail();
+        if (!s7.Unify(e, engine.trail)) return engine.fail();
         return cont;
     }
     public override int arity() { return 5; }
@@ -575,20 +540,15 @@ public class Dbtree__1__374Structmember__underscore1_5 : Predicate {
     public override Predicate exec(Prolog engine) {
         engine.setB0();
         Term a = arg1.Dereference();
-        Term t1 = s1;
-        if (!t1.Unify(a, engine.trail)) return engine.fail();
+        if (!s1.Unify(a, engine.trail)) return engine.fail();
         Term b = arg2.Dereference();
-        Term t2 = s2;
-        if (!t2.Unify(b, engine.trail)) return engine.fail();
+        if (!s2.Unify(b, engine.trail)) return engine.fail();
         Term c = arg3.Dereference();
-        Term t3 = s3;
-        if (!t3.Unify(c, engine.trail)) return engine.fail();
+        if (!s3.Unify(c, engine.trail)) return engine.fail();
         Term d = arg4.Dereference();
-        Term t4 = s4;
-        if (!t4.Unify(d, engine.trail)) return engine.fail();
+        if (!s4.Unify(d, engine.trail)) return engine.fail();
         Term e = arg5.Dereference();
-        Term t7 = s7;
-        if (!t7.Unify(e, engine.trail)) return engine.fail();
+        if (!s7.Unify(e, engine.trail)) return engine.fail();
         return cont;
     }
     public override int arity() { return 5; }
