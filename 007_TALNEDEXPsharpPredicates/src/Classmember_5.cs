@@ -11,115 +11,115 @@ internal class Dbtree__3__100Classmember__underscore4_5_1:Dbtree__3__100Classmem
 public override Predicate exec(Prolog engine){
 // The arguments are read back from engine.aregs and not from fields. These singleton clause
 // objects hold no arguments of their own, so the caller's exec must load registers 1 to 5 first.
-Term arg_v_412_1=engine.aregs[1].Dereference();
-Term arg_v_413_2=engine.aregs[2].Dereference();
-Term arg_v_414_3=engine.aregs[3].Dereference();
-Term arg_v_415_4=engine.aregs[4].Dereference();
-Term arg_v_416_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
 // Returning a new goal that carries the saved continuation is a tail call into the subtree. Any
 // solutions it finds flow on to cont, and a failure backtracks to the next clause of this
 // predicate.
-return new Dbtree__2__100Classmember__underscore4_5(arg_v_412_1,arg_v_413_2,arg_v_414_3,arg_v_415_4,arg_v_416_5,cont);
+return new Dbtree__2__100Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__3__100Classmember__underscore4_5_2:Dbtree__3__100Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_388_1=engine.aregs[1].Dereference();
-Term arg_v_389_2=engine.aregs[2].Dereference();
-Term arg_v_390_3=engine.aregs[3].Dereference();
-Term arg_v_391_4=engine.aregs[4].Dereference();
-Term arg_v_392_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__2__90Classmember__underscore4_5(arg_v_388_1,arg_v_389_2,arg_v_390_3,arg_v_391_4,arg_v_392_5,cont);
+return new Dbtree__2__90Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__3__100Classmember__underscore4_5_3:Dbtree__3__100Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_364_1=engine.aregs[1].Dereference();
-Term arg_v_365_2=engine.aregs[2].Dereference();
-Term arg_v_366_3=engine.aregs[3].Dereference();
-Term arg_v_367_4=engine.aregs[4].Dereference();
-Term arg_v_368_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__2__80Classmember__underscore4_5(arg_v_364_1,arg_v_365_2,arg_v_366_3,arg_v_367_4,arg_v_368_5,cont);
+return new Dbtree__2__80Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__3__100Classmember__underscore4_5_4:Dbtree__3__100Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_340_1=engine.aregs[1].Dereference();
-Term arg_v_341_2=engine.aregs[2].Dereference();
-Term arg_v_342_3=engine.aregs[3].Dereference();
-Term arg_v_343_4=engine.aregs[4].Dereference();
-Term arg_v_344_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__2__70Classmember__underscore4_5(arg_v_340_1,arg_v_341_2,arg_v_342_3,arg_v_343_4,arg_v_344_5,cont);
+return new Dbtree__2__70Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__3__100Classmember__underscore4_5_5:Dbtree__3__100Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_316_1=engine.aregs[1].Dereference();
-Term arg_v_317_2=engine.aregs[2].Dereference();
-Term arg_v_318_3=engine.aregs[3].Dereference();
-Term arg_v_319_4=engine.aregs[4].Dereference();
-Term arg_v_320_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__2__60Classmember__underscore4_5(arg_v_316_1,arg_v_317_2,arg_v_318_3,arg_v_319_4,arg_v_320_5,cont);
+return new Dbtree__2__60Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__3__100Classmember__underscore4_5_6:Dbtree__3__100Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_292_1=engine.aregs[1].Dereference();
-Term arg_v_293_2=engine.aregs[2].Dereference();
-Term arg_v_294_3=engine.aregs[3].Dereference();
-Term arg_v_295_4=engine.aregs[4].Dereference();
-Term arg_v_296_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__2__50Classmember__underscore4_5(arg_v_292_1,arg_v_293_2,arg_v_294_3,arg_v_295_4,arg_v_296_5,cont);
+return new Dbtree__2__50Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__3__100Classmember__underscore4_5_7:Dbtree__3__100Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_268_1=engine.aregs[1].Dereference();
-Term arg_v_269_2=engine.aregs[2].Dereference();
-Term arg_v_270_3=engine.aregs[3].Dereference();
-Term arg_v_271_4=engine.aregs[4].Dereference();
-Term arg_v_272_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__2__40Classmember__underscore4_5(arg_v_268_1,arg_v_269_2,arg_v_270_3,arg_v_271_4,arg_v_272_5,cont);
+return new Dbtree__2__40Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__3__100Classmember__underscore4_5_8:Dbtree__3__100Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_244_1=engine.aregs[1].Dereference();
-Term arg_v_245_2=engine.aregs[2].Dereference();
-Term arg_v_246_3=engine.aregs[3].Dereference();
-Term arg_v_247_4=engine.aregs[4].Dereference();
-Term arg_v_248_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__2__30Classmember__underscore4_5(arg_v_244_1,arg_v_245_2,arg_v_246_3,arg_v_247_4,arg_v_248_5,cont);
+return new Dbtree__2__30Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__3__100Classmember__underscore4_5_9:Dbtree__3__100Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_220_1=engine.aregs[1].Dereference();
-Term arg_v_221_2=engine.aregs[2].Dereference();
-Term arg_v_222_3=engine.aregs[3].Dereference();
-Term arg_v_223_4=engine.aregs[4].Dereference();
-Term arg_v_224_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__2__20Classmember__underscore4_5(arg_v_220_1,arg_v_221_2,arg_v_222_3,arg_v_223_4,arg_v_224_5,cont);
+return new Dbtree__2__20Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__3__100Classmember__underscore4_5_10:Dbtree__3__100Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_196_1=engine.aregs[1].Dereference();
-Term arg_v_197_2=engine.aregs[2].Dereference();
-Term arg_v_198_3=engine.aregs[3].Dereference();
-Term arg_v_199_4=engine.aregs[4].Dereference();
-Term arg_v_200_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__2__10Classmember__underscore4_5(arg_v_196_1,arg_v_197_2,arg_v_198_3,arg_v_199_4,arg_v_200_5,cont);
+return new Dbtree__2__10Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 /// <summary>
@@ -211,35 +211,35 @@ return engine.trust(Dbtree__4__253Classmember__underscore4_5.Dbtree__4__253Class
 }
 internal class Dbtree__4__253Classmember__underscore4_5_1:Dbtree__4__253Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_148_1=engine.aregs[1].Dereference();
-Term arg_v_149_2=engine.aregs[2].Dereference();
-Term arg_v_150_3=engine.aregs[3].Dereference();
-Term arg_v_151_4=engine.aregs[4].Dereference();
-Term arg_v_152_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__3__253Classmember__underscore4_5(arg_v_148_1,arg_v_149_2,arg_v_150_3,arg_v_151_4,arg_v_152_5,cont);
+return new Dbtree__3__253Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__4__253Classmember__underscore4_5_2:Dbtree__4__253Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_124_1=engine.aregs[1].Dereference();
-Term arg_v_125_2=engine.aregs[2].Dereference();
-Term arg_v_126_3=engine.aregs[3].Dereference();
-Term arg_v_127_4=engine.aregs[4].Dereference();
-Term arg_v_128_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__3__200Classmember__underscore4_5(arg_v_124_1,arg_v_125_2,arg_v_126_3,arg_v_127_4,arg_v_128_5,cont);
+return new Dbtree__3__200Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Dbtree__4__253Classmember__underscore4_5_3:Dbtree__4__253Classmember__underscore4_5{
 public override Predicate exec(Prolog engine){
-Term arg_v_100_1=engine.aregs[1].Dereference();
-Term arg_v_101_2=engine.aregs[2].Dereference();
-Term arg_v_102_3=engine.aregs[3].Dereference();
-Term arg_v_103_4=engine.aregs[4].Dereference();
-Term arg_v_104_5=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Dbtree__3__100Classmember__underscore4_5(arg_v_100_1,arg_v_101_2,arg_v_102_3,arg_v_103_4,arg_v_104_5,cont);
+return new Dbtree__3__100Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 /// <summary>
@@ -371,46 +371,46 @@ return engine.trust(Classmember_5.Classmember_5_4);
 }
 internal class Classmember_5_1:Classmember_5{
 public override Predicate exec(Prolog engine){
-Term arg_x1_12=engine.aregs[1].Dereference();
-Term arg_x2_13=engine.aregs[2].Dereference();
-Term arg_x3_14=engine.aregs[3].Dereference();
-Term arg_x4_15=engine.aregs[4].Dereference();
-Term arg_x5_16=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Classmember__underscore1_5(arg_x1_12,arg_x2_13,arg_x3_14,arg_x4_15,arg_x5_16,cont);
+return new Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Classmember_5_2:Classmember_5{
 public override Predicate exec(Prolog engine){
-Term arg_x1_19=engine.aregs[1].Dereference();
-Term arg_x2_20=engine.aregs[2].Dereference();
-Term arg_x3_21=engine.aregs[3].Dereference();
-Term arg_x4_22=engine.aregs[4].Dereference();
-Term arg_x5_23=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Classmember__underscore2_5(arg_x1_19,arg_x2_20,arg_x3_21,arg_x4_22,arg_x5_23,cont);
+return new Classmember__underscore2_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Classmember_5_3:Classmember_5{
 public override Predicate exec(Prolog engine){
-Term arg_x1_26=engine.aregs[1].Dereference();
-Term arg_x2_27=engine.aregs[2].Dereference();
-Term arg_x3_28=engine.aregs[3].Dereference();
-Term arg_x4_29=engine.aregs[4].Dereference();
-Term arg_x5_30=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Classmember__underscore3_5(arg_x1_26,arg_x2_27,arg_x3_28,arg_x4_29,arg_x5_30,cont);
+return new Classmember__underscore3_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal class Classmember_5_4:Classmember_5{
 public override Predicate exec(Prolog engine){
-Term arg_x1_33=engine.aregs[1].Dereference();
-Term arg_x2_34=engine.aregs[2].Dereference();
-Term arg_x3_35=engine.aregs[3].Dereference();
-Term arg_x4_36=engine.aregs[4].Dereference();
-Term arg_x5_37=engine.aregs[5].Dereference();
+Term a1=engine.aregs[1].Dereference();
+Term a2=engine.aregs[2].Dereference();
+Term a3=engine.aregs[3].Dereference();
+Term a4=engine.aregs[4].Dereference();
+Term a5=engine.aregs[5].Dereference();
 Predicate cont=engine.cont;
-return new Classmember__underscore4_5(arg_x1_33,arg_x2_34,arg_x3_35,arg_x4_36,arg_x5_37,cont);
+return new Classmember__underscore4_5(a1,a2,a3,a4,a5,cont);
 }
 }
 /// <summary>

@@ -65,10 +65,10 @@ Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
 // The caller's continuation is passed through unchanged, so success in the subtree continues the
 // original goal.
-Predicate a6 = engine.cont;
+Predicate cont = engine.cont;
 // The new goal is returned, not executed. The engine loop runs it, which keeps the stack flat
 // across deep trees.
-return new Dbtree__2__100Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+return new Dbtree__2__100Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__3__100Classmember__underscore1_5_2: Dbtree__3__100Classmember__underscore1_5 {
@@ -78,8 +78,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__2__90Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__2__90Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__3__100Classmember__underscore1_5_3: Dbtree__3__100Classmember__underscore1_5 {
@@ -89,8 +89,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__2__80Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__2__80Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__3__100Classmember__underscore1_5_4: Dbtree__3__100Classmember__underscore1_5 {
@@ -100,8 +100,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__2__70Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__2__70Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__3__100Classmember__underscore1_5_5: Dbtree__3__100Classmember__underscore1_5 {
@@ -111,8 +111,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__2__60Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__2__60Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__3__100Classmember__underscore1_5_6: Dbtree__3__100Classmember__underscore1_5 {
@@ -122,8 +122,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__2__50Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__2__50Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__3__100Classmember__underscore1_5_7: Dbtree__3__100Classmember__underscore1_5 {
@@ -133,8 +133,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__2__40Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__2__40Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__3__100Classmember__underscore1_5_8: Dbtree__3__100Classmember__underscore1_5 {
@@ -144,8 +144,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__2__30Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__2__30Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__3__100Classmember__underscore1_5_9: Dbtree__3__100Classmember__underscore1_5 {
@@ -155,8 +155,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__2__20Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__2__20Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__3__100Classmember__underscore1_5_10: Dbtree__3__100Classmember__underscore1_5 {
@@ -166,8 +166,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__2__10Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__2__10Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 /// <summary>
@@ -272,8 +272,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__3__500Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__3__500Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__4__500Classmember__underscore1_5_2: Dbtree__4__500Classmember__underscore1_5 {
@@ -283,8 +283,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__3__400Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__3__400Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__4__500Classmember__underscore1_5_3: Dbtree__4__500Classmember__underscore1_5 {
@@ -294,8 +294,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__3__300Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__3__300Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__4__500Classmember__underscore1_5_4: Dbtree__4__500Classmember__underscore1_5 {
@@ -305,8 +305,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__3__200Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__3__200Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 internal sealed class Dbtree__4__500Classmember__underscore1_5_5: Dbtree__4__500Classmember__underscore1_5 {
@@ -316,8 +316,8 @@ Term a2 = engine.aregs[2].Dereference();
 Term a3 = engine.aregs[3].Dereference();
 Term a4 = engine.aregs[4].Dereference();
 Term a5 = engine.aregs[5].Dereference();
-Predicate a6 = engine.cont;
-return new Dbtree__3__100Classmember__underscore1_5(a1,a2,a3,a4,a5,a6);
+Predicate cont = engine.cont;
+return new Dbtree__3__100Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
 }
 }
 /// <summary>

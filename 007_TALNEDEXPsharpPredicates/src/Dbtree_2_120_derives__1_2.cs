@@ -264,9 +264,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__120Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__120Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -280,9 +280,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__119Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__119Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -296,9 +296,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__118Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__118Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -312,9 +312,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__117Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__117Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -328,9 +328,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__116Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__116Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -344,9 +344,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__115Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__115Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -360,9 +360,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__114Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__114Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -376,9 +376,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__113Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__113Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -392,9 +392,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__112Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__112Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -408,9 +408,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__111Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__111Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 }

@@ -263,11 +263,11 @@ namespace TALNEDEX.Psharp.Predicates
 			// value rather than a reference chain.
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
 			// Returning the new goal lets the engine run it next instead of nesting a call on the
 			// C# stack.
-			return new Dbtree__1__129Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__129Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -281,9 +281,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__128Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__128Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -297,9 +297,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__127Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__127Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -313,9 +313,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__126Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__126Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -329,9 +329,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__125Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__125Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -345,9 +345,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__124Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__124Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -361,9 +361,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__123Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__123Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -377,9 +377,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__122Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__122Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 
@@ -393,9 +393,9 @@ namespace TALNEDEX.Psharp.Predicates
 		
 			Term a1 = engine.aregs[ 1 ].Dereference();
 			Term a2 = engine.aregs[ 2 ].Dereference();
-			Predicate _cont_ = engine.cont;
+			Predicate cont = engine.cont;
 			
-			return new Dbtree__1__121Derives__underscore1_2( a1, a2, _cont_ );
+			return new Dbtree__1__121Derives__underscore1_2( a1, a2, cont );
 		}
 	}
 }

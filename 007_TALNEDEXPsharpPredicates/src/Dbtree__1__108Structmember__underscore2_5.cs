@@ -44,22 +44,22 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
             engine.setB0();
-            Term s5 = arg1.Dereference();
-            Term s9 = arg2.Dereference();
-            Term s10 = arg3.Dereference();
-            Term s11 = arg4.Dereference();
-            Term s12 = arg5.Dereference();
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
 	    // Unifies the arguments with this fact's constants in order. The first mismatch fails at
 	    // once, and the trail holds the bindings already made so backtracking can undo them.
-	    if (!s1.Unify(s5, engine.trail))
+	    if (!s1.Unify(a1, engine.trail))
 		return engine.fail();
-	    if (!s2.Unify(s9, engine.trail))
+	    if (!s2.Unify(a2, engine.trail))
 		return engine.fail();
-	    if (!s3.Unify(s10, engine.trail))
+	    if (!s3.Unify(a3, engine.trail))
 		return engine.fail();
-	    if (!s4.Unify(s11, engine.trail))
+	    if (!s4.Unify(a4, engine.trail))
 		return engine.fail();
-	    if (!s7.Unify(s12, engine.trail))
+	    if (!s7.Unify(a5, engine.trail))
 		return engine.fail();
 	    // No alternative is pushed here, so this fact yields at most one answer.
 	    return cont;

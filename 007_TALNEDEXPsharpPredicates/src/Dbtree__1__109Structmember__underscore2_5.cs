@@ -46,22 +46,22 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             // Dereference follows variable bindings, so unification sees the current value of each
             // argument.
-            Term s13 = arg1.Dereference();
-            Term s17 = arg2.Dereference();
-            Term s18 = arg3.Dereference();
-            Term s19 = arg4.Dereference();
-            Term s20 = arg5.Dereference();
-	    if (!s1.Unify(s13, engine.trail))
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
+	    if (!s1.Unify(a1, engine.trail))
 		return engine.fail();
-	    if (!s2.Unify(s17, engine.trail))
+	    if (!s2.Unify(a2, engine.trail))
 		return engine.fail();
-	    if (!s3.Unify(s18, engine.trail))
+	    if (!s3.Unify(a3, engine.trail))
 		return engine.fail();
-	    if (!s4.Unify(s19, engine.trail))
+	    if (!s4.Unify(a4, engine.trail))
 		return engine.fail();
 	    // The fifth argument must unify with Ticks(System.Int64); an unbound variable is bound to
 	    // that structure.
-	    if (!s7.Unify(s20, engine.trail))
+	    if (!s7.Unify(a5, engine.trail))
 		return engine.fail();
 	    return cont;
 	}

@@ -44,22 +44,22 @@ namespace TALNEDEX.Psharp.Predicates
 	public override Predicate exec(Prolog engine)
 	{
             engine.setB0();
-            Term s13 = arg1.Dereference();
-            Term s17 = arg2.Dereference();
-            Term s18 = arg3.Dereference();
-            Term s19 = arg4.Dereference();
-            Term s21 = arg5.Dereference();
-	    if (!s1.Unify(s13, engine.trail))
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
+	    if (!s1.Unify(a1, engine.trail))
 		return engine.fail();
-	    if (!s2.Unify(s17, engine.trail))
+	    if (!s2.Unify(a2, engine.trail))
 		return engine.fail();
-	    if (!s3.Unify(s18, engine.trail))
+	    if (!s3.Unify(a3, engine.trail))
 		return engine.fail();
-	    if (!s4.Unify(s19, engine.trail))
+	    if (!s4.Unify(a4, engine.trail))
 		return engine.fail();
 	    // The first four constants match those of the other constructor facts, so this structure
 	    // is what tells the overloads apart.
-	    if (!s8.Unify(s21, engine.trail))
+	    if (!s8.Unify(a5, engine.trail))
 		return engine.fail();
 	    return cont;
 	}

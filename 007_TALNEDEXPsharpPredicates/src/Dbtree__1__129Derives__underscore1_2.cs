@@ -39,15 +39,15 @@ namespace TALNEDEX.Psharp.Predicates
         {
 			engine.setB0() ;
       		   
-			Term h1 = arg1.Dereference();
-			Term h2 = arg2.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
 
 
 			// Unifying records bindings on the trail so that backtracking can undo them. If the
 			// first argument fails, the second is never tried.
-			if( !( s1 ).Unify(h1, engine.trail))
+			if( !( s1 ).Unify(a1, engine.trail))
 				return  engine.fail();
-			if( !( s2 ).Unify(h2, engine.trail))
+			if( !( s2 ).Unify(a2, engine.trail))
 				return  engine.fail();
 
 

@@ -65,7 +65,7 @@ namespace TALNEDEX.Psharp.Predicates
             // Unifies the arguments in order and fails at the first mismatch. The trail lets the
             // engine undo earlier bindings. The fifth argument must be
             // remove_AssemblyLoad(System.Void, System.AssemblyLoadEventHandler).
-            Term a_1 = arg1.Dereference(); Term a_2 = arg2.Dereference(); Term a_3 = arg3.Dereference(); Term a_4 = arg4.Dereference(); Term a_5 = arg5.Dereference(); if (!s1.Unify(a_1, engine.trail)) return engine.fail(); if (!s2.Unify(a_2, engine.trail)) return engine.fail(); if (!s3.Unify(a_3, engine.trail)) return engine.fail(); if (!s4.Unify(a_4, engine.trail)) return engine.fail(); if (!s8.Unify(a_5, engine.trail)) return engine.fail(); return cont;
+            Term a1 = arg1.Dereference(); Term a2 = arg2.Dereference(); Term a3 = arg3.Dereference(); Term a4 = arg4.Dereference(); Term a5 = arg5.Dereference(); if (!s1.Unify(a1, engine.trail)) return engine.fail(); if (!s2.Unify(a2, engine.trail)) return engine.fail(); if (!s3.Unify(a3, engine.trail)) return engine.fail(); if (!s4.Unify(a4, engine.trail)) return engine.fail(); if (!s8.Unify(a5, engine.trail)) return engine.fail(); return cont;
         }
 
         public override int arity()

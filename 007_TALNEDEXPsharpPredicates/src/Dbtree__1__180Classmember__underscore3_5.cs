@@ -34,33 +34,33 @@ namespace TALNEDEX.Psharp.Predicates
 				// The choice point is fixed before any unification so that a failed match
 				// backtracks to the state the caller saw.
 				engine.setB0();
-				Term a1_ = arg1.Dereference();
-				Term a2_ = arg2.Dereference();
-				Term a3_ = arg3.Dereference();
-				Term a4_ = arg4.Dereference();
-				Term a5_ = arg5.Dereference();
+				Term a1 = arg1.Dereference();
+				Term a2 = arg2.Dereference();
+				Term a3 = arg3.Dereference();
+				Term a4 = arg4.Dereference();
+				Term a5 = arg5.Dereference();
 					
 													// Arguments are checked in order 1 to 5 and the
 													// first mismatch fails at once; bindings made by
 													// earlier matches stay on the trail and are undone
 													// by the engine on backtracking.
-													if (!(s1).Unify( a1_, engine.trail ) )
+													if (!(s1).Unify( a1, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s2).Unify( a2_, engine.trail ) )
+													if (!(s2).Unify( a2, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s3).Unify( a3_, engine.trail ) )
+													if (!(s3).Unify( a3, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s4).Unify( a4_, engine.trail ) )
+													if (!(s4).Unify( a4, engine.trail ) )
 						return engine.fail();
 					
 											
 						// The fifth argument matches the whole Message(System.String) structure,
 						// so an unbound variable is bound to it and a partly bound term must agree
 						// on the name, arity and type.
-						if (!(s7).Unify( a5_, engine.trail ) )
+						if (!(s7).Unify( a5, engine.trail ) )
 						return engine.fail();
 					
 	return cont;

@@ -34,32 +34,32 @@ namespace TALNEDEX.Psharp.Predicates
 				// The choice point is fixed first so a later failed unification returns the engine
 				// to this state.
 				engine.setB0();
-				Term a1_ = arg1.Dereference();
-				Term a2_ = arg2.Dereference();
-				Term a3_ = arg3.Dereference();
-				Term a4_ = arg4.Dereference();
-				Term a5_ = arg5.Dereference();
+				Term a1 = arg1.Dereference();
+				Term a2 = arg2.Dereference();
+				Term a3 = arg3.Dereference();
+				Term a4 = arg4.Dereference();
+				Term a5 = arg5.Dereference();
 					
 													// Each argument must unify in turn, and any mismatch
 													// ends the goal with failure; partial bindings from
 													// earlier arguments are left for the trail to undo.
-													if (!(s1).Unify( a1_, engine.trail ) )
+													if (!(s1).Unify( a1, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s2).Unify( a2_, engine.trail ) )
+													if (!(s2).Unify( a2, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s3).Unify( a3_, engine.trail ) )
+													if (!(s3).Unify( a3, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s4).Unify( a4_, engine.trail ) )
+													if (!(s4).Unify( a4, engine.trail ) )
 						return engine.fail();
 					
 											
 						// The arity 3 of f5 must equal the length of h10, here void, String and
 						// Boolean, or the structure would not match queries written as
 						// constructor(_, _, _).
-						if (!(s9).Unify( a5_, engine.trail ) )
+						if (!(s9).Unify( a5, engine.trail ) )
 						return engine.fail();
 					
 	return cont;

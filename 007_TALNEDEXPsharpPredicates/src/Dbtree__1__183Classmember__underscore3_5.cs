@@ -34,31 +34,31 @@ namespace TALNEDEX.Psharp.Predicates
 				// Recording the choice point first lets a failed match below return the engine to
 				// the caller's state.
 				engine.setB0();
-				Term a1_ = arg1.Dereference();
-				Term a2_ = arg2.Dereference();
-				Term a3_ = arg3.Dereference();
-				Term a4_ = arg4.Dereference();
-				Term a5_ = arg5.Dereference();
+				Term a1 = arg1.Dereference();
+				Term a2 = arg2.Dereference();
+				Term a3 = arg3.Dereference();
+				Term a4 = arg4.Dereference();
+				Term a5 = arg5.Dereference();
 					
 													// Each check binds an unbound argument or compares a
 													// bound one; the first failure ends the goal without
 													// trying later arguments.
-													if (!(s1).Unify( a1_, engine.trail ) )
+													if (!(s1).Unify( a1, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s2).Unify( a2_, engine.trail ) )
+													if (!(s2).Unify( a2, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s3).Unify( a3_, engine.trail ) )
+													if (!(s3).Unify( a3, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s4).Unify( a4_, engine.trail ) )
+													if (!(s4).Unify( a4, engine.trail ) )
 						return engine.fail();
 					
 											
 						// With one entry in h8, the fifth argument must be constructor(void)
 						// exactly, or a variable, to succeed.
-						if (!(s7).Unify( a5_, engine.trail ) )
+						if (!(s7).Unify( a5, engine.trail ) )
 						return engine.fail();
 					
 	return cont;

@@ -34,31 +34,31 @@ namespace TALNEDEX.Psharp.Predicates
 				// Fixing the choice point first lets a failed match below backtrack to the state
 				// before the call.
 				engine.setB0();
-				Term a1_ = arg1.Dereference();
-				Term a2_ = arg2.Dereference();
-				Term a3_ = arg3.Dereference();
-				Term a4_ = arg4.Dereference();
-				Term a5_ = arg5.Dereference();
+				Term a1 = arg1.Dereference();
+				Term a2 = arg2.Dereference();
+				Term a3 = arg3.Dereference();
+				Term a4 = arg4.Dereference();
+				Term a5 = arg5.Dereference();
 					
 													// Arguments unify one by one; the first mismatch
 													// fails the goal and earlier bindings are undone on
 													// backtracking.
-													if (!(s1).Unify( a1_, engine.trail ) )
+													if (!(s1).Unify( a1, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s2).Unify( a2_, engine.trail ) )
+													if (!(s2).Unify( a2, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s3).Unify( a3_, engine.trail ) )
+													if (!(s3).Unify( a3, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s4).Unify( a4_, engine.trail ) )
+													if (!(s4).Unify( a4, engine.trail ) )
 						return engine.fail();
 					
 											
 						// This matches get_Message(System.String) only; a query naming another
 						// return type fails here.
-						if (!(s7).Unify( a5_, engine.trail ) )
+						if (!(s7).Unify( a5, engine.trail ) )
 						return engine.fail();
 					
 	return cont;

@@ -33,30 +33,30 @@ namespace TALNEDEX.Psharp.Predicates
 			{
 				// The choice point is set before unifying so a failure below backtracks cleanly.
 				engine.setB0();
-				Term a1_ = arg1.Dereference();
-				Term a2_ = arg2.Dereference();
-				Term a3_ = arg3.Dereference();
-				Term a4_ = arg4.Dereference();
-				Term a5_ = arg5.Dereference();
+				Term a1 = arg1.Dereference();
+				Term a2 = arg2.Dereference();
+				Term a3 = arg3.Dereference();
+				Term a4 = arg4.Dereference();
+				Term a5 = arg5.Dereference();
 					
 													// The namespace is matched first, then the type; the
 													// first mismatch ends the goal with failure.
-													if (!(s1).Unify( a1_, engine.trail ) )
+													if (!(s1).Unify( a1, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s2).Unify( a2_, engine.trail ) )
+													if (!(s2).Unify( a2, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s3).Unify( a3_, engine.trail ) )
+													if (!(s3).Unify( a3, engine.trail ) )
 						return engine.fail();
 					
-													if (!(s4).Unify( a4_, engine.trail ) )
+													if (!(s4).Unify( a4, engine.trail ) )
 						return engine.fail();
 					
 											
 						// The fifth argument must unify with Source(System.String); an unbound
 						// variable is bound to this shared term.
-						if (!(s7).Unify( a5_, engine.trail ) )
+						if (!(s7).Unify( a5, engine.trail ) )
 						return engine.fail();
 					
 	return cont;

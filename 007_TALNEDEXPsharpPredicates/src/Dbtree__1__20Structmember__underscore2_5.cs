@@ -24,19 +24,19 @@ namespace TALNEDEX.Psharp.Predicates
      // Records the choice point at entry, so a failed unification below backtracks to the state
      // before this fact was tried.
      engine.setB0();
-     Term h0 = arg1.Dereference();
-     Term h1 = arg2.Dereference();
-     Term h2 = arg3.Dereference();
-     Term h3 = arg4.Dereference();
-     Term h4 = arg5.Dereference();
+     Term a1 = arg1.Dereference();
+     Term a2 = arg2.Dereference();
+     Term a3 = arg3.Dereference();
+     Term a4 = arg4.Dereference();
+     Term a5 = arg5.Dereference();
    // Each argument must unify with its constant in order; unbound arguments get bound and trailed,
    // and the first mismatch fails the whole fact.
-   if (!s1.Unify(h0,engine.trail)) return engine.fail();
-   if (!s2.Unify(h1,engine.trail)) return engine.fail();
-   if (!s3.Unify(h2,engine.trail)) return engine.fail();
-   if (!s4.Unify(h3,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
    // The signature is matched as one structure, so both parameter positions must agree in order.
-   if (!s7.Unify(h4,engine.trail)) return engine.fail();
+   if (!s7.Unify(a5,engine.trail)) return engine.fail();
    return cont;
    }
    public override int arity() { return 5; }

@@ -54,24 +54,24 @@ namespace TALNEDEX.Psharp.Predicates
 			engine.setB0();
 			// Arguments are dereferenced first so that a variable already bound elsewhere is
 			// compared through to its value rather than as the variable itself.
-			Term a = arg1.Dereference();
-			Term a_ = arg2.Dereference();
-			Term a__ = arg3.Dereference();
-			Term a___ = arg4.Dereference();
-			Term a____ = arg5.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
 			// The checks run in argument order and stop at the first mismatch. An unbound argument
 			// is bound to the fact's symbol, and the binding is recorded on engine.trail.
 			// Backtracking through engine.fail() undoes bindings made by earlier checks in this
 			// method.
-			if (!namespaceSymbol.Unify(a, engine.trail))
+			if (!namespaceSymbol.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!typeSymbol.Unify(a_, engine.trail))
+			if (!typeSymbol.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!staticSymbol.Unify(a__, engine.trail))
+			if (!staticSymbol.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!methodSymbol.Unify(a___, engine.trail))
+			if (!methodSymbol.Unify(a4, engine.trail))
 				return engine.fail();
-			if (!operatorTerm.Unify(a____, engine.trail))
+			if (!operatorTerm.Unify(a5, engine.trail))
 				return engine.fail();
 			// All five arguments matched. The caller's continuation runs next, with any variable
 			// bindings still in place.
@@ -160,20 +160,20 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			engine.setB0();
-			Term a = arg1.Dereference();
-			Term a_ = arg2.Dereference();
-			Term a__ = arg3.Dereference();
-			Term a___ = arg4.Dereference();
-			Term a____ = arg5.Dereference();
-			if (!namespaceSymbol.Unify(a, engine.trail))
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			if (!namespaceSymbol.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!typeSymbol.Unify(a_, engine.trail))
+			if (!typeSymbol.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!staticSymbol.Unify(a__, engine.trail))
+			if (!staticSymbol.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!methodSymbol.Unify(a___, engine.trail))
+			if (!methodSymbol.Unify(a4, engine.trail))
 				return engine.fail();
-			if (!operatorTerm.Unify(a____, engine.trail))
+			if (!operatorTerm.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}
@@ -244,20 +244,20 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			engine.setB0();
-			Term a = arg1.Dereference();
-			Term a_ = arg2.Dereference();
-			Term a__ = arg3.Dereference();
-			Term a___ = arg4.Dereference();
-			Term a____ = arg5.Dereference();
-			if (!namespaceSymbol.Unify(a, engine.trail))
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			if (!namespaceSymbol.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!typeSymbol.Unify(a_, engine.trail))
+			if (!typeSymbol.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!staticSymbol.Unify(a__, engine.trail))
+			if (!staticSymbol.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!methodSymbol.Unify(a___, engine.trail))
+			if (!methodSymbol.Unify(a4, engine.trail))
 				return engine.fail();
-			if (!operatorTerm.Unify(a____, engine.trail))
+			if (!operatorTerm.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}
@@ -328,20 +328,20 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			engine.setB0();
-			Term a = arg1.Dereference();
-			Term a_ = arg2.Dereference();
-			Term a__ = arg3.Dereference();
-			Term a___ = arg4.Dereference();
-			Term a____ = arg5.Dereference();
-			if (!namespaceSymbol.Unify(a, engine.trail))
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			if (!namespaceSymbol.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!typeSymbol.Unify(a_, engine.trail))
+			if (!typeSymbol.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!staticSymbol.Unify(a__, engine.trail))
+			if (!staticSymbol.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!methodSymbol.Unify(a___, engine.trail))
+			if (!methodSymbol.Unify(a4, engine.trail))
 				return engine.fail();
-			if (!operatorTerm.Unify(a____, engine.trail))
+			if (!operatorTerm.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}
@@ -412,22 +412,22 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			engine.setB0();
-			Term a = arg1.Dereference();
-			Term a_ = arg2.Dereference();
-			Term a__ = arg3.Dereference();
-			Term a___ = arg4.Dereference();
-			Term a____ = arg5.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
 			// The namespace check comes first, so any query whose first argument is not "System"
 			// fails before the later terms are compared.
-			if (!namespaceSymbol.Unify(a, engine.trail))
+			if (!namespaceSymbol.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!typeSymbol.Unify(a_, engine.trail))
+			if (!typeSymbol.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!staticSymbol.Unify(a__, engine.trail))
+			if (!staticSymbol.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!methodSymbol.Unify(a___, engine.trail))
+			if (!methodSymbol.Unify(a4, engine.trail))
 				return engine.fail();
-			if (!operatorTerm.Unify(a____, engine.trail))
+			if (!operatorTerm.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}
@@ -499,22 +499,22 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			engine.setB0();
-			Term a = arg1.Dereference();
-			Term a_ = arg2.Dereference();
-			Term a__ = arg3.Dereference();
-			Term a___ = arg4.Dereference();
-			Term a____ = arg5.Dereference();
-			if (!namespaceSymbol.Unify(a, engine.trail))
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			if (!namespaceSymbol.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!typeSymbol.Unify(a_, engine.trail))
+			if (!typeSymbol.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!staticSymbol.Unify(a__, engine.trail))
+			if (!staticSymbol.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!methodSymbol.Unify(a___, engine.trail))
+			if (!methodSymbol.Unify(a4, engine.trail))
 				return engine.fail();
 			// The operator term is compared last. By that point, the four earlier arguments may
 			// already be bound on the trail, and a failure here leaves the engine to undo them.
-			if (!operatorTerm.Unify(a____, engine.trail))
+			if (!operatorTerm.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}
@@ -585,23 +585,23 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			engine.setB0();
-			Term a = arg1.Dereference();
-			Term a_ = arg2.Dereference();
-			Term a__ = arg3.Dereference();
-			Term a___ = arg4.Dereference();
-			Term a____ = arg5.Dereference();
-			if (!namespaceSymbol.Unify(a, engine.trail))
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			if (!namespaceSymbol.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!typeSymbol.Unify(a_, engine.trail))
+			if (!typeSymbol.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!staticSymbol.Unify(a__, engine.trail))
+			if (!staticSymbol.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!methodSymbol.Unify(a___, engine.trail))
+			if (!methodSymbol.Unify(a4, engine.trail))
 				return engine.fail();
 			// Unifying a compound term compares the functor name and arity first, then each
 			// argument in turn. A query variable inside the operator term can therefore be bound
 			// to the paired type.
-			if (!operatorTerm.Unify(a____, engine.trail))
+			if (!operatorTerm.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}
@@ -675,20 +675,20 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			engine.setB0();
-			Term a = arg1.Dereference();
-			Term a_ = arg2.Dereference();
-			Term a__ = arg3.Dereference();
-			Term a___ = arg4.Dereference();
-			Term a____ = arg5.Dereference();
-			if (!namespaceSymbol.Unify(a, engine.trail))
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			if (!namespaceSymbol.Unify(a1, engine.trail))
 				return engine.fail();
-			if (!typeSymbol.Unify(a_, engine.trail))
+			if (!typeSymbol.Unify(a2, engine.trail))
 				return engine.fail();
-			if (!staticSymbol.Unify(a__, engine.trail))
+			if (!staticSymbol.Unify(a3, engine.trail))
 				return engine.fail();
-			if (!methodSymbol.Unify(a___, engine.trail))
+			if (!methodSymbol.Unify(a4, engine.trail))
 				return engine.fail();
-			if (!operatorTerm.Unify(a____, engine.trail))
+			if (!operatorTerm.Unify(a5, engine.trail))
 				return engine.fail();
 			return cont;
 		}

@@ -40,21 +40,21 @@ namespace TALNEDEX.Psharp.Predicates
       // Records the current choice point before unification, so a later cut in the continuation
       // knows where to stop.
       engine.setB0();
-      Term h0 = arg1.Dereference();
-      Term h1 = arg2.Dereference();
-      Term h2 = arg3.Dereference();
-      Term h3 = arg4.Dereference();
-      Term h4 = arg5.Dereference();
+      Term a1 = arg1.Dereference();
+      Term a2 = arg2.Dereference();
+      Term a3 = arg3.Dereference();
+      Term a4 = arg4.Dereference();
+      Term a5 = arg5.Dereference();
 
       // Arguments are matched left to right and the first mismatch fails at once, so any bindings
       // already made are left for the trail to undo.
-      if (!(s1).Unify(h0, engine.trail)) return engine.fail();
-      if (!(s2).Unify(h1, engine.trail)) return engine.fail();
-      if (!(s3).Unify(h2, engine.trail)) return engine.fail();
-      if (!(s4).Unify(h3, engine.trail)) return engine.fail();
+      if (!(s1).Unify(a1, engine.trail)) return engine.fail();
+      if (!(s2).Unify(a2, engine.trail)) return engine.fail();
+      if (!(s3).Unify(a3, engine.trail)) return engine.fail();
+      if (!(s4).Unify(a4, engine.trail)) return engine.fail();
       // The fifth argument must match IsAnsiClass('System.Boolean'); an unbound variable receives
       // that whole structure.
-      if (!(s7).Unify(h4, engine.trail)) return engine.fail();
+      if (!(s7).Unify(a5, engine.trail)) return engine.fail();
       return cont;
     }
     public override int arity()

@@ -29,20 +29,20 @@ namespace TALNEDEX.Psharp.Predicates {
         }
         override public Predicate exec(Prolog engine) {
             engine.setB0();
-            Term h1 = this.arg1.Dereference();
-            Term h2 = this.arg2.Dereference();
-            Term h3 = this.arg3.Dereference();
-            Term h4 = this.arg4.Dereference();
-            Term h5 = this.arg5.Dereference();
+            Term a1 = this.arg1.Dereference();
+            Term a2 = this.arg2.Dereference();
+            Term a3 = this.arg3.Dereference();
+            Term a4 = this.arg4.Dereference();
+            Term a5 = this.arg5.Dereference();
             // Unification runs in argument order and stops at the first mismatch, so bindings made
             // by earlier arguments stay on the trail until the engine backtracks.
-            if (!s1.Unify(h1, engine.trail)) { return engine.fail(); }
-            if (!s2.Unify(h2, engine.trail)) { return engine.fail(); }
-            if (!s3.Unify(h3, engine.trail)) { return engine.fail(); }
-            if (!s4.Unify(h4, engine.trail)) { return engine.fail(); }
+            if (!s1.Unify(a1, engine.trail)) { return engine.fail(); }
+            if (!s2.Unify(a2, engine.trail)) { return engine.fail(); }
+            if (!s3.Unify(a3, engine.trail)) { return engine.fail(); }
+            if (!s4.Unify(a4, engine.trail)) { return engine.fail(); }
             // The fifth argument is a structure whose first element is the return type and the
             // rest are parameter types, here ToUInt16(UInt16, DateTime).
-            if (!s8.Unify(h5, engine.trail)) { return engine.fail(); }
+            if (!s8.Unify(a5, engine.trail)) { return engine.fail(); }
             else { return this.cont; }
         }
         public override int arity() { return 5; }

@@ -31,18 +31,18 @@ public class Dbtree__1__254Classmember__underscore1_5 : Predicate {
   public override Predicate exec(Prolog engine) {
     // Marks the choice point so failed unifications backtrack cleanly.
     engine.setB0();
-    Term h1 = arg1.Dereference();
-    Term h2 = arg2.Dereference();
-    Term h3 = arg3.Dereference();
-    Term h4 = arg4.Dereference();
-    Term h5 = arg5.Dereference();
-    if (!s1.Unify(h1, engine.trail)) return engine.fail();
-    if (!s2.Unify(h2, engine.trail)) return engine.fail();
-    if (!s3.Unify(h3, engine.trail)) return engine.fail();
-    if (!s4.Unify(h4, engine.trail)) return engine.fail();
+    Term a1 = arg1.Dereference();
+    Term a2 = arg2.Dereference();
+    Term a3 = arg3.Dereference();
+    Term a4 = arg4.Dereference();
+    Term a5 = arg5.Dereference();
+    if (!s1.Unify(a1, engine.trail)) return engine.fail();
+    if (!s2.Unify(a2, engine.trail)) return engine.fail();
+    if (!s3.Unify(a3, engine.trail)) return engine.fail();
+    if (!s4.Unify(a4, engine.trail)) return engine.fail();
     // Fifth argument is the signature constructor(void, System.String, System.Exception); a query
     // with another parameter count cannot unify with it.
-    if (!s9.Unify(h5, engine.trail)) return engine.fail();
+    if (!s9.Unify(a5, engine.trail)) return engine.fail();
     return cont;
   }
   public override int arity() { return 5;}

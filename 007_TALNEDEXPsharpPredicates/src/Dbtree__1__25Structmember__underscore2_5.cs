@@ -24,20 +24,20 @@ namespace TALNEDEX.Psharp.Predicates
      // Saves the choice point before binding anything, so a failed member lookup backtracks
      // cleanly to the next fact.
      engine.setB0();
-     Term h0 = arg1.Dereference();
-     Term h1 = arg2.Dereference();
-     Term h2 = arg3.Dereference();
-     Term h3 = arg4.Dereference();
-     Term h4 = arg5.Dereference();
+     Term a1 = arg1.Dereference();
+     Term a2 = arg2.Dereference();
+     Term a3 = arg3.Dereference();
+     Term a4 = arg4.Dereference();
+     Term a5 = arg5.Dereference();
    // Instance members are told apart from the static conversions only by the third argument, so a
    // query naming "static" never matches here.
-   if (!s1.Unify(h0,engine.trail)) return engine.fail();
-   if (!s2.Unify(h1,engine.trail)) return engine.fail();
-   if (!s3.Unify(h2,engine.trail)) return engine.fail();
-   if (!s4.Unify(h3,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
    // The functor has arity 1 because an instance method with no parameters lists just its result
    // type.
-   if (!s7.Unify(h4,engine.trail)) return engine.fail();
+   if (!s7.Unify(a5,engine.trail)) return engine.fail();
    return cont;
    }
    public override int arity() { return 5; }

@@ -24,20 +24,20 @@ namespace TALNEDEX.Psharp.Predicates
      // Records the backtrack point at entry, so every binding below can be undone when a later
      // match fails.
      engine.setB0();
-     Term h0 = arg1.Dereference();
-     Term h1 = arg2.Dereference();
-     Term h2 = arg3.Dereference();
-     Term h3 = arg4.Dereference();
-     Term h4 = arg5.Dereference();
+     Term a1 = arg1.Dereference();
+     Term a2 = arg2.Dereference();
+     Term a3 = arg3.Dereference();
+     Term a4 = arg4.Dereference();
+     Term a5 = arg5.Dereference();
    // Arguments are matched in order, and each successful unification with an unbound argument is
    // trailed for undoing.
-   if (!s1.Unify(h0,engine.trail)) return engine.fail();
-   if (!s2.Unify(h1,engine.trail)) return engine.fail();
-   if (!s3.Unify(h2,engine.trail)) return engine.fail();
-   if (!s4.Unify(h3,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
    // A query for ToUInt32 with another return type, or with two arguments, fails on this
    // unification.
-   if (!s7.Unify(h4,engine.trail)) return engine.fail();
+   if (!s7.Unify(a5,engine.trail)) return engine.fail();
    return cont;
    }
    public override int arity() { return 5; }

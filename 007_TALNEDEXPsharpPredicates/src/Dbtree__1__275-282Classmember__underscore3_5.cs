@@ -35,15 +35,15 @@ namespace TALNEDEX.Psharp.Predicates {
             engine.setB0(); 
             // Each argument is dereferenced before unification so that a variable already bound
             // elsewhere is compared by its value rather than by the variable cell that holds it.
-            TALNEDEX.Psharp.Lang.Term x = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term x0 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term x1 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term x2 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term x3 = arg5.Dereference(); 
+            TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference(); 
             // The five checks run in argument order and stop at the first mismatch, so bindings
             // made by earlier checks stay on the trail; engine.fail() is relied on to undo them
             // when it backtracks to the choice point recorded by setB0.
-            if (!s1.Unify(x, engine.trail)) return engine.fail(); else 
-            if (!s2.Unify(x0, engine.trail)) return engine.fail(); else 
-            if (!s3.Unify(x1, engine.trail)) return engine.fail(); else 
-            if (!s4.Unify(x2, engine.trail)) return engine.fail(); else 
-            if (!s7.Unify(x3, engine.trail)) return engine.fail(); else 
+            if (!s1.Unify(a1, engine.trail)) return engine.fail(); else 
+            if (!s2.Unify(a2, engine.trail)) return engine.fail(); else 
+            if (!s3.Unify(a3, engine.trail)) return engine.fail(); else 
+            if (!s4.Unify(a4, engine.trail)) return engine.fail(); else 
+            if (!s7.Unify(a5, engine.trail)) return engine.fail(); else 
             return cont; 
         }
         /// <summary>
@@ -90,12 +90,12 @@ namespace TALNEDEX.Psharp.Predicates {
         }
         public override Predicate exec(Prolog engine) { 
             engine.setB0(); 
-            TALNEDEX.Psharp.Lang.Term x = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term x0 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term x1 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term x2 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term x3 = arg5.Dereference(); 
-            if (!s1.Unify(x, engine.trail)) return engine.fail(); else 
-            if (!s2.Unify(x0, engine.trail)) return engine.fail(); else 
-            if (!s3.Unify(x1, engine.trail)) return engine.fail(); else 
-            if (!s4.Unify(x2, engine.trail)) return engine.fail(); else 
-            if (!s7.Unify(x3, engine.trail)) return engine.fail(); else 
+            TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference(); 
+            if (!s1.Unify(a1, engine.trail)) return engine.fail(); else 
+            if (!s2.Unify(a2, engine.trail)) return engine.fail(); else 
+            if (!s3.Unify(a3, engine.trail)) return engine.fail(); else 
+            if (!s4.Unify(a4, engine.trail)) return engine.fail(); else 
+            if (!s7.Unify(a5, engine.trail)) return engine.fail(); else 
             return cont; 
         }
         public override int arity() { return 5; }
@@ -130,12 +130,12 @@ namespace TALNEDEX.Psharp.Predicates {
         }
         public override Predicate exec(Prolog engine) { 
             engine.setB0(); 
-            TALNEDEX.Psharp.Lang.Term x = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term x0 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term x1 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term x2 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term x3 = arg5.Dereference(); 
-            if (!s1.Unify(x, engine.trail)) return engine.fail(); else 
-            if (!s2.Unify(x0, engine.trail)) return engine.fail(); else 
-            if (!s3.Unify(x1, engine.trail)) return engine.fail(); else 
-            if (!s4.Unify(x2, engine.trail)) return engine.fail(); else 
-            if (!s7.Unify(x3, engine.trail)) return engine.fail(); else 
+            TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference(); 
+            if (!s1.Unify(a1, engine.trail)) return engine.fail(); else 
+            if (!s2.Unify(a2, engine.trail)) return engine.fail(); else 
+            if (!s3.Unify(a3, engine.trail)) return engine.fail(); else 
+            if (!s4.Unify(a4, engine.trail)) return engine.fail(); else 
+            if (!s7.Unify(a5, engine.trail)) return engine.fail(); else 
             return cont; 
         }
         public override int arity() { return 5; }
@@ -170,12 +170,12 @@ namespace TALNEDEX.Psharp.Predicates {
         }
         public override Predicate exec(Prolog engine) { 
             engine.setB0(); 
-            TALNEDEX.Psharp.Lang.Term x = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term x0 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term x1 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term x2 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term x3 = arg5.Dereference(); 
-            if (!s1.Unify(x, engine.trail)) return engine.fail(); else 
-            if (!s2.Unify(x0, engine.trail)) return engine.fail(); else 
-            if (!s3.Unify(x1, engine.trail)) return engine.fail(); else 
-            if (!s4.Unify(x2, engine.trail)) return engine.fail(); else 
-            if (!s8.Unify(x3, engine.trail)) return engine.fail(); else 
+            TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference(); 
+            if (!s1.Unify(a1, engine.trail)) return engine.fail(); else 
+            if (!s2.Unify(a2, engine.trail)) return engine.fail(); else 
+            if (!s3.Unify(a3, engine.trail)) return engine.fail(); else 
+            if (!s4.Unify(a4, engine.trail)) return engine.fail(); else 
+            if (!s8.Unify(a5, engine.trail)) return engine.fail(); else 
             return cont; 
         }
         public override int arity() { return 5; }
@@ -219,12 +219,12 @@ namespace TALNEDEX.Psharp.Predicates {
         }
         public override Predicate exec(Prolog engine) { 
             engine.setB0(); 
-            TALNEDEX.Psharp.Lang.Term x = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term x0 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term x1 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term x2 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term x3 = arg5.Dereference(); 
-            if (!s1.Unify(x, engine.trail)) return engine.fail(); else 
-            if (!s2.Unify(x0, engine.trail)) return engine.fail(); else 
-            if (!s3.Unify(x1, engine.trail)) return engine.fail(); else 
-            if (!s4.Unify(x2, engine.trail)) return engine.fail(); else 
-            if (!s9.Unify(x3, engine.trail)) return engine.fail(); else 
+            TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference(); 
+            if (!s1.Unify(a1, engine.trail)) return engine.fail(); else 
+            if (!s2.Unify(a2, engine.trail)) return engine.fail(); else 
+            if (!s3.Unify(a3, engine.trail)) return engine.fail(); else 
+            if (!s4.Unify(a4, engine.trail)) return engine.fail(); else 
+            if (!s9.Unify(a5, engine.trail)) return engine.fail(); else 
             return cont; 
         }
         public override int arity() { return 5; }
@@ -261,12 +261,12 @@ namespace TALNEDEX.Psharp.Predicates {
         }
         public override Predicate exec(Prolog engine) { 
             engine.setB0(); 
-            TALNEDEX.Psharp.Lang.Term x = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term x0 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term x1 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term x2 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term x3 = arg5.Dereference(); 
-            if (!s1.Unify(x, engine.trail)) return engine.fail(); else 
-            if (!s2.Unify(x0, engine.trail)) return engine.fail(); else 
-            if (!s3.Unify(x1, engine.trail)) return engine.fail(); else 
-            if (!s4.Unify(x2, engine.trail)) return engine.fail(); else 
-            if (!s8.Unify(x3, engine.trail)) return engine.fail(); else 
+            TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference(); 
+            if (!s1.Unify(a1, engine.trail)) return engine.fail(); else 
+            if (!s2.Unify(a2, engine.trail)) return engine.fail(); else 
+            if (!s3.Unify(a3, engine.trail)) return engine.fail(); else 
+            if (!s4.Unify(a4, engine.trail)) return engine.fail(); else 
+            if (!s8.Unify(a5, engine.trail)) return engine.fail(); else 
             return cont; 
         }
         public override int arity() { return 5; }
@@ -301,12 +301,12 @@ namespace TALNEDEX.Psharp.Predicates {
         }
         public override Predicate exec(Prolog engine) { 
             engine.setB0(); 
-            TALNEDEX.Psharp.Lang.Term x = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term x0 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term x1 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term x2 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term x3 = arg5.Dereference(); 
-            if (!s1.Unify(x, engine.trail)) return engine.fail(); else 
-            if (!s2.Unify(x0, engine.trail)) return engine.fail(); else 
-            if (!s3.Unify(x1, engine.trail)) return engine.fail(); else 
-            if (!s4.Unify(x2, engine.trail)) return engine.fail(); else 
-            if (!s7.Unify(x3, engine.trail)) return engine.fail(); else 
+            TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference(); 
+            if (!s1.Unify(a1, engine.trail)) return engine.fail(); else 
+            if (!s2.Unify(a2, engine.trail)) return engine.fail(); else 
+            if (!s3.Unify(a3, engine.trail)) return engine.fail(); else 
+            if (!s4.Unify(a4, engine.trail)) return engine.fail(); else 
+            if (!s7.Unify(a5, engine.trail)) return engine.fail(); else 
             return cont; 
         }
         public override int arity() { return 5; }
@@ -346,12 +346,12 @@ namespace TALNEDEX.Psharp.Predicates {
         }
         public override Predicate exec(Prolog engine) { 
             engine.setB0(); 
-            TALNEDEX.Psharp.Lang.Term x = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term x0 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term x1 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term x2 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term x3 = arg5.Dereference(); 
-            if (!s1.Unify(x, engine.trail)) return engine.fail(); else 
-            if (!s2.Unify(x0, engine.trail)) return engine.fail(); else 
-            if (!s3.Unify(x1, engine.trail)) return engine.fail(); else 
-            if (!s4.Unify(x2, engine.trail)) return engine.fail(); else 
-            if (!s7.Unify(x3, engine.trail)) return engine.fail(); else 
+            TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference(); TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference(); TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference(); TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference(); TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference(); 
+            if (!s1.Unify(a1, engine.trail)) return engine.fail(); else 
+            if (!s2.Unify(a2, engine.trail)) return engine.fail(); else 
+            if (!s3.Unify(a3, engine.trail)) return engine.fail(); else 
+            if (!s4.Unify(a4, engine.trail)) return engine.fail(); else 
+            if (!s7.Unify(a5, engine.trail)) return engine.fail(); else 
             return cont; 
         }
         public override int arity() { return 5; }

@@ -24,20 +24,20 @@ namespace TALNEDEX.Psharp.Predicates
      // Fixes the backtrack point before unifying, so failing here undoes only this fact's
      // bindings.
      engine.setB0();
-     Term h0 = arg1.Dereference();
-     Term h1 = arg2.Dereference();
-     Term h2 = arg3.Dereference();
-     Term h3 = arg4.Dereference();
-     Term h4 = arg5.Dereference();
+     Term a1 = arg1.Dereference();
+     Term a2 = arg2.Dereference();
+     Term a3 = arg3.Dereference();
+     Term a4 = arg4.Dereference();
+     Term a5 = arg5.Dereference();
    // The namespace is checked on its own, so a query for "System" alone lists every fact for that
    // namespace across alternatives.
-   if (!s1.Unify(h0,engine.trail)) return engine.fail();
-   if (!s2.Unify(h1,engine.trail)) return engine.fail();
-   if (!s3.Unify(h2,engine.trail)) return engine.fail();
-   if (!s4.Unify(h3,engine.trail)) return engine.fail();
+   if (!s1.Unify(a1,engine.trail)) return engine.fail();
+   if (!s2.Unify(a2,engine.trail)) return engine.fail();
+   if (!s3.Unify(a3,engine.trail)) return engine.fail();
+   if (!s4.Unify(a4,engine.trail)) return engine.fail();
    // Only the ToString form with no parameters is described here, so the arity-1 functor holds
    // just the result type.
-   if (!s7.Unify(h4,engine.trail)) return engine.fail();
+   if (!s7.Unify(a5,engine.trail)) return engine.fail();
    return cont;
    }
    public override int arity() { return 5; }

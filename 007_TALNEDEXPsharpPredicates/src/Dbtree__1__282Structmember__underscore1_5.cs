@@ -72,15 +72,15 @@ namespace TALNEDEX.Psharp.Predicates {
 		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "static" );
 		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "enum" );
 		/// <summary>
-		/// Arity 1 here must equal the length of a6, or the structure term would not match its
+		/// Arity 1 here must equal the length of h7, or the structure term would not match its
 		/// functor.
 		/// </summary>
 		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "Saturday", 1 );
-		internal static readonly Term[] a6 = new Term[] { s2 };
+		internal static readonly Term[] h7 = new Term[] { s2 };
 		/// <summary>
 		/// The fifth argument must unify with the compound Saturday(System.DayOfWeek), i.e. the
 		/// member name wrapping its type, not a bare atom.
 		/// </summary>
-		internal static readonly StructureTerm s6 = new StructureTerm( f5, a6 );
+		internal static readonly StructureTerm s6 = new StructureTerm( f5, h7 );
 	}
 }

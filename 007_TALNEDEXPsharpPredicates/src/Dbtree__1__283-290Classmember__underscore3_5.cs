@@ -52,24 +52,24 @@ namespace TALNEDEX.Psharp.Predicates
       // Dereferencing follows chains of bound variables to the term they stand for. Without it, a
       // variable already bound to "System" would be compared as a variable rather than as that
       // atom.
-      TALNEDEX.Psharp.Lang.Term _Q1_ = arg1.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q2_ = arg2.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q3_ = arg3.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q4_ = arg4.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q5_ = arg5.Dereference();
+      TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+      TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+      TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+      TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+      TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
       // Each check binds or compares one argument against this fact's constant, in order. The
       // first mismatch returns engine.fail(), which backtracks and undoes any bindings the earlier
       // checks left on the trail. Reordering the checks changes nothing but how soon a mismatch is
       // found.
-      if (!s1.Unify(_Q1_, engine.trail))
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(_Q2_, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
-      else if (!s3.Unify(_Q3_, engine.trail))
+      else if (!s3.Unify(a3, engine.trail))
         return engine.fail();
-      else if (!s4.Unify(_Q4_, engine.trail))
+      else if (!s4.Unify(a4, engine.trail))
         return engine.fail();
-      else if (!s9.Unify(_Q5_, engine.trail))
+      else if (!s9.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -155,20 +155,20 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
     {
       engine.setB0();
-      TALNEDEX.Psharp.Lang.Term _Q1_ = arg1.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q2_ = arg2.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q3_ = arg3.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q4_ = arg4.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q5_ = arg5.Dereference();
-      if (!s1.Unify(_Q1_, engine.trail))
+      TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+      TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+      TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+      TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+      TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(_Q2_, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
-      else if (!s3.Unify(_Q3_, engine.trail))
+      else if (!s3.Unify(a3, engine.trail))
         return engine.fail();
-      else if (!s4.Unify(_Q4_, engine.trail))
+      else if (!s4.Unify(a4, engine.trail))
         return engine.fail();
-      else if (!s7.Unify(_Q5_, engine.trail))
+      else if (!s7.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -234,20 +234,20 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
     {
       engine.setB0();
-      TALNEDEX.Psharp.Lang.Term _Q1_ = arg1.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q2_ = arg2.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q3_ = arg3.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q4_ = arg4.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q5_ = arg5.Dereference();
-      if (!s1.Unify(_Q1_, engine.trail))
+      TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+      TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+      TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+      TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+      TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(_Q2_, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
-      else if (!s3.Unify(_Q3_, engine.trail))
+      else if (!s3.Unify(a3, engine.trail))
         return engine.fail();
-      else if (!s4.Unify(_Q4_, engine.trail))
+      else if (!s4.Unify(a4, engine.trail))
         return engine.fail();
-      else if (!s7.Unify(_Q5_, engine.trail))
+      else if (!s7.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -304,20 +304,20 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
     {
       engine.setB0();
-      TALNEDEX.Psharp.Lang.Term _Q1_ = arg1.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q2_ = arg2.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q3_ = arg3.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q4_ = arg4.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q5_ = arg5.Dereference();
-      if (!s1.Unify(_Q1_, engine.trail))
+      TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+      TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+      TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+      TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+      TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(_Q2_, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
-      else if (!s3.Unify(_Q3_, engine.trail))
+      else if (!s3.Unify(a3, engine.trail))
         return engine.fail();
-      else if (!s4.Unify(_Q4_, engine.trail))
+      else if (!s4.Unify(a4, engine.trail))
         return engine.fail();
-      else if (!s7.Unify(_Q5_, engine.trail))
+      else if (!s7.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -374,20 +374,20 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
     {
       engine.setB0();
-      TALNEDEX.Psharp.Lang.Term _Q1_ = arg1.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q2_ = arg2.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q3_ = arg3.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q4_ = arg4.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q5_ = arg5.Dereference();
-      if (!s1.Unify(_Q1_, engine.trail))
+      TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+      TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+      TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+      TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+      TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(_Q2_, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
-      else if (!s3.Unify(_Q3_, engine.trail))
+      else if (!s3.Unify(a3, engine.trail))
         return engine.fail();
-      else if (!s4.Unify(_Q4_, engine.trail))
+      else if (!s4.Unify(a4, engine.trail))
         return engine.fail();
-      else if (!s7.Unify(_Q5_, engine.trail))
+      else if (!s7.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -444,20 +444,20 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
     {
       engine.setB0();
-      TALNEDEX.Psharp.Lang.Term _Q1_ = arg1.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q2_ = arg2.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q3_ = arg3.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q4_ = arg4.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q5_ = arg5.Dereference();
-      if (!s1.Unify(_Q1_, engine.trail))
+      TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+      TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+      TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+      TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+      TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(_Q2_, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
-      else if (!s3.Unify(_Q3_, engine.trail))
+      else if (!s3.Unify(a3, engine.trail))
         return engine.fail();
-      else if (!s4.Unify(_Q4_, engine.trail))
+      else if (!s4.Unify(a4, engine.trail))
         return engine.fail();
-      else if (!s7.Unify(_Q5_, engine.trail))
+      else if (!s7.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -514,20 +514,20 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
     {
       engine.setB0();
-      TALNEDEX.Psharp.Lang.Term _Q1_ = arg1.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q2_ = arg2.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q3_ = arg3.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q4_ = arg4.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q5_ = arg5.Dereference();
-      if (!s1.Unify(_Q1_, engine.trail))
+      TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+      TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+      TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+      TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+      TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(_Q2_, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
-      else if (!s3.Unify(_Q3_, engine.trail))
+      else if (!s3.Unify(a3, engine.trail))
         return engine.fail();
-      else if (!s4.Unify(_Q4_, engine.trail))
+      else if (!s4.Unify(a4, engine.trail))
         return engine.fail();
-      else if (!s7.Unify(_Q5_, engine.trail))
+      else if (!s7.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;
@@ -584,20 +584,20 @@ namespace TALNEDEX.Psharp.Predicates
     public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
     {
       engine.setB0();
-      TALNEDEX.Psharp.Lang.Term _Q1_ = arg1.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q2_ = arg2.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q3_ = arg3.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q4_ = arg4.Dereference();
-      TALNEDEX.Psharp.Lang.Term _Q5_ = arg5.Dereference();
-      if (!s1.Unify(_Q1_, engine.trail))
+      TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+      TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+      TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+      TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+      TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      else if (!s2.Unify(_Q2_, engine.trail))
+      else if (!s2.Unify(a2, engine.trail))
         return engine.fail();
-      else if (!s3.Unify(_Q3_, engine.trail))
+      else if (!s3.Unify(a3, engine.trail))
         return engine.fail();
-      else if (!s4.Unify(_Q4_, engine.trail))
+      else if (!s4.Unify(a4, engine.trail))
         return engine.fail();
-      else if (!s9.Unify(_Q5_, engine.trail))
+      else if (!s9.Unify(a5, engine.trail))
         return engine.fail();
       else
         return cont;

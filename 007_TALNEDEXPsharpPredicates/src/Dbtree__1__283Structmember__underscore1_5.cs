@@ -72,14 +72,14 @@ namespace TALNEDEX.Psharp.Predicates {
 		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "static" );
 		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "enum" );
 		/// <summary>
-		/// The functor arity of 1 matches the single element of a6.
+		/// The functor arity of 1 matches the single element of h7.
 		/// </summary>
 		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "Friday", 1 );
-		internal static readonly Term[] a6 = new Term[] { s2 };
+		internal static readonly Term[] h7 = new Term[] { s2 };
 		/// <summary>
 		/// The member term is Friday(System.DayOfWeek); an atom Friday alone in the fifth argument
 		/// will not unify.
 		/// </summary>
-		internal static readonly StructureTerm s6 = new StructureTerm( f5, a6 );
+		internal static readonly StructureTerm s6 = new StructureTerm( f5, h7 );
 	}
 }

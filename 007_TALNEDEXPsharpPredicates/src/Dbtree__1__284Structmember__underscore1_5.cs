@@ -71,14 +71,14 @@ namespace TALNEDEX.Psharp.Predicates {
 		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "static" );
 		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "enum" );
 		/// <summary>
-		/// Arity 1 must stay in step with the one-element argument array a6.
+		/// Arity 1 must stay in step with the one-element argument array h7.
 		/// </summary>
 		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "Thursday", 1 );
-		internal static readonly Term[] a6 = new Term[] { s2 };
+		internal static readonly Term[] h7 = new Term[] { s2 };
 		/// <summary>
 		/// Fifth argument is the compound Thursday(System.DayOfWeek), the member name applied to
 		/// its declaring type.
 		/// </summary>
-		internal static readonly StructureTerm s6 = new StructureTerm( f5, a6 );
+		internal static readonly StructureTerm s6 = new StructureTerm( f5, h7 );
 	}
 }

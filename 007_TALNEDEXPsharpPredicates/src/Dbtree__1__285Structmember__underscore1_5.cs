@@ -72,14 +72,14 @@ namespace TALNEDEX.Psharp.Predicates {
 		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "static" );
 		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "enum" );
 		/// <summary>
-		/// Arity 1 agrees with the single type argument held in a6.
+		/// Arity 1 agrees with the single type argument held in h7.
 		/// </summary>
 		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "Wednesday", 1 );
-		internal static readonly Term[] a6 = new Term[] { s2 };
+		internal static readonly Term[] h7 = new Term[] { s2 };
 		/// <summary>
-		/// The member term is Wednesday(System.DayOfWeek); changing a6 changes which type the
+		/// The member term is Wednesday(System.DayOfWeek); changing h7 changes which type the
 		/// member is tied to.
 		/// </summary>
-		internal static readonly StructureTerm s6 = new StructureTerm( f5, a6 );
+		internal static readonly StructureTerm s6 = new StructureTerm( f5, h7 );
 	}
 }

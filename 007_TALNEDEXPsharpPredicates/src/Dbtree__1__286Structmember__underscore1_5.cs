@@ -72,14 +72,14 @@ namespace TALNEDEX.Psharp.Predicates {
 		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "static" );
 		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "enum" );
 		/// <summary>
-		/// Arity 1 must equal the length of a6 for the structure to be well formed.
+		/// Arity 1 must equal the length of h7 for the structure to be well formed.
 		/// </summary>
 		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "Tuesday", 1 );
-		internal static readonly Term[] a6 = new Term[] { s2 };
+		internal static readonly Term[] h7 = new Term[] { s2 };
 		/// <summary>
 		/// Fifth argument is the compound Tuesday(System.DayOfWeek); a bare Tuesday atom fails
 		/// here.
 		/// </summary>
-		internal static readonly StructureTerm s6 = new StructureTerm( f5, a6 );
+		internal static readonly StructureTerm s6 = new StructureTerm( f5, h7 );
 	}
 }

@@ -76,15 +76,15 @@ namespace TALNEDEX.Psharp.Predicates {
 		internal static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol( "instance" );
 		internal static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol( "enum" );
 		/// <summary>
-		/// Arity 1 pairs with the single System.Int32 term in a7.
+		/// Arity 1 pairs with the single System.Int32 term in h8.
 		/// </summary>
 		internal static readonly SymbolTerm f5 = SymbolTerm.MakeSymbol( "value__", 1 );
 		internal static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol( "System.Int32" );
-		internal static readonly Term[] a7 = new Term[] { s6 };
+		internal static readonly Term[] h8 = new Term[] { s6 };
 		/// <summary>
 		/// Here the member term is value__(System.Int32), naming the field's integer type rather
 		/// than the enum type.
 		/// </summary>
-		internal static readonly StructureTerm s7 = new StructureTerm( f5, a7 );
+		internal static readonly StructureTerm s7 = new StructureTerm( f5, h8 );
 	}
 }

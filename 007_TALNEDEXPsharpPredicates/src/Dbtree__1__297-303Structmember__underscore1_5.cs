@@ -27,23 +27,23 @@ namespace TALNEDEX.Psharp.Predicates
 			
 			// Arguments are dereferenced first so that bound variables unify as the values they
 			// are bound to and not as reference cells.
-			Term _args0 = arg1.Dereference();
-			Term _args1 = arg2.Dereference();
-			Term _args2 = arg3.Dereference();
-			Term _args3 = arg4.Dereference();
-			Term _args4 = arg5.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
 			
 			// Unification runs in argument order and stops at the first mismatch. Bindings already
 			// made are recorded on the trail, so the engine can undo them when it backtracks after
 			// fail().
-			if (!s1.Unify(_args0,engine.trail)) return engine.fail();
-			if (!s2.Unify(_args1,engine.trail)) return engine.fail();
-			if (!s3.Unify(_args2,engine.trail)) return engine.fail();
-			if (!s4.Unify(_args3,engine.trail)) return engine.fail();
+			if (!s1.Unify(a1,engine.trail)) return engine.fail();
+			if (!s2.Unify(a2,engine.trail)) return engine.fail();
+			if (!s3.Unify(a3,engine.trail)) return engine.fail();
+			if (!s4.Unify(a4,engine.trail)) return engine.fail();
 			// The last argument is matched against the whole signature term, so a query may leave
 			// it unbound to enumerate members, or bind it partly, such as a functor with a
 			// variable return type, to filter them.
-			if (!s7.Unify(_args4,engine.trail)) return engine.fail();
+			if (!s7.Unify(a5,engine.trail)) return engine.fail();
 			return cont;
 		}
 		/// <summary>
@@ -89,17 +89,17 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 			
-			Term _args0 = arg1.Dereference();
-			Term _args1 = arg2.Dereference();
-			Term _args2 = arg3.Dereference();
-			Term _args3 = arg4.Dereference();
-			Term _args4 = arg5.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
 			
-			if (!s1.Unify(_args0,engine.trail)) return engine.fail();
-			if (!s2.Unify(_args1,engine.trail)) return engine.fail();
-			if (!s3.Unify(_args2,engine.trail)) return engine.fail();
-			if (!s4.Unify(_args3,engine.trail)) return engine.fail();
-			if (!s9.Unify(_args4,engine.trail)) return engine.fail();
+			if (!s1.Unify(a1,engine.trail)) return engine.fail();
+			if (!s2.Unify(a2,engine.trail)) return engine.fail();
+			if (!s3.Unify(a3,engine.trail)) return engine.fail();
+			if (!s4.Unify(a4,engine.trail)) return engine.fail();
+			if (!s9.Unify(a5,engine.trail)) return engine.fail();
 			return cont;
 		}
 		public override int arity() {return 5;}
@@ -141,17 +141,17 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 			
-			Term _args0 = arg1.Dereference();
-			Term _args1 = arg2.Dereference();
-			Term _args2 = arg3.Dereference();
-			Term _args3 = arg4.Dereference();
-			Term _args4 = arg5.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
 			
-			if (!s1.Unify(_args0,engine.trail)) return engine.fail();
-			if (!s2.Unify(_args1,engine.trail)) return engine.fail();
-			if (!s3.Unify(_args2,engine.trail)) return engine.fail();
-			if (!s4.Unify(_args3,engine.trail)) return engine.fail();
-			if (!s7.Unify(_args4,engine.trail)) return engine.fail();
+			if (!s1.Unify(a1,engine.trail)) return engine.fail();
+			if (!s2.Unify(a2,engine.trail)) return engine.fail();
+			if (!s3.Unify(a3,engine.trail)) return engine.fail();
+			if (!s4.Unify(a4,engine.trail)) return engine.fail();
+			if (!s7.Unify(a5,engine.trail)) return engine.fail();
 			return cont;
 		}
 		public override int arity() {return 5;}
@@ -186,17 +186,17 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 			
-			Term _args0 = arg1.Dereference();
-			Term _args1 = arg2.Dereference();
-			Term _args2 = arg3.Dereference();
-			Term _args3 = arg4.Dereference();
-			Term _args4 = arg5.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
 			
-			if (!s1.Unify(_args0,engine.trail)) return engine.fail();
-			if (!s2.Unify(_args1,engine.trail)) return engine.fail();
-			if (!s3.Unify(_args2,engine.trail)) return engine.fail();
-			if (!s4.Unify(_args3,engine.trail)) return engine.fail();
-			if (!s9.Unify(_args4,engine.trail)) return engine.fail();
+			if (!s1.Unify(a1,engine.trail)) return engine.fail();
+			if (!s2.Unify(a2,engine.trail)) return engine.fail();
+			if (!s3.Unify(a3,engine.trail)) return engine.fail();
+			if (!s4.Unify(a4,engine.trail)) return engine.fail();
+			if (!s9.Unify(a5,engine.trail)) return engine.fail();
 			return cont;
 		}
 		public override int arity() {return 5;}
@@ -233,17 +233,17 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 			
-			Term _args0 = arg1.Dereference();
-			Term _args1 = arg2.Dereference();
-			Term _args2 = arg3.Dereference();
-			Term _args3 = arg4.Dereference();
-			Term _args4 = arg5.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
 			
-			if (!s1.Unify(_args0,engine.trail)) return engine.fail();
-			if (!s2.Unify(_args1,engine.trail)) return engine.fail();
-			if (!s3.Unify(_args2,engine.trail)) return engine.fail();
-			if (!s4.Unify(_args3,engine.trail)) return engine.fail();
-			if (!s7.Unify(_args4,engine.trail)) return engine.fail();
+			if (!s1.Unify(a1,engine.trail)) return engine.fail();
+			if (!s2.Unify(a2,engine.trail)) return engine.fail();
+			if (!s3.Unify(a3,engine.trail)) return engine.fail();
+			if (!s4.Unify(a4,engine.trail)) return engine.fail();
+			if (!s7.Unify(a5,engine.trail)) return engine.fail();
 			return cont;
 		}
 		public override int arity() {return 5;}
@@ -274,17 +274,17 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 			
-			Term _args0 = arg1.Dereference();
-			Term _args1 = arg2.Dereference();
-			Term _args2 = arg3.Dereference();
-			Term _args3 = arg4.Dereference();
-			Term _args4 = arg5.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
 			
-			if (!s1.Unify(_args0,engine.trail)) return engine.fail();
-			if (!s2.Unify(_args1,engine.trail)) return engine.fail();
-			if (!s3.Unify(_args2,engine.trail)) return engine.fail();
-			if (!s4.Unify(_args3,engine.trail)) return engine.fail();
-			if (!s9.Unify(_args4,engine.trail)) return engine.fail();
+			if (!s1.Unify(a1,engine.trail)) return engine.fail();
+			if (!s2.Unify(a2,engine.trail)) return engine.fail();
+			if (!s3.Unify(a3,engine.trail)) return engine.fail();
+			if (!s4.Unify(a4,engine.trail)) return engine.fail();
+			if (!s9.Unify(a5,engine.trail)) return engine.fail();
 			return cont;
 		}
 		public override int arity() {return 5;}
@@ -321,17 +321,17 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 			
-			Term _args0 = arg1.Dereference();
-			Term _args1 = arg2.Dereference();
-			Term _args2 = arg3.Dereference();
-			Term _args3 = arg4.Dereference();
-			Term _args4 = arg5.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
 			
-			if (!s1.Unify(_args0,engine.trail)) return engine.fail();
-			if (!s2.Unify(_args1,engine.trail)) return engine.fail();
-			if (!s3.Unify(_args2,engine.trail)) return engine.fail();
-			if (!s4.Unify(_args3,engine.trail)) return engine.fail();
-			if (!s9.Unify(_args4,engine.trail)) return engine.fail();
+			if (!s1.Unify(a1,engine.trail)) return engine.fail();
+			if (!s2.Unify(a2,engine.trail)) return engine.fail();
+			if (!s3.Unify(a3,engine.trail)) return engine.fail();
+			if (!s4.Unify(a4,engine.trail)) return engine.fail();
+			if (!s9.Unify(a5,engine.trail)) return engine.fail();
 			return cont;
 		}
 		public override int arity() {return 5;}

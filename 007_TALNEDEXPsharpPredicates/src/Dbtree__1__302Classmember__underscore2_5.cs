@@ -26,22 +26,22 @@ namespace TALNEDEX.Psharp.Predicates
             // to the state as it stood when the fact was entered.
             engine.setB0();
 
-            Term goal1 = arg1.Dereference();
-            Term goal2 = arg2.Dereference();
-            Term goal3 = arg3.Dereference();
-            Term goal4 = arg4.Dereference();
-            Term goal5 = arg5.Dereference();
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
             // Bindings are written to the trail, so a failure part way through can undo the ones
             // already made.
-            if (!s1.Unify(goal1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            else if (!s2.Unify(goal2, engine.trail))
+            else if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            else if (!s3.Unify(goal3, engine.trail))
+            else if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            else if (!s4.Unify(goal4, engine.trail))
+            else if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            else if (!s8.Unify(goal5, engine.trail))
+            else if (!s8.Unify(a5, engine.trail))
                 return engine.fail();
             else
                 return cont;

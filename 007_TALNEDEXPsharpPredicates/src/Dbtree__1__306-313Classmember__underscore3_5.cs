@@ -42,18 +42,18 @@ engine.setB0();
 // its value and not by the variable cell. These locals hide the static fields of the same names.
 // That is why the checks below qualify the constants with the class name. Without the qualifier,
 // each argument would unify with itself and every call would succeed.
-Term s1 = arg1.Dereference(), s2 = arg2.Dereference(), s3 = arg3.Dereference(), s4 = arg4.Dereference(), s5 = arg5.Dereference();
+Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
 // Checks run in argument order and stop at the first mismatch. An unbound argument is bound to the
 // constant, so a query can leave any argument open and read the value back. Bindings from earlier
 // checks are recorded on engine.trail, and the failure path leaves them for backtracking to undo.
-if (!Dbtree__1__306Classmember__underscore3_5.s1.Unify(s1, engine.trail)) return engine.fail();
-if (!Dbtree__1__306Classmember__underscore3_5.s2.Unify(s2, engine.trail)) return engine.fail();
-if (!Dbtree__1__306Classmember__underscore3_5.s3.Unify(s3, engine.trail)) return engine.fail();
-if (!Dbtree__1__306Classmember__underscore3_5.s4.Unify(s4, engine.trail)) return engine.fail();
+if (!Dbtree__1__306Classmember__underscore3_5.s1.Unify(a1, engine.trail)) return engine.fail();
+if (!Dbtree__1__306Classmember__underscore3_5.s2.Unify(a2, engine.trail)) return engine.fail();
+if (!Dbtree__1__306Classmember__underscore3_5.s3.Unify(a3, engine.trail)) return engine.fail();
+if (!Dbtree__1__306Classmember__underscore3_5.s4.Unify(a4, engine.trail)) return engine.fail();
 // The fifth argument must be a variable or a Min/3 term whose three arguments all unify with
 // System.UInt32. For example, Min(X, Y, 'System.UInt32') succeeds and binds X and Y to
 // System.UInt32, while a Min/2 or Max/3 term fails.
-if (!Dbtree__1__306Classmember__underscore3_5.s7.Unify(s5, engine.trail)) return engine.fail();
+if (!Dbtree__1__306Classmember__underscore3_5.s7.Unify(a5, engine.trail)) return engine.fail();
 // A fact has no body, so success passes straight to the continuation given to the constructor or
 // setArgument.
 return this.cont;
@@ -86,13 +86,13 @@ static readonly Term[] h8 = {s6, s6, s6, };
 static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 public override Predicate exec(Prolog engine) {
 engine.setB0();
-Term s1 = arg1.Dereference(), s2 = arg2.Dereference(), s3 = arg3.Dereference(), s4 = arg4.Dereference(), s5 = arg5.Dereference();
-if (!Dbtree__1__307Classmember__underscore3_5.s1.Unify(s1, engine.trail)) return engine.fail();
-if (!Dbtree__1__307Classmember__underscore3_5.s2.Unify(s2, engine.trail)) return engine.fail();
-if (!Dbtree__1__307Classmember__underscore3_5.s3.Unify(s3, engine.trail)) return engine.fail();
-if (!Dbtree__1__307Classmember__underscore3_5.s4.Unify(s4, engine.trail)) return engine.fail();
+Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
+if (!Dbtree__1__307Classmember__underscore3_5.s1.Unify(a1, engine.trail)) return engine.fail();
+if (!Dbtree__1__307Classmember__underscore3_5.s2.Unify(a2, engine.trail)) return engine.fail();
+if (!Dbtree__1__307Classmember__underscore3_5.s3.Unify(a3, engine.trail)) return engine.fail();
+if (!Dbtree__1__307Classmember__underscore3_5.s4.Unify(a4, engine.trail)) return engine.fail();
 // A Min/3 term only matches if all three arguments unify with System.Int32.
-if (!Dbtree__1__307Classmember__underscore3_5.s7.Unify(s5, engine.trail)) return engine.fail();
+if (!Dbtree__1__307Classmember__underscore3_5.s7.Unify(a5, engine.trail)) return engine.fail();
 return this.cont;
 }
 public override int arity() { return 5; }
@@ -116,12 +116,12 @@ static readonly Term[] h8 = {s6, s6, s6, };
 static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 public override Predicate exec(Prolog engine) {
 engine.setB0();
-Term s1 = arg1.Dereference(), s2 = arg2.Dereference(), s3 = arg3.Dereference(), s4 = arg4.Dereference(), s5 = arg5.Dereference();
-if (!Dbtree__1__308Classmember__underscore3_5.s1.Unify(s1, engine.trail)) return engine.fail();
-if (!Dbtree__1__308Classmember__underscore3_5.s2.Unify(s2, engine.trail)) return engine.fail();
-if (!Dbtree__1__308Classmember__underscore3_5.s3.Unify(s3, engine.trail)) return engine.fail();
-if (!Dbtree__1__308Classmember__underscore3_5.s4.Unify(s4, engine.trail)) return engine.fail();
-if (!Dbtree__1__308Classmember__underscore3_5.s7.Unify(s5, engine.trail)) return engine.fail();
+Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
+if (!Dbtree__1__308Classmember__underscore3_5.s1.Unify(a1, engine.trail)) return engine.fail();
+if (!Dbtree__1__308Classmember__underscore3_5.s2.Unify(a2, engine.trail)) return engine.fail();
+if (!Dbtree__1__308Classmember__underscore3_5.s3.Unify(a3, engine.trail)) return engine.fail();
+if (!Dbtree__1__308Classmember__underscore3_5.s4.Unify(a4, engine.trail)) return engine.fail();
+if (!Dbtree__1__308Classmember__underscore3_5.s7.Unify(a5, engine.trail)) return engine.fail();
 return this.cont;
 }
 public override int arity() { return 5; }
@@ -145,12 +145,12 @@ static readonly Term[] h8 = {s6, s6, s6, };
 static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 public override Predicate exec(Prolog engine) {
 engine.setB0();
-Term s1 = arg1.Dereference(), s2 = arg2.Dereference(), s3 = arg3.Dereference(), s4 = arg4.Dereference(), s5 = arg5.Dereference();
-if (!Dbtree__1__309Classmember__underscore3_5.s1.Unify(s1, engine.trail)) return engine.fail();
-if (!Dbtree__1__309Classmember__underscore3_5.s2.Unify(s2, engine.trail)) return engine.fail();
-if (!Dbtree__1__309Classmember__underscore3_5.s3.Unify(s3, engine.trail)) return engine.fail();
-if (!Dbtree__1__309Classmember__underscore3_5.s4.Unify(s4, engine.trail)) return engine.fail();
-if (!Dbtree__1__309Classmember__underscore3_5.s7.Unify(s5, engine.trail)) return engine.fail();
+Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
+if (!Dbtree__1__309Classmember__underscore3_5.s1.Unify(a1, engine.trail)) return engine.fail();
+if (!Dbtree__1__309Classmember__underscore3_5.s2.Unify(a2, engine.trail)) return engine.fail();
+if (!Dbtree__1__309Classmember__underscore3_5.s3.Unify(a3, engine.trail)) return engine.fail();
+if (!Dbtree__1__309Classmember__underscore3_5.s4.Unify(a4, engine.trail)) return engine.fail();
+if (!Dbtree__1__309Classmember__underscore3_5.s7.Unify(a5, engine.trail)) return engine.fail();
 return this.cont;
 }
 public override int arity() { return 5; }
@@ -174,12 +174,12 @@ static readonly Term[] h8 = {s6, s6, s6, };
 static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 public override Predicate exec(Prolog engine) {
 engine.setB0();
-Term s1 = arg1.Dereference(), s2 = arg2.Dereference(), s3 = arg3.Dereference(), s4 = arg4.Dereference(), s5 = arg5.Dereference();
-if (!Dbtree__1__310Classmember__underscore3_5.s1.Unify(s1, engine.trail)) return engine.fail();
-if (!Dbtree__1__310Classmember__underscore3_5.s2.Unify(s2, engine.trail)) return engine.fail();
-if (!Dbtree__1__310Classmember__underscore3_5.s3.Unify(s3, engine.trail)) return engine.fail();
-if (!Dbtree__1__310Classmember__underscore3_5.s4.Unify(s4, engine.trail)) return engine.fail();
-if (!Dbtree__1__310Classmember__underscore3_5.s7.Unify(s5, engine.trail)) return engine.fail();
+Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
+if (!Dbtree__1__310Classmember__underscore3_5.s1.Unify(a1, engine.trail)) return engine.fail();
+if (!Dbtree__1__310Classmember__underscore3_5.s2.Unify(a2, engine.trail)) return engine.fail();
+if (!Dbtree__1__310Classmember__underscore3_5.s3.Unify(a3, engine.trail)) return engine.fail();
+if (!Dbtree__1__310Classmember__underscore3_5.s4.Unify(a4, engine.trail)) return engine.fail();
+if (!Dbtree__1__310Classmember__underscore3_5.s7.Unify(a5, engine.trail)) return engine.fail();
 return this.cont;
 }
 public override int arity() { return 5; }
@@ -203,12 +203,12 @@ static readonly Term[] h8 = {s6, s6, s6, };
 static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 public override Predicate exec(Prolog engine) {
 engine.setB0();
-Term s1 = arg1.Dereference(), s2 = arg2.Dereference(), s3 = arg3.Dereference(), s4 = arg4.Dereference(), s5 = arg5.Dereference();
-if (!Dbtree__1__311Classmember__underscore3_5.s1.Unify(s1, engine.trail)) return engine.fail();
-if (!Dbtree__1__311Classmember__underscore3_5.s2.Unify(s2, engine.trail)) return engine.fail();
-if (!Dbtree__1__311Classmember__underscore3_5.s3.Unify(s3, engine.trail)) return engine.fail();
-if (!Dbtree__1__311Classmember__underscore3_5.s4.Unify(s4, engine.trail)) return engine.fail();
-if (!Dbtree__1__311Classmember__underscore3_5.s7.Unify(s5, engine.trail)) return engine.fail();
+Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
+if (!Dbtree__1__311Classmember__underscore3_5.s1.Unify(a1, engine.trail)) return engine.fail();
+if (!Dbtree__1__311Classmember__underscore3_5.s2.Unify(a2, engine.trail)) return engine.fail();
+if (!Dbtree__1__311Classmember__underscore3_5.s3.Unify(a3, engine.trail)) return engine.fail();
+if (!Dbtree__1__311Classmember__underscore3_5.s4.Unify(a4, engine.trail)) return engine.fail();
+if (!Dbtree__1__311Classmember__underscore3_5.s7.Unify(a5, engine.trail)) return engine.fail();
 return this.cont;
 }
 public override int arity() { return 5; }
@@ -236,13 +236,13 @@ static readonly Term[] h8 = {s6, s6, s6, };
 static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 public override Predicate exec(Prolog engine) {
 engine.setB0();
-Term s1 = arg1.Dereference(), s2 = arg2.Dereference(), s3 = arg3.Dereference(), s4 = arg4.Dereference(), s5 = arg5.Dereference();
-if (!Dbtree__1__312Classmember__underscore3_5.s1.Unify(s1, engine.trail)) return engine.fail();
-if (!Dbtree__1__312Classmember__underscore3_5.s2.Unify(s2, engine.trail)) return engine.fail();
-if (!Dbtree__1__312Classmember__underscore3_5.s3.Unify(s3, engine.trail)) return engine.fail();
-if (!Dbtree__1__312Classmember__underscore3_5.s4.Unify(s4, engine.trail)) return engine.fail();
+Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
+if (!Dbtree__1__312Classmember__underscore3_5.s1.Unify(a1, engine.trail)) return engine.fail();
+if (!Dbtree__1__312Classmember__underscore3_5.s2.Unify(a2, engine.trail)) return engine.fail();
+if (!Dbtree__1__312Classmember__underscore3_5.s3.Unify(a3, engine.trail)) return engine.fail();
+if (!Dbtree__1__312Classmember__underscore3_5.s4.Unify(a4, engine.trail)) return engine.fail();
 // A Max/3 term only matches if all three arguments unify with System.Decimal.
-if (!Dbtree__1__312Classmember__underscore3_5.s7.Unify(s5, engine.trail)) return engine.fail();
+if (!Dbtree__1__312Classmember__underscore3_5.s7.Unify(a5, engine.trail)) return engine.fail();
 return this.cont;
 }
 public override int arity() { return 5; }
@@ -270,12 +270,12 @@ static readonly Term[] h8 = {s6, s6, s6, };
 static readonly StructureTerm s7 = new StructureTerm(f5, h8);
 public override Predicate exec(Prolog engine) {
 engine.setB0();
-Term s1 = arg1.Dereference(), s2 = arg2.Dereference(), s3 = arg3.Dereference(), s4 = arg4.Dereference(), s5 = arg5.Dereference();
-if (!Dbtree__1__313Classmember__underscore3_5.s1.Unify(s1, engine.trail)) return engine.fail();
-if (!Dbtree__1__313Classmember__underscore3_5.s2.Unify(s2, engine.trail)) return engine.fail();
-if (!Dbtree__1__313Classmember__underscore3_5.s3.Unify(s3, engine.trail)) return engine.fail();
-if (!Dbtree__1__313Classmember__underscore3_5.s4.Unify(s4, engine.trail)) return engine.fail();
-if (!Dbtree__1__313Classmember__underscore3_5.s7.Unify(s5, engine.trail)) return engine.fail();
+Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
+if (!Dbtree__1__313Classmember__underscore3_5.s1.Unify(a1, engine.trail)) return engine.fail();
+if (!Dbtree__1__313Classmember__underscore3_5.s2.Unify(a2, engine.trail)) return engine.fail();
+if (!Dbtree__1__313Classmember__underscore3_5.s3.Unify(a3, engine.trail)) return engine.fail();
+if (!Dbtree__1__313Classmember__underscore3_5.s4.Unify(a4, engine.trail)) return engine.fail();
+if (!Dbtree__1__313Classmember__underscore3_5.s7.Unify(a5, engine.trail)) return engine.fail();
 return this.cont;
 }
 public override int arity() { return 5; }

@@ -57,26 +57,26 @@ namespace TALNEDEX.Psharp.Predicates {
 	    // Cut barrier is set before any binding so fail can restore earlier state.
 	    engine.setB0();
 	    // Arguments are dereferenced so bound variables are compared by their values.
-	    Term s9 = arg1.Dereference(); 
-	    Term s10 = arg2.Dereference(); 
-	    Term s11 = arg3.Dereference(); 
-	    Term s12 = arg4.Dereference(); 
-	    Term s13 = arg5.Dereference(); 
+	    Term a1 = arg1.Dereference(); 
+	    Term a2 = arg2.Dereference(); 
+	    Term a3 = arg3.Dereference(); 
+	    Term a4 = arg4.Dereference(); 
+	    Term a5 = arg5.Dereference(); 
 	    // Checks go in argument order and end on first mismatch, leaving earlier bindings for fail
 	    // to undo.
-	    if (!s1.Unify(s9, engine.trail))
+	    if (!s1.Unify(a1, engine.trail))
 	        return engine.fail(); 
 	    /* wam.emit_instructions  */
-	    else if (!s2.Unify(s10, engine.trail))
+	    else if (!s2.Unify(a2, engine.trail))
 	        return engine.fail(); 
 	    /* wam.emit_instructions  */
-	    else if (!s3.Unify(s11, engine.trail))
+	    else if (!s3.Unify(a3, engine.trail))
 	        return engine.fail(); 
 	    /* wam.emit_instructions  */
-	    else if (!s4.Unify(s12, engine.trail))
+	    else if (!s4.Unify(a4, engine.trail))
 	        return engine.fail(); 
 	    /* wam.emit_instructions  */
-	    else if (!s8.Unify(s13, engine.trail))
+	    else if (!s8.Unify(a5, engine.trail))
 	        return engine.fail(); 
 	    /* wam.emit_instructions  */
 	    else

@@ -48,17 +48,17 @@ public override Predicate exec(Prolog engine)
 	{
 	// Runs before any unification or failure in this method.
 	engine.setB0();
-	Term a0_, a1_, a2_, a3_, a4_;
-	a0_ = arg1.Dereference();
-	a1_ = arg2.Dereference();
-	a2_ = arg3.Dereference();
-	a3_ = arg4.Dereference();
-	a4_ = arg5.Dereference();
-	if(!s1.Unify(a0_,engine.trail)) return engine.fail();
-	if(!s2.Unify(a1_,engine.trail)) return engine.fail();
-	if(!s3.Unify(a2_,engine.trail)) return engine.fail();
-	if(!s4.Unify(a3_,engine.trail)) return engine.fail();
-	if(!s7.Unify(a4_,engine.trail)) return engine.fail();
+	Term a1, a2, a3, a4, a5;
+	a1 = arg1.Dereference();
+	a2 = arg2.Dereference();
+	a3 = arg3.Dereference();
+	a4 = arg4.Dereference();
+	a5 = arg5.Dereference();
+	if(!s1.Unify(a1,engine.trail)) return engine.fail();
+	if(!s2.Unify(a2,engine.trail)) return engine.fail();
+	if(!s3.Unify(a3,engine.trail)) return engine.fail();
+	if(!s4.Unify(a4,engine.trail)) return engine.fail();
+	if(!s7.Unify(a5,engine.trail)) return engine.fail();
 	return cont;
 	}
 public override int arity()

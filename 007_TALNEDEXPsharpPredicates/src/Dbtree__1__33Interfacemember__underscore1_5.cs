@@ -49,22 +49,22 @@ namespace TALNEDEX.Psharp.Predicates
       // Marks the choice point before any binding, so a failed unification below can be undone
       // through the trail.
       engine.setB0();
-      TALNEDEX.Psharp.Lang.Term a_1 = arg1.Dereference();
-      TALNEDEX.Psharp.Lang.Term a_2 = arg2.Dereference();
-      TALNEDEX.Psharp.Lang.Term a_3 = arg3.Dereference();
-      TALNEDEX.Psharp.Lang.Term a_4 = arg4.Dereference();
-      TALNEDEX.Psharp.Lang.Term a_5 = arg5.Dereference();
+      TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+      TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+      TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+      TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+      TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
       // Each argument is either checked against a fixed symbol or, when still unbound, bound to
       // it; any mismatch fails at once and later checks are skipped.
-      if (!s1.Unify(a_1, engine.trail))
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      if (!s2.Unify(a_2, engine.trail))
+      if (!s2.Unify(a2, engine.trail))
         return engine.fail();
-      if (!s3.Unify(a_3, engine.trail))
+      if (!s3.Unify(a3, engine.trail))
         return engine.fail();
-      if (!s4.Unify(a_4, engine.trail))
+      if (!s4.Unify(a4, engine.trail))
         return engine.fail();
-      if (!s7.Unify(a_5, engine.trail))
+      if (!s7.Unify(a5, engine.trail))
         return engine.fail();
       // All five matched, so control passes to the continuation with the bindings kept on the
       // trail.

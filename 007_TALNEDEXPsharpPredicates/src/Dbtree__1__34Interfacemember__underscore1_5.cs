@@ -50,22 +50,22 @@ namespace TALNEDEX.Psharp.Predicates
       // Records the choice point before unification so bindings made by a partial match can be
       // undone.
       engine.setB0();
-      TALNEDEX.Psharp.Lang.Term a_1 = arg1.Dereference();
-      TALNEDEX.Psharp.Lang.Term a_2 = arg2.Dereference();
-      TALNEDEX.Psharp.Lang.Term a_3 = arg3.Dereference();
-      TALNEDEX.Psharp.Lang.Term a_4 = arg4.Dereference();
-      TALNEDEX.Psharp.Lang.Term a_5 = arg5.Dereference();
+      TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+      TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+      TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+      TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+      TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
       // Checks run in argument order; the first mismatch fails and unbound arguments are bound to
       // the fact's values.
-      if (!s1.Unify(a_1, engine.trail))
+      if (!s1.Unify(a1, engine.trail))
         return engine.fail();
-      if (!s2.Unify(a_2, engine.trail))
+      if (!s2.Unify(a2, engine.trail))
         return engine.fail();
-      if (!s3.Unify(a_3, engine.trail))
+      if (!s3.Unify(a3, engine.trail))
         return engine.fail();
-      if (!s4.Unify(a_4, engine.trail))
+      if (!s4.Unify(a4, engine.trail))
         return engine.fail();
-      if (!s8.Unify(a_5, engine.trail))
+      if (!s8.Unify(a5, engine.trail))
         return engine.fail();
       // A full match hands control to the continuation with all bindings kept.
       return cont;

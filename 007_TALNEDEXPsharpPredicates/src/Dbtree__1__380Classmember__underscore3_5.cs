@@ -34,18 +34,18 @@ namespace TALNEDEX.Psharp.Predicates {
     /// </summary>
     public override Predicate exec(Prolog engine) {
       engine.setB0();
-      Term s0, s1; 
+      Term a1, a2, a3, a4, a5; 
       // Dereferencing makes a variable bound earlier in the query unify by its value.
-      s0=this.arg1.Dereference();
-      s1=this.arg2.Dereference();
-      if(!s2.Unify(s0, engine.trail)) return engine.fail();
-      if(!s3.Unify(s1, engine.trail)) return engine.fail();
-      s0=this.arg3.Dereference();
-      s1=this.arg4.Dereference();
-      if(!s4.Unify(s0, engine.trail)) return engine.fail();
-      if(!s5.Unify(s1, engine.trail)) return engine.fail();
-      s0=this.arg5.Dereference();
-      if(!s7.Unify(s0, engine.trail)) return engine.fail();
+      a1=this.arg1.Dereference();
+      a2=this.arg2.Dereference();
+      if(!s2.Unify(a1, engine.trail)) return engine.fail();
+      if(!s3.Unify(a2, engine.trail)) return engine.fail();
+      a3=this.arg3.Dereference();
+      a4=this.arg4.Dereference();
+      if(!s4.Unify(a3, engine.trail)) return engine.fail();
+      if(!s5.Unify(a4, engine.trail)) return engine.fail();
+      a5=this.arg5.Dereference();
+      if(!s7.Unify(a5, engine.trail)) return engine.fail();
       return this.cont;
     }
     public override int arity() {

@@ -31,24 +31,24 @@ namespace TALNEDEX.Psharp.Predicates
 			// Called before any unification, as every predicate in this file does before touching
 			// its arguments.
 			engine.setB0(  );
-			Term a1_, a2_, a3_, a4_, a5_;
-			a1_ = arg1.Dereference(  );
-			a2_ = arg2.Dereference(  );
-			a3_ = arg3.Dereference(  );
-			a4_ = arg4.Dereference(  );
-			a5_ = arg5.Dereference(  );
+			Term a1, a2, a3, a4, a5;
+			a1 = arg1.Dereference(  );
+			a2 = arg2.Dereference(  );
+			a3 = arg3.Dereference(  );
+			a4 = arg4.Dereference(  );
+			a5 = arg5.Dereference(  );
 			do {
-				if ( !s1.Unify( a1_, engine.trail ) )
+				if ( !s1.Unify( a1, engine.trail ) )
 					return engine.fail(  );
-				if ( !s2.Unify( a2_, engine.trail ) )
+				if ( !s2.Unify( a2, engine.trail ) )
 					return engine.fail(  );
-				if ( !s3.Unify( a3_, engine.trail ) )
+				if ( !s3.Unify( a3, engine.trail ) )
 					return engine.fail(  );
-				if ( !s4.Unify( a4_, engine.trail ) )
+				if ( !s4.Unify( a4, engine.trail ) )
 					return engine.fail(  );
 				// Matches ToString(String, String, IFormatProvider). The first String is the
 				// return type and the second is the format parameter.
-				if ( !s8.Unify( a5_, engine.trail ) )
+				if ( !s8.Unify( a5, engine.trail ) )
 					return engine.fail(  );
 				return cont;
 			} while ( false );

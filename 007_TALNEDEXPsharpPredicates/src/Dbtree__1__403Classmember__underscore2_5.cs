@@ -51,30 +51,30 @@ namespace TALNEDEX.Psharp.Predicates
 			// Saves the choice point before any binding, so a later failure restores every
 			// variable this clause bound.
 			engine.setB0();
-			Term v1_14 = arg1.Dereference();
-			Term v2_17 = arg2.Dereference();
-			Term v3_22 = arg3.Dereference();
-			Term v4_28 = arg4.Dereference();
-			Term v5_35 = arg5.Dereference();
-			if (!s1.Unify(v1_14, engine.trail))
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			if (!s1.Unify(a1, engine.trail))
 			{
 				return engine.fail();
 			}
-			if (!s2.Unify(v2_17, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 			{
 				return engine.fail();
 			}
-			if (!s3.Unify(v3_22, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 			{
 				return engine.fail();
 			}
-			if (!s4.Unify(v4_28, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 			{
 				return engine.fail();
 			}
 			// s8 holds the structure OpenStandardError(Stream, Int32). An unbound fifth argument
 			// is bound to it.
-			if (!s8.Unify(v5_35, engine.trail))
+			if (!s8.Unify(a5, engine.trail))
 			{
 				return engine.fail();
 			}

@@ -51,30 +51,30 @@ namespace TALNEDEX.Psharp.Predicates
 			// Records the choice point so that bindings made before a failing check are undone on
 			// backtracking.
 			engine.setB0();
-			Term v1_15 = arg1.Dereference();
-			Term v2_18 = arg2.Dereference();
-			Term v3_23 = arg3.Dereference();
-			Term v4_29 = arg4.Dereference();
-			Term v5_36 = arg5.Dereference();
-			if (!s1.Unify(v1_15, engine.trail))
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
+			if (!s1.Unify(a1, engine.trail))
 			{
 				return engine.fail();
 			}
-			if (!s2.Unify(v2_18, engine.trail))
+			if (!s2.Unify(a2, engine.trail))
 			{
 				return engine.fail();
 			}
-			if (!s3.Unify(v3_23, engine.trail))
+			if (!s3.Unify(a3, engine.trail))
 			{
 				return engine.fail();
 			}
-			if (!s4.Unify(v4_29, engine.trail))
+			if (!s4.Unify(a4, engine.trail))
 			{
 				return engine.fail();
 			}
 			// The fifth argument must be Source(String). Here, unlike the console facts, the entry
 			// is a property name rather than an accessor name.
-			if (!s7.Unify(v5_36, engine.trail))
+			if (!s7.Unify(a5, engine.trail))
 			{
 				return engine.fail();
 			}

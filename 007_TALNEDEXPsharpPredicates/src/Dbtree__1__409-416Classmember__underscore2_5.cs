@@ -77,23 +77,23 @@ namespace TALNEDEX.Psharp.Predicates
 
             // Arguments are dereferenced before unifying so that a variable already bound
             // elsewhere is compared through its value rather than as the bare variable.
-            Term arg11 = arg1.Dereference();
-            Term arg22 = arg2.Dereference();
-            Term arg33 = arg3.Dereference();
-            Term arg44 = arg4.Dereference();
-            Term arg55 = arg5.Dereference();
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
             // Each argument is checked against its constant in order, first to last; the first
             // mismatch fails, and bindings made by earlier arguments stay on the trail for the
             // engine to undo on backtracking.
-            if (!(s1).Unify(arg11, engine.trail))
+            if (!(s1).Unify(a1, engine.trail))
                 return engine.fail();
-            else if (!(s2).Unify(arg22, engine.trail))
+            else if (!(s2).Unify(a2, engine.trail))
                 return engine.fail();
-            else if (!(s3).Unify(arg33, engine.trail))
+            else if (!(s3).Unify(a3, engine.trail))
                 return engine.fail();
-            else if (!(s4).Unify(arg44, engine.trail))
+            else if (!(s4).Unify(a4, engine.trail))
                 return engine.fail();
-            else if (!(s7).Unify(arg55, engine.trail))
+            else if (!(s7).Unify(a5, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -165,22 +165,22 @@ namespace TALNEDEX.Psharp.Predicates
         {
             engine.setB0();
 
-            Term arg11 = arg1.Dereference();
-            Term arg22 = arg2.Dereference();
-            Term arg33 = arg3.Dereference();
-            Term arg44 = arg4.Dereference();
-            Term arg55 = arg5.Dereference();
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
             // Same argument order as the other facts; a query with a different second argument
             // fails here before the member term is looked at.
-            if (!(s1).Unify(arg11, engine.trail))
+            if (!(s1).Unify(a1, engine.trail))
                 return engine.fail();
-            else if (!(s2).Unify(arg22, engine.trail))
+            else if (!(s2).Unify(a2, engine.trail))
                 return engine.fail();
-            else if (!(s3).Unify(arg33, engine.trail))
+            else if (!(s3).Unify(a3, engine.trail))
                 return engine.fail();
-            else if (!(s4).Unify(arg44, engine.trail))
+            else if (!(s4).Unify(a4, engine.trail))
                 return engine.fail();
-            else if (!(s7).Unify(arg55, engine.trail))
+            else if (!(s7).Unify(a5, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -247,20 +247,20 @@ namespace TALNEDEX.Psharp.Predicates
         {
             engine.setB0();
 
-            Term arg11 = arg1.Dereference();
-            Term arg22 = arg2.Dereference();
-            Term arg33 = arg3.Dereference();
-            Term arg44 = arg4.Dereference();
-            Term arg55 = arg5.Dereference();
-            if (!(s1).Unify(arg11, engine.trail))
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
+            if (!(s1).Unify(a1, engine.trail))
                 return engine.fail();
-            else if (!(s2).Unify(arg22, engine.trail))
+            else if (!(s2).Unify(a2, engine.trail))
                 return engine.fail();
-            else if (!(s3).Unify(arg33, engine.trail))
+            else if (!(s3).Unify(a3, engine.trail))
                 return engine.fail();
-            else if (!(s4).Unify(arg44, engine.trail))
+            else if (!(s4).Unify(a4, engine.trail))
                 return engine.fail();
-            else if (!(s7).Unify(arg55, engine.trail))
+            else if (!(s7).Unify(a5, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -325,20 +325,20 @@ namespace TALNEDEX.Psharp.Predicates
         {
             engine.setB0();
 
-            Term arg11 = arg1.Dereference();
-            Term arg22 = arg2.Dereference();
-            Term arg33 = arg3.Dereference();
-            Term arg44 = arg4.Dereference();
-            Term arg55 = arg5.Dereference();
-            if (!(s1).Unify(arg11, engine.trail))
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
+            if (!(s1).Unify(a1, engine.trail))
                 return engine.fail();
-            else if (!(s2).Unify(arg22, engine.trail))
+            else if (!(s2).Unify(a2, engine.trail))
                 return engine.fail();
-            else if (!(s3).Unify(arg33, engine.trail))
+            else if (!(s3).Unify(a3, engine.trail))
                 return engine.fail();
-            else if (!(s4).Unify(arg44, engine.trail))
+            else if (!(s4).Unify(a4, engine.trail))
                 return engine.fail();
-            else if (!(s7).Unify(arg55, engine.trail))
+            else if (!(s7).Unify(a5, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -400,20 +400,20 @@ namespace TALNEDEX.Psharp.Predicates
         {
             engine.setB0();
 
-            Term arg11 = arg1.Dereference();
-            Term arg22 = arg2.Dereference();
-            Term arg33 = arg3.Dereference();
-            Term arg44 = arg4.Dereference();
-            Term arg55 = arg5.Dereference();
-            if (!(s1).Unify(arg11, engine.trail))
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
+            if (!(s1).Unify(a1, engine.trail))
                 return engine.fail();
-            else if (!(s2).Unify(arg22, engine.trail))
+            else if (!(s2).Unify(a2, engine.trail))
                 return engine.fail();
-            else if (!(s3).Unify(arg33, engine.trail))
+            else if (!(s3).Unify(a3, engine.trail))
                 return engine.fail();
-            else if (!(s4).Unify(arg44, engine.trail))
+            else if (!(s4).Unify(a4, engine.trail))
                 return engine.fail();
-            else if (!(s7).Unify(arg55, engine.trail))
+            else if (!(s7).Unify(a5, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -486,23 +486,23 @@ namespace TALNEDEX.Psharp.Predicates
         {
             engine.setB0();
 
-            Term arg11 = arg1.Dereference();
-            Term arg22 = arg2.Dereference();
-            Term arg33 = arg3.Dereference();
-            Term arg44 = arg4.Dereference();
-            Term arg55 = arg5.Dereference();
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
             // The third and fourth constants here are constructor and method, where the property
             // facts use property and field, so a query on the third argument alone tells the two
             // groups apart.
-            if (!(s1).Unify(arg11, engine.trail))
+            if (!(s1).Unify(a1, engine.trail))
                 return engine.fail();
-            else if (!(s2).Unify(arg22, engine.trail))
+            else if (!(s2).Unify(a2, engine.trail))
                 return engine.fail();
-            else if (!(s3).Unify(arg33, engine.trail))
+            else if (!(s3).Unify(a3, engine.trail))
                 return engine.fail();
-            else if (!(s4).Unify(arg44, engine.trail))
+            else if (!(s4).Unify(a4, engine.trail))
                 return engine.fail();
-            else if (!(s9).Unify(arg55, engine.trail))
+            else if (!(s9).Unify(a5, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -568,20 +568,20 @@ namespace TALNEDEX.Psharp.Predicates
         {
             engine.setB0();
 
-            Term arg11 = arg1.Dereference();
-            Term arg22 = arg2.Dereference();
-            Term arg33 = arg3.Dereference();
-            Term arg44 = arg4.Dereference();
-            Term arg55 = arg5.Dereference();
-            if (!(s1).Unify(arg11, engine.trail))
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
+            if (!(s1).Unify(a1, engine.trail))
                 return engine.fail();
-            else if (!(s2).Unify(arg22, engine.trail))
+            else if (!(s2).Unify(a2, engine.trail))
                 return engine.fail();
-            else if (!(s3).Unify(arg33, engine.trail))
+            else if (!(s3).Unify(a3, engine.trail))
                 return engine.fail();
-            else if (!(s4).Unify(arg44, engine.trail))
+            else if (!(s4).Unify(a4, engine.trail))
                 return engine.fail();
-            else if (!(s8).Unify(arg55, engine.trail))
+            else if (!(s8).Unify(a5, engine.trail))
                 return engine.fail();
             else
                 return cont;
@@ -651,22 +651,22 @@ namespace TALNEDEX.Psharp.Predicates
         {
             engine.setB0();
 
-            Term arg11 = arg1.Dereference();
-            Term arg22 = arg2.Dereference();
-            Term arg33 = arg3.Dereference();
-            Term arg44 = arg4.Dereference();
-            Term arg55 = arg5.Dereference();
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
             // Each of the seven facts fails or succeeds on its own; the engine has to try every
             // one to list all members of the type.
-            if (!(s1).Unify(arg11, engine.trail))
+            if (!(s1).Unify(a1, engine.trail))
                 return engine.fail();
-            else if (!(s2).Unify(arg22, engine.trail))
+            else if (!(s2).Unify(a2, engine.trail))
                 return engine.fail();
-            else if (!(s3).Unify(arg33, engine.trail))
+            else if (!(s3).Unify(a3, engine.trail))
                 return engine.fail();
-            else if (!(s4).Unify(arg44, engine.trail))
+            else if (!(s4).Unify(a4, engine.trail))
                 return engine.fail();
-            else if (!(s7).Unify(arg55, engine.trail))
+            else if (!(s7).Unify(a5, engine.trail))
                 return engine.fail();
             else
                 return cont;

@@ -70,18 +70,18 @@ namespace TALNEDEX.Psharp.Predicates
 			// Records the current choice point before any binding is made, so a failed match can
 			// be undone.
 			engine.setB0(); 
-			Term h0 = arg1.Dereference(); // 'System' 
-			Term h1 = arg2.Dereference(); // 'System.ArgumentNullException' 
-			Term h2 = arg3.Dereference(); // 'constructor' 
-			Term h3 = arg4.Dereference(); // 'method' 
-			Term h4 = arg5.Dereference(); // 'constructor'(void,'System.String') 
+			Term a1 = arg1.Dereference(); // 'System' 
+			Term a2 = arg2.Dereference(); // 'System.ArgumentNullException' 
+			Term a3 = arg3.Dereference(); // 'constructor' 
+			Term a4 = arg4.Dereference(); // 'method' 
+			Term a5 = arg5.Dereference(); // 'constructor'(void,'System.String') 
 			// Checks run in argument order. The first mismatch fails the goal, and bindings
 			// already made stay on the trail for the engine to undo.
-			if (!s1.Unify(h0,engine.trail)) return engine.fail(); 
-			if (!s2.Unify(h1,engine.trail)) return engine.fail(); 
-			if (!s3.Unify(h2,engine.trail)) return engine.fail(); 
-			if (!s4.Unify(h3,engine.trail)) return engine.fail(); 
-			if (!s8.Unify(h4,engine.trail)) return engine.fail(); 
+			if (!s1.Unify(a1,engine.trail)) return engine.fail(); 
+			if (!s2.Unify(a2,engine.trail)) return engine.fail(); 
+			if (!s3.Unify(a3,engine.trail)) return engine.fail(); 
+			if (!s4.Unify(a4,engine.trail)) return engine.fail(); 
+			if (!s8.Unify(a5,engine.trail)) return engine.fail(); 
 			// All five arguments matched, so control passes to the continuation. This fact leaves
 			// no choice point of its own.
 			return cont;

@@ -63,18 +63,18 @@ namespace TALNEDEX.Psharp.Predicates
 		{ 
 			// Sets the cut point before unification starts.
 			engine.setB0(); 
-			Term h0 = arg1.Dereference(); // 'System' 
-			Term h1 = arg2.Dereference(); // 'System.ArgumentNullException' 
-			Term h2 = arg3.Dereference(); // 'constructor' 
-			Term h3 = arg4.Dereference(); // 'method' 
-			Term h4 = arg5.Dereference(); // 'constructor'(void) 
+			Term a1 = arg1.Dereference(); // 'System' 
+			Term a2 = arg2.Dereference(); // 'System.ArgumentNullException' 
+			Term a3 = arg3.Dereference(); // 'constructor' 
+			Term a4 = arg4.Dereference(); // 'method' 
+			Term a5 = arg5.Dereference(); // 'constructor'(void) 
 			// An unbound goal argument is bound to the fact's value and recorded on the trail. A
 			// bound one must be equal, or the goal fails.
-			if (!s1.Unify(h0,engine.trail)) return engine.fail(); 
-			if (!s2.Unify(h1,engine.trail)) return engine.fail(); 
-			if (!s3.Unify(h2,engine.trail)) return engine.fail(); 
-			if (!s4.Unify(h3,engine.trail)) return engine.fail(); 
-			if (!s7.Unify(h4,engine.trail)) return engine.fail(); 
+			if (!s1.Unify(a1,engine.trail)) return engine.fail(); 
+			if (!s2.Unify(a2,engine.trail)) return engine.fail(); 
+			if (!s3.Unify(a3,engine.trail)) return engine.fail(); 
+			if (!s4.Unify(a4,engine.trail)) return engine.fail(); 
+			if (!s7.Unify(a5,engine.trail)) return engine.fail(); 
 			// Success returns the continuation, and the engine keeps evaluating from there.
 			return cont;
 		} 

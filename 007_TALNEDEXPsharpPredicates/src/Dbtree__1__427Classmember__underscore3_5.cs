@@ -40,23 +40,23 @@ namespace TALNEDEX.Psharp.Predicates
          // state at the call.
          engine.setB0();
  
-         Term ta1 = arg1.Dereference();
-         Term ta2 = arg2.Dereference();
-         Term ta3 = arg3.Dereference();
-         Term ta4 = arg4.Dereference();
-         Term ta5 = arg5.Dereference();
+         Term a1 = arg1.Dereference();
+         Term a2 = arg2.Dereference();
+         Term a3 = arg3.Dereference();
+         Term a4 = arg4.Dereference();
+         Term a5 = arg5.Dereference();
  
-         if (!s1.Unify(ta1, engine.trail))
+         if (!s1.Unify(a1, engine.trail))
             return engine.fail();
-         if (!s2.Unify(ta2, engine.trail))
+         if (!s2.Unify(a2, engine.trail))
             return engine.fail();
-         if (!s3.Unify(ta3, engine.trail))
+         if (!s3.Unify(a3, engine.trail))
             return engine.fail();
-         if (!s4.Unify(ta4, engine.trail))
+         if (!s4.Unify(a4, engine.trail))
             return engine.fail();
          // The last check matches the UserDomainName(String) structure. Every earlier check must
          // already have succeeded.
-         if (!s7.Unify(ta5, engine.trail))
+         if (!s7.Unify(a5, engine.trail))
             return engine.fail();
 
          return cont;

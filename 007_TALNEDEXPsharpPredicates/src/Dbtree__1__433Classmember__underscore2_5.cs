@@ -52,16 +52,16 @@ namespace TALNEDEX.Psharp.Predicates
             engine.setB0();
             // Arguments are dereferenced first so that bound variables are compared by their
             // values, not as unbound cells.
-            Term t_1 = arg1.Dereference();
-            Term t_2 = arg2.Dereference();
-            Term t_3 = arg3.Dereference();
-            Term t_4 = arg4.Dereference();
-            Term t_5 = arg5.Dereference();
-            if (!s1.Unify(t_1, engine.trail)) return engine.fail();
-            if (!s2.Unify(t_2, engine.trail)) return engine.fail();
-            if (!s3.Unify(t_3, engine.trail)) return engine.fail();
-            if (!s4.Unify(t_4, engine.trail)) return engine.fail();
-            if (!s8.Unify(t_5, engine.trail)) return engine.fail();
+            Term a1 = arg1.Dereference();
+            Term a2 = arg2.Dereference();
+            Term a3 = arg3.Dereference();
+            Term a4 = arg4.Dereference();
+            Term a5 = arg5.Dereference();
+            if (!s1.Unify(a1, engine.trail)) return engine.fail();
+            if (!s2.Unify(a2, engine.trail)) return engine.fail();
+            if (!s3.Unify(a3, engine.trail)) return engine.fail();
+            if (!s4.Unify(a4, engine.trail)) return engine.fail();
+            if (!s8.Unify(a5, engine.trail)) return engine.fail();
             return cont;
         }
 

@@ -44,22 +44,22 @@ namespace TALNEDEX.Psharp.Predicates
 			engine.setB0();
 			// Dereferencing here lets the argument terms be variables bound elsewhere in the
 			// caller's clause.
-			Term h1 = arg1.Dereference();
-			Term h2 = arg2.Dereference();
-			Term h3 = arg3.Dereference();
-			Term h4 = arg4.Dereference();
-			Term h5 = arg5.Dereference();
+			Term a1 = arg1.Dereference();
+			Term a2 = arg2.Dereference();
+			Term a3 = arg3.Dereference();
+			Term a4 = arg4.Dereference();
+			Term a5 = arg5.Dereference();
 			// Failing early on the namespace or type avoids building the comparison for the fifth
 			// argument when it is not needed.
-			if (!s1.Unify(h1, engine.trail))
+			if (!s1.Unify(a1, engine.trail))
 				return engine.fail();
-			else if (!s2.Unify(h2, engine.trail))
+			else if (!s2.Unify(a2, engine.trail))
 				return engine.fail();
-			else if (!s3.Unify(h3, engine.trail))
+			else if (!s3.Unify(a3, engine.trail))
 				return engine.fail();
-			else if (!s4.Unify(h4, engine.trail))
+			else if (!s4.Unify(a4, engine.trail))
 				return engine.fail();
-			else if (!s7.Unify(h5, engine.trail))
+			else if (!s7.Unify(a5, engine.trail))
 				return engine.fail();
 			else
 				return cont;

@@ -61,17 +61,17 @@ namespace TALNEDEX.Psharp.Predicates
 		{ 
 			// Sets the backtrack point before any binding.
 			engine.setB0(); 
-			Term h0 = arg1.Dereference(); // 'System' 
-			Term h1 = arg2.Dereference(); // 'System.ArgumentException' 
-			Term h2 = arg3.Dereference(); // 'property' 
-			Term h3 = arg4.Dereference(); // 'field' 
-			Term h4 = arg5.Dereference(); // 'ParamName'('System.String') 
+			Term a1 = arg1.Dereference(); // 'System' 
+			Term a2 = arg2.Dereference(); // 'System.ArgumentException' 
+			Term a3 = arg3.Dereference(); // 'property' 
+			Term a4 = arg4.Dereference(); // 'field' 
+			Term a5 = arg5.Dereference(); // 'ParamName'('System.String') 
 			// Arguments are checked in order, and any mismatch fails the goal.
-			if (!s1.Unify(h0,engine.trail)) return engine.fail(); 
-			if (!s2.Unify(h1,engine.trail)) return engine.fail(); 
-			if (!s3.Unify(h2,engine.trail)) return engine.fail(); 
-			if (!s4.Unify(h3,engine.trail)) return engine.fail(); 
-			if (!s7.Unify(h4,engine.trail)) return engine.fail(); 
+			if (!s1.Unify(a1,engine.trail)) return engine.fail(); 
+			if (!s2.Unify(a2,engine.trail)) return engine.fail(); 
+			if (!s3.Unify(a3,engine.trail)) return engine.fail(); 
+			if (!s4.Unify(a4,engine.trail)) return engine.fail(); 
+			if (!s7.Unify(a5,engine.trail)) return engine.fail(); 
 			// All arguments matched, so the continuation runs next.
 			return cont;
 		} 

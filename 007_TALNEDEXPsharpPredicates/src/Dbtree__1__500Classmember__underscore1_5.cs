@@ -35,21 +35,21 @@ namespace TALNEDEX.Psharp.Predicates {
  /// </summary>
  public override Predicate exec(Prolog engine) {
   engine.setB0();
-  Term h1,h2,h3,h4,h5;
-  h1=arg1.Dereference();
-  h2=arg2.Dereference();
-  h3=arg3.Dereference();
-  h4=arg4.Dereference();
-  h5=arg5.Dereference();
-  if (!s1.Unify(h1,engine.trail))
+  Term a1,a2,a3,a4,a5;
+  a1=arg1.Dereference();
+  a2=arg2.Dereference();
+  a3=arg3.Dereference();
+  a4=arg4.Dereference();
+  a5=arg5.Dereference();
+  if (!s1.Unify(a1,engine.trail))
    return engine.fail();
-  if (!s2.Unify(h2,engine.trail))
+  if (!s2.Unify(a2,engine.trail))
    return engine.fail();
-  if (!s3.Unify(h3,engine.trail))
+  if (!s3.Unify(a3,engine.trail))
    return engine.fail();
-  if (!s4.Unify(h4,engine.trail))
+  if (!s4.Unify(a4,engine.trail))
    return engine.fail();
-  if (!s7.Unify(h5,engine.trail))
+  if (!s7.Unify(a5,engine.trail))
    return engine.fail();
   return cont;
  }

@@ -36,14 +36,14 @@ namespace TALNEDEX.Psharp.Predicates
             // Records the current choice point before any binding, so a failure below undoes only
             // this call's trail entries.
             engine.setB0();
-            Term a1_1 = arg1.Dereference(), a2_1 = arg2.Dereference(), a3_1 = arg3.Dereference(), a4_1 = arg4.Dereference(), a5_1 = arg5.Dereference();
+            Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
             // Each argument is unified in order, and the first mismatch fails the call. Bindings
             // made by earlier unifications stay on the trail and are undone on backtracking.
-            if (!s1.Unify(a1_1,engine.trail)) return engine.fail();
-            if (!s2.Unify(a2_1,engine.trail)) return engine.fail();
-            if (!s3.Unify(a3_1,engine.trail)) return engine.fail();
-            if (!s4.Unify(a4_1,engine.trail)) return engine.fail();
-            if (!s8.Unify(a5_1,engine.trail)) return engine.fail();
+            if (!s1.Unify(a1,engine.trail)) return engine.fail();
+            if (!s2.Unify(a2,engine.trail)) return engine.fail();
+            if (!s3.Unify(a3,engine.trail)) return engine.fail();
+            if (!s4.Unify(a4,engine.trail)) return engine.fail();
+            if (!s8.Unify(a5,engine.trail)) return engine.fail();
             return cont;
         }
         public override int arity() { return 5; }

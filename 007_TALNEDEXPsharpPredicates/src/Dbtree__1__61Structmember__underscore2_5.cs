@@ -36,14 +36,14 @@ namespace TALNEDEX.Psharp.Predicates
             // Marks the choice point so that the fail paths below restore only bindings made by
             // this call.
             engine.setB0();
-            Term a1_1 = arg1.Dereference(), a2_1 = arg2.Dereference(), a3_1 = arg3.Dereference(), a4_1 = arg4.Dereference(), a5_1 = arg5.Dereference();
+            Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
             // Namespace, type, static kind, member kind and signature must all unify. Any mismatch
             // ends the call with no further solutions.
-            if (!s1.Unify(a1_1,engine.trail)) return engine.fail();
-            if (!s2.Unify(a2_1,engine.trail)) return engine.fail();
-            if (!s3.Unify(a3_1,engine.trail)) return engine.fail();
-            if (!s4.Unify(a4_1,engine.trail)) return engine.fail();
-            if (!s8.Unify(a5_1,engine.trail)) return engine.fail();
+            if (!s1.Unify(a1,engine.trail)) return engine.fail();
+            if (!s2.Unify(a2,engine.trail)) return engine.fail();
+            if (!s3.Unify(a3,engine.trail)) return engine.fail();
+            if (!s4.Unify(a4,engine.trail)) return engine.fail();
+            if (!s8.Unify(a5,engine.trail)) return engine.fail();
             return cont;
         }
         public override int arity() { return 5; }

@@ -34,14 +34,14 @@ namespace TALNEDEX.Psharp.Predicates
             // Sets the cut barrier and backtrack point for this deterministic fact before any
             // binding.
             engine.setB0();
-            Term a1_1 = arg1.Dereference(), a2_1 = arg2.Dereference(), a3_1 = arg3.Dereference(), a4_1 = arg4.Dereference(), a5_1 = arg5.Dereference();
+            Term a1 = arg1.Dereference(), a2 = arg2.Dereference(), a3 = arg3.Dereference(), a4 = arg4.Dereference(), a5 = arg5.Dereference();
             // The five checks mirror the fact's columns. Failing any one returns the engine's
             // failure continuation, and passing all returns cont.
-            if (!s1.Unify(a1_1,engine.trail)) return engine.fail();
-            if (!s2.Unify(a2_1,engine.trail)) return engine.fail();
-            if (!s3.Unify(a3_1,engine.trail)) return engine.fail();
-            if (!s4.Unify(a4_1,engine.trail)) return engine.fail();
-            if (!s7.Unify(a5_1,engine.trail)) return engine.fail();
+            if (!s1.Unify(a1,engine.trail)) return engine.fail();
+            if (!s2.Unify(a2,engine.trail)) return engine.fail();
+            if (!s3.Unify(a3,engine.trail)) return engine.fail();
+            if (!s4.Unify(a4,engine.trail)) return engine.fail();
+            if (!s7.Unify(a5,engine.trail)) return engine.fail();
             return cont;
         }
         public override int arity() { return 5; }

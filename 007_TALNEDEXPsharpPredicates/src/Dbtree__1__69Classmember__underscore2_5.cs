@@ -33,35 +33,35 @@ public class Dbtree__1__69Classmember__underscore2_5 : Predicate
 		arg5 = args[4];
 		this.cont = cont;
 	}
-	static readonly SymbolTerm t1 = SymbolTerm.MakeSymbol("System");
-	static readonly SymbolTerm t2 = SymbolTerm.MakeSymbol("System.Convert");
-	static readonly SymbolTerm t3 = SymbolTerm.MakeSymbol("static");
-	static readonly SymbolTerm t4 = SymbolTerm.MakeSymbol("method");
-	static readonly SymbolTerm t6 = SymbolTerm.MakeSymbol("System.String");
-	static readonly SymbolTerm t7 = SymbolTerm.MakeSymbol("System.UInt32");
+	static readonly SymbolTerm s1 = SymbolTerm.MakeSymbol("System");
+	static readonly SymbolTerm s2 = SymbolTerm.MakeSymbol("System.Convert");
+	static readonly SymbolTerm s3 = SymbolTerm.MakeSymbol("static");
+	static readonly SymbolTerm s4 = SymbolTerm.MakeSymbol("method");
+	static readonly SymbolTerm s6 = SymbolTerm.MakeSymbol("System.String");
+	static readonly SymbolTerm s7 = SymbolTerm.MakeSymbol("System.UInt32");
 	static readonly SymbolTerm f7 = SymbolTerm.MakeSymbol("ToString",2);
-	static readonly Term[] h7 = new Term[]{ t6, t7};
-	static readonly StructureTerm t8 = new StructureTerm(f7,h7);
+	static readonly Term[] h7 = new Term[]{ s6, s7};
+	static readonly StructureTerm s8 = new StructureTerm(f7,h7);
 	public override Predicate exec( Prolog engine )
 	{
 		// setB0 comes before any unification so a later cut made through cont stops at this fact's
 		// choice point.
 		engine.setB0();
-		Term t1a, t2a, t3a, t4a, t5a;
-		t1a = arg1.Dereference();
-		t2a = arg2.Dereference();
-		t3a = arg3.Dereference();
-		t4a = arg4.Dereference();
-		t5a = arg5.Dereference();
+		Term a1, a2, a3, a4, a5;
+		a1 = arg1.Dereference();
+		a2 = arg2.Dereference();
+		a3 = arg3.Dereference();
+		a4 = arg4.Dereference();
+		a5 = arg5.Dereference();
 		// Each argument is unified in order with its constant; the first mismatch fails, and
 		// bindings already made are on the trail so backtracking undoes them.
-		if (!t1.Unify(t1a, engine.trail)) return engine.fail();
-		if (!t2.Unify(t2a, engine.trail)) return engine.fail();
-		if (!t3.Unify(t3a, engine.trail)) return engine.fail();
-		if (!t4.Unify(t4a, engine.trail)) return engine.fail();
+		if (!s1.Unify(a1, engine.trail)) return engine.fail();
+		if (!s2.Unify(a2, engine.trail)) return engine.fail();
+		if (!s3.Unify(a3, engine.trail)) return engine.fail();
+		if (!s4.Unify(a4, engine.trail)) return engine.fail();
 		// The fifth argument must unify with ToString(System.String, System.UInt32): return type
 		// first, then the parameter type.
-		if (!t8.Unify(t5a, engine.trail)) return engine.fail();
+		if (!s8.Unify(a5, engine.trail)) return engine.fail();
 		return cont;
 	}
 

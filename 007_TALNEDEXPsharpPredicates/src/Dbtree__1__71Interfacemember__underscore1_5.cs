@@ -31,18 +31,18 @@ public class Dbtree__1__71Interfacemember__underscore1_5 : TALNEDEX.Psharp.Lang.
     public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {   
 	engine.setB0();
  	
-	TALNEDEX.Psharp.Lang.Term h1 = arg1.Dereference();
-	TALNEDEX.Psharp.Lang.Term h2 = arg2.Dereference();
-	TALNEDEX.Psharp.Lang.Term h3 = arg3.Dereference();
-	TALNEDEX.Psharp.Lang.Term h4 = arg4.Dereference();
-	TALNEDEX.Psharp.Lang.Term h5 = arg5.Dereference();
+	TALNEDEX.Psharp.Lang.Term a1 = arg1.Dereference();
+	TALNEDEX.Psharp.Lang.Term a2 = arg2.Dereference();
+	TALNEDEX.Psharp.Lang.Term a3 = arg3.Dereference();
+	TALNEDEX.Psharp.Lang.Term a4 = arg4.Dereference();
+	TALNEDEX.Psharp.Lang.Term a5 = arg5.Dereference();
 	// Each argument unifies in turn; a failure returns the engine's failure continuation, and full
 	// success passes straight to cont.
-	if (!(s1.Unify(h1, engine.trail))) return engine.fail();
-	else if (!(s2.Unify(h2, engine.trail))) return engine.fail();
-	else if (!(s3.Unify(h3, engine.trail))) return engine.fail();
-	else if (!(s4.Unify(h4, engine.trail))) return engine.fail();
-	else if (!(s10.Unify(h5, engine.trail))) return engine.fail();
+	if (!(s1.Unify(a1, engine.trail))) return engine.fail();
+	else if (!(s2.Unify(a2, engine.trail))) return engine.fail();
+	else if (!(s3.Unify(a3, engine.trail))) return engine.fail();
+	else if (!(s4.Unify(a4, engine.trail))) return engine.fail();
+	else if (!(s10.Unify(a5, engine.trail))) return engine.fail();
 	else 
  	return cont;
     }

@@ -43,18 +43,18 @@ namespace TALNEDEX.Psharp.Predicates
 			engine.setB0();
 			// Dereference first so that an argument already bound elsewhere is compared by its
 			// bound value, not by its variable cell.
-			Term h1=arg1.Dereference();
-			Term h2=arg2.Dereference();
-			Term h3=arg3.Dereference();
-			Term h4=arg4.Dereference();
-			Term h5=arg5.Dereference();
+			Term a1=arg1.Dereference();
+			Term a2=arg2.Dereference();
+			Term a3=arg3.Dereference();
+			Term a4=arg4.Dereference();
+			Term a5=arg5.Dereference();
 			// Checks run in argument order and stop at the first mismatch. Any binding made before
 			// a failure is recorded on the trail, so backtracking can undo it.
-			if (!s1.Unify(h1,engine.trail)) return engine.fail();
-			if (!s2.Unify(h2,engine.trail)) return engine.fail();
-			if (!s3.Unify(h3,engine.trail)) return engine.fail();
-			if (!s4.Unify(h4,engine.trail)) return engine.fail();
-			if (!s7.Unify(h5,engine.trail)) return engine.fail();
+			if (!s1.Unify(a1,engine.trail)) return engine.fail();
+			if (!s2.Unify(a2,engine.trail)) return engine.fail();
+			if (!s3.Unify(a3,engine.trail)) return engine.fail();
+			if (!s4.Unify(a4,engine.trail)) return engine.fail();
+			if (!s7.Unify(a5,engine.trail)) return engine.fail();
 			// Success hands control straight to cont without leaving a choice point, so
 			// backtracking into this fact fails.
 			return cont;

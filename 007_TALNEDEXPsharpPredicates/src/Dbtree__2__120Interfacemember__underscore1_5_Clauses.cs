@@ -8,25 +8,25 @@ using TALNEDEX.Psharp.Lang;
 /// </summary>
 internal sealed class Dbtree__2__120Interfacemember__underscore1_5_8 : Dbtree__2__120Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__113Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__113Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
 internal sealed class Dbtree__2__120Interfacemember__underscore1_5_9 : Dbtree__2__120Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__112Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__112Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
@@ -35,13 +35,13 @@ internal sealed class Dbtree__2__120Interfacemember__underscore1_5_9 : Dbtree__2
 /// </summary>
 internal sealed class Dbtree__2__120Interfacemember__underscore1_5_10 : Dbtree__2__120Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__111Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__111Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 }

@@ -5,92 +5,92 @@ namespace TALNEDEX.Psharp.Predicates
 {
 	sealed class Dbtree__2__170Classmember__underscore2_5_3 : Dbtree__2__170Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
 			// The same pattern holds in this family. Alternative 3 maps to Dbtree__1__168, and
 			// each later one maps one number lower, ending with alternative 10 at 161.
-			return new Dbtree__1__168Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__168Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__170Classmember__underscore2_5_4 : Dbtree__2__170Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__167Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__167Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__170Classmember__underscore2_5_5 : Dbtree__2__170Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__166Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__166Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__170Classmember__underscore2_5_6 : Dbtree__2__170Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__165Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__165Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__170Classmember__underscore2_5_7 : Dbtree__2__170Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__164Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__164Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__170Classmember__underscore2_5_8 : Dbtree__2__170Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__163Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__163Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__170Classmember__underscore2_5_9 : Dbtree__2__170Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__162Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__162Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__170Classmember__underscore2_5_10 : Dbtree__2__170Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__161Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__161Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	public class Dbtree__2__160Classmember__underscore2_5 : Predicate {
@@ -243,116 +243,116 @@ namespace TALNEDEX.Psharp.Predicates
 
 	sealed class Dbtree__2__160Classmember__underscore2_5_1 : Dbtree__2__160Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
 			// Each alternative dereferences its registers before building the next goal, so the
 			// goal receives the bound terms rather than variable chains. Alternative 1 maps to
 			// Dbtree__1__160, and each later one maps one number lower, ending with alternative 10
 			// at 151.
-			return new Dbtree__1__160Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__160Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__160Classmember__underscore2_5_2 : Dbtree__2__160Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__159Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__159Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__160Classmember__underscore2_5_3 : Dbtree__2__160Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__158Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__158Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__160Classmember__underscore2_5_4 : Dbtree__2__160Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__157Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__157Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__160Classmember__underscore2_5_5 : Dbtree__2__160Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__156Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__156Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__160Classmember__underscore2_5_6 : Dbtree__2__160Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__155Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__155Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__160Classmember__underscore2_5_7 : Dbtree__2__160Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__154Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__154Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__160Classmember__underscore2_5_8 : Dbtree__2__160Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__153Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__153Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__160Classmember__underscore2_5_9 : Dbtree__2__160Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__152Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__152Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	sealed class Dbtree__2__160Classmember__underscore2_5_10 : Dbtree__2__160Classmember__underscore2_5 {
 		public override Predicate exec(Prolog engine) {
-			Term arg1 = engine.aregs[1].Dereference();
-			Term arg2 = engine.aregs[2].Dereference();
-			Term arg3 = engine.aregs[3].Dereference();
-			Term arg4 = engine.aregs[4].Dereference();
-			Term arg5 = engine.aregs[5].Dereference();
+			Term a1 = engine.aregs[1].Dereference();
+			Term a2 = engine.aregs[2].Dereference();
+			Term a3 = engine.aregs[3].Dereference();
+			Term a4 = engine.aregs[4].Dereference();
+			Term a5 = engine.aregs[5].Dereference();
 			Predicate cont = engine.cont;
-			return new Dbtree__1__151Classmember__underscore2_5(arg1, arg2, arg3, arg4, arg5, cont);
+			return new Dbtree__1__151Classmember__underscore2_5(a1, a2, a3, a4, a5, cont);
 		}
 	}
 	public class Dbtree__2__150Classmember__underscore2_5 : Predicate {

@@ -289,7 +289,7 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             // The new goal is returned for the engine loop to run, with the original continuation
             // carried along.
@@ -298,7 +298,7 @@ namespace TALNEDEX.Psharp.Predicates {
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 
@@ -310,14 +310,14 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             return new Dbtree__1__229Classmember__underscore4_5(X1,
               X2,
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 }

@@ -309,7 +309,7 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X5 = engine.aregs[5].Dereference();
             // The continuation is passed through unchanged, so success of the callee continues the
             // original caller.
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             // Returning the new goal lets the engine loop run it; the stack does not grow with
             // each step.
@@ -318,7 +318,7 @@ namespace TALNEDEX.Psharp.Predicates {
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 
@@ -333,14 +333,14 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             return new Dbtree__1__239Classmember__underscore4_5(X1,
               X2,
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 
@@ -352,14 +352,14 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             return new Dbtree__1__238Classmember__underscore4_5(X1,
               X2,
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 
@@ -371,14 +371,14 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             return new Dbtree__1__237Classmember__underscore4_5(X1,
               X2,
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 
@@ -390,14 +390,14 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             return new Dbtree__1__236Classmember__underscore4_5(X1,
               X2,
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 
@@ -409,14 +409,14 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             return new Dbtree__1__235Classmember__underscore4_5(X1,
               X2,
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 
@@ -428,14 +428,14 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             return new Dbtree__1__234Classmember__underscore4_5(X1,
               X2,
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 
@@ -447,14 +447,14 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             return new Dbtree__1__233Classmember__underscore4_5(X1,
               X2,
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 
@@ -466,14 +466,14 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             return new Dbtree__1__232Classmember__underscore4_5(X1,
               X2,
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 
@@ -488,14 +488,14 @@ namespace TALNEDEX.Psharp.Predicates {
             Term X3 = engine.aregs[3].Dereference();
             Term X4 = engine.aregs[4].Dereference();
             Term X5 = engine.aregs[5].Dereference();
-            Predicate X6 = engine.cont;
+            Predicate cont = engine.cont;
 
             return new Dbtree__1__231Classmember__underscore4_5(X1,
               X2,
               X3,
               X4,
               X5,
-              X6);
+              cont);
         }
     }
 }

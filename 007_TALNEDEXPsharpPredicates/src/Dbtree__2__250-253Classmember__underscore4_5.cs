@@ -259,12 +259,12 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          // Builds a fresh goal object for each call, because the single-fact predicate keeps its
          // arguments in instance fields.
          return
-         new Dbtree__1__253Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__253Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -288,12 +288,12 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          // Clause 2 delegates to entry 252. The order of the clauses fixes the order in which
          // solutions are produced.
          return
-         new Dbtree__1__252Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__252Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -317,10 +317,10 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          return
-         new Dbtree__1__251Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__251Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -525,12 +525,12 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          // Clause 1 delegates to entry 250. The remaining clauses follow in descending entry
          // numbers down to 241.
          return
-         new Dbtree__1__250Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__250Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -554,10 +554,10 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          return
-         new Dbtree__1__249Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__249Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -581,10 +581,10 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          return
-         new Dbtree__1__248Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__248Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -608,10 +608,10 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          return
-         new Dbtree__1__247Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__247Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -635,10 +635,10 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          return
-         new Dbtree__1__246Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__246Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -662,10 +662,10 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          return
-         new Dbtree__1__245Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__245Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -689,10 +689,10 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          return
-         new Dbtree__1__244Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__244Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -716,10 +716,10 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          return
-         new Dbtree__1__243Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__243Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -743,10 +743,10 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          return
-         new Dbtree__1__242Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__242Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 
@@ -770,11 +770,11 @@ namespace TALNEDEX.Psharp.Predicates
          e
          = engine.aregs[5].Dereference();
          Predicate
-         f
+         cont
          = engine.cont;
          // Last clause of the ten, delegating to entry 241.
          return
-         new Dbtree__1__241Classmember__underscore4_5(a, b, c, d, e, f);
+         new Dbtree__1__241Classmember__underscore4_5(a, b, c, d, e, cont);
       }
    }
 }

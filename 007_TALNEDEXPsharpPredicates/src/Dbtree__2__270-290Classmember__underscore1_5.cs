@@ -10,10 +10,10 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
       // The continuation captured from the engine becomes the success path of the body, so a
       // success carries on to whatever followed the original call.
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__282Classmember__underscore1_5(a, b, c, d, e, f);
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__282Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   internal sealed class Dbtree__2__290Classmember__underscore1_5_10 :Dbtree__2__290Classmember__underscore1_5 {
@@ -23,8 +23,8 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__281Classmember__underscore1_5(a, b, c, d, e, f);
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__281Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   public class Dbtree__2__280Classmember__underscore1_5 :TALNEDEX.Psharp.Lang.Predicate {
@@ -207,10 +207,10 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
       // Clause N here maps to body 281 minus N, so clause 1 runs the 280 body and clause 10 runs
       // the 271 body; keeping that order keeps the order of solutions.
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__280Classmember__underscore1_5(a, b, c, d, e, f);
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__280Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   internal sealed class Dbtree__2__280Classmember__underscore1_5_2 :Dbtree__2__280Classmember__underscore1_5 {
@@ -220,8 +220,8 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__279Classmember__underscore1_5(a, b, c, d, e, f);
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__279Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   internal sealed class Dbtree__2__280Classmember__underscore1_5_3 :Dbtree__2__280Classmember__underscore1_5 {
@@ -231,8 +231,8 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__278Classmember__underscore1_5(a, b, c, d, e, f);
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__278Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   internal sealed class Dbtree__2__280Classmember__underscore1_5_4 :Dbtree__2__280Classmember__underscore1_5 {
@@ -242,8 +242,8 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__277Classmember__underscore1_5(a, b, c, d, e, f);
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__277Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   internal sealed class Dbtree__2__280Classmember__underscore1_5_5 :Dbtree__2__280Classmember__underscore1_5 {
@@ -253,8 +253,8 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__276Classmember__underscore1_5(a, b, c, d, e, f);
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__276Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   internal sealed class Dbtree__2__280Classmember__underscore1_5_6 :Dbtree__2__280Classmember__underscore1_5 {
@@ -264,8 +264,8 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__275Classmember__underscore1_5(a, b, c, d, e, f);
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__275Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   internal sealed class Dbtree__2__280Classmember__underscore1_5_7 :Dbtree__2__280Classmember__underscore1_5 {
@@ -275,8 +275,8 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__274Classmember__underscore1_5(a, b, c, d, e, f);
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__274Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   internal sealed class Dbtree__2__280Classmember__underscore1_5_8 :Dbtree__2__280Classmember__underscore1_5 {
@@ -286,8 +286,8 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__273Classmember__underscore1_5(a, b, c, d, e, f);
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__273Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   internal sealed class Dbtree__2__280Classmember__underscore1_5_9 :Dbtree__2__280Classmember__underscore1_5 {
@@ -297,8 +297,8 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__272Classmember__underscore1_5(a, b, c, d, e, f);
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__272Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   internal sealed class Dbtree__2__280Classmember__underscore1_5_10 :Dbtree__2__280Classmember__underscore1_5 {
@@ -308,8 +308,8 @@ namespace TALNEDEX.Psharp.Predicates {
       TALNEDEX.Psharp.Lang.Term c = engine.aregs[3].Dereference();
       TALNEDEX.Psharp.Lang.Term d = engine.aregs[4].Dereference();
       TALNEDEX.Psharp.Lang.Term e = engine.aregs[5].Dereference();
-      TALNEDEX.Psharp.Lang.Predicate f = engine.cont;
-      return new TALNEDEX.Psharp.Predicates.Dbtree__1__271Classmember__underscore1_5(a, b, c, d, e, f);
+      TALNEDEX.Psharp.Lang.Predicate cont = engine.cont;
+      return new TALNEDEX.Psharp.Predicates.Dbtree__1__271Classmember__underscore1_5(a, b, c, d, e, cont);
     }
   }
   /// <summary>

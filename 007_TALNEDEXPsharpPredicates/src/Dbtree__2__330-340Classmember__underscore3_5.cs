@@ -12,57 +12,57 @@ internal sealed class Dbtree__2__340Classmember__underscore3_5_3 : Dbtree__2__34
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
         // The caller's continuation is passed on unchanged, so success in the delegated lookup
         // goes straight on to whatever follows this call.
-        Predicate f = engine.cont;
-        return new Dbtree__1__338Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__338Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__340Classmember__underscore3_5_4 : Dbtree__2__340Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__337Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__337Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__340Classmember__underscore3_5_5 : Dbtree__2__340Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__336Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__336Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__340Classmember__underscore3_5_6 : Dbtree__2__340Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__335Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__335Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__340Classmember__underscore3_5_7 : Dbtree__2__340Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__334Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__334Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__340Classmember__underscore3_5_8 : Dbtree__2__340Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__333Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__333Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__340Classmember__underscore3_5_9 : Dbtree__2__340Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__332Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__332Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__340Classmember__underscore3_5_10 : Dbtree__2__340Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__331Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__331Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 /// <summary>
@@ -223,73 +223,73 @@ internal sealed class Dbtree__2__330Classmember__underscore3_5_1 : Dbtree__2__33
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
         // Hand on the caller's continuation, so success in the delegated lookup returns to what
         // follows this call.
-        Predicate f = engine.cont;
+        Predicate cont = engine.cont;
         // The returned predicate is what the engine runs next; the delegated lookup is not
         // executed inside this method.
-        return new Dbtree__1__330Classmember__underscore3_5(a, b, c, d, e, f);
+        return new Dbtree__1__330Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__330Classmember__underscore3_5_2 : Dbtree__2__330Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__329Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__329Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__330Classmember__underscore3_5_3 : Dbtree__2__330Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__328Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__328Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__330Classmember__underscore3_5_4 : Dbtree__2__330Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__327Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__327Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__330Classmember__underscore3_5_5 : Dbtree__2__330Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__326Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__326Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__330Classmember__underscore3_5_6 : Dbtree__2__330Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__325Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__325Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__330Classmember__underscore3_5_7 : Dbtree__2__330Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__324Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__324Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__330Classmember__underscore3_5_8 : Dbtree__2__330Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__323Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__323Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__330Classmember__underscore3_5_9 : Dbtree__2__330Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__322Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__322Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 internal sealed class Dbtree__2__330Classmember__underscore3_5_10 : Dbtree__2__330Classmember__underscore3_5 {
     public override Predicate exec(Prolog engine) {
         Term a = engine.aregs[1].Dereference(), b = engine.aregs[2].Dereference(), c = engine.aregs[3].Dereference(), d = engine.aregs[4].Dereference(), e = engine.aregs[5].Dereference();
-        Predicate f = engine.cont;
-        return new Dbtree__1__321Classmember__underscore3_5(a, b, c, d, e, f);
+        Predicate cont = engine.cont;
+        return new Dbtree__1__321Classmember__underscore3_5(a, b, c, d, e, cont);
     }
 }
 }

@@ -15,8 +15,8 @@ namespace TALNEDEX.Psharp.Predicates
             Term a3 = engine.aregs[3].Dereference();
             Term a4 = engine.aregs[4].Dereference();
             Term a5 = engine.aregs[5].Dereference();
-            Predicate a6 = engine.cont;
-            return new Dbtree__1__426Classmember__underscore2_5(a1,a2,a3,a4,a5,a6);
+            Predicate cont = engine.cont;
+            return new Dbtree__1__426Classmember__underscore2_5(a1,a2,a3,a4,a5,cont);
         }
     }
 }

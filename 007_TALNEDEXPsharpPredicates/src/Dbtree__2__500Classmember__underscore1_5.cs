@@ -117,24 +117,24 @@ internal sealed class Dbtree__2__500Classmember__underscore1_5_sub_9 : Dbtree__2
 /// </summary>
 internal sealed class Dbtree__2__500Classmember__underscore1_5_1 : Dbtree__2__500Classmember__underscore1_5 {
  public override Predicate exec(Prolog engine) {
-  Term r3=engine.aregs[1].Dereference();
-  Term r4=engine.aregs[2].Dereference();
-  Term r5=engine.aregs[3].Dereference();
-  Term r6=engine.aregs[4].Dereference();
-  Term r7=engine.aregs[5].Dereference();
-  Predicate r2=engine.cont;
- return new Dbtree__1__500Classmember__underscore1_5(r3,r4,r5,r6,r7,r2);
+  Term a1=engine.aregs[1].Dereference();
+  Term a2=engine.aregs[2].Dereference();
+  Term a3=engine.aregs[3].Dereference();
+  Term a4=engine.aregs[4].Dereference();
+  Term a5=engine.aregs[5].Dereference();
+  Predicate cont=engine.cont;
+ return new Dbtree__1__500Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
  }
 }
 internal sealed class Dbtree__2__500Classmember__underscore1_5_2 : Dbtree__2__500Classmember__underscore1_5 {
  public override Predicate exec(Prolog engine) {
-  Term r3=engine.aregs[1].Dereference();
-  Term r4=engine.aregs[2].Dereference();
-  Term r5=engine.aregs[3].Dereference();
-  Term r6=engine.aregs[4].Dereference();
-  Term r7=engine.aregs[5].Dereference();
-  Predicate r2=engine.cont;
- return new Dbtree__1__499Classmember__underscore1_5(r3,r4,r5,r6,r7,r2);
+  Term a1=engine.aregs[1].Dereference();
+  Term a2=engine.aregs[2].Dereference();
+  Term a3=engine.aregs[3].Dereference();
+  Term a4=engine.aregs[4].Dereference();
+  Term a5=engine.aregs[5].Dereference();
+  Predicate cont=engine.cont;
+ return new Dbtree__1__499Classmember__underscore1_5(a1,a2,a3,a4,a5,cont);
  }
 }
 /// <summary>

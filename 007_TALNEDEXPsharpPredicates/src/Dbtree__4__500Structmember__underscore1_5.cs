@@ -21,9 +21,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
             // Captured before the subgroup is built so that success in any subgroup resumes with
             // the caller's continuation rather than one set by a later clause.
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__2__80Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__2__80Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -43,9 +43,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__2__70Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__2__70Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -64,9 +64,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__2__60Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__2__60Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -85,9 +85,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__2__50Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__2__50Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -106,9 +106,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__2__40Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__2__40Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -127,9 +127,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__2__30Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__2__30Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -148,9 +148,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__2__20Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__2__20Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -169,9 +169,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__2__10Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__2__10Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
 
@@ -284,9 +284,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__3__500Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__3__500Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -313,9 +313,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__3__400Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__3__400Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -342,9 +342,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__3__300Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__3__300Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -370,9 +370,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__3__200Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__3__200Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
     
@@ -388,9 +388,9 @@ namespace TALNEDEX.Psharp.Predicates {
 		
 		    Term a5 = engine.aregs[5].Dereference(); 
 		
-            Predicate a6 = engine.cont;
+            Predicate cont = engine.cont;
 		
-		    return new Dbtree__3__100Structmember__underscore1_5(a1, a2, a3, a4, a5, a6);
+		    return new Dbtree__3__100Structmember__underscore1_5(a1, a2, a3, a4, a5, cont);
 	    }
     } ;
 

@@ -14,10 +14,10 @@ namespace TALNEDEX.Psharp.Predicates
         /// </summary>
         public override Predicate exec(Prolog engine)
         {
-            Term arg1 = engine.aregs[1].Dereference();
-            Term arg2 = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__2__70Derives__underscore1_2(arg1, arg2, cont);
+            return new Dbtree__2__70Derives__underscore1_2(a1, a2, cont);
         }
     }
 
@@ -28,10 +28,10 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term arg1 = engine.aregs[1].Dereference();
-            Term arg2 = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__2__60Derives__underscore1_2(arg1, arg2, cont);
+            return new Dbtree__2__60Derives__underscore1_2(a1, a2, cont);
         }
     }
 
@@ -42,10 +42,10 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term arg1 = engine.aregs[1].Dereference();
-            Term arg2 = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__2__50Derives__underscore1_2(arg1, arg2, cont);
+            return new Dbtree__2__50Derives__underscore1_2(a1, a2, cont);
         }
     }
 
@@ -56,10 +56,10 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term arg1 = engine.aregs[1].Dereference();
-            Term arg2 = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__2__40Derives__underscore1_2(arg1, arg2, cont);
+            return new Dbtree__2__40Derives__underscore1_2(a1, a2, cont);
         }
     }
 
@@ -70,10 +70,10 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term arg1 = engine.aregs[1].Dereference();
-            Term arg2 = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__2__30Derives__underscore1_2(arg1, arg2, cont);
+            return new Dbtree__2__30Derives__underscore1_2(a1, a2, cont);
         }
     }
 
@@ -84,10 +84,10 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term arg1 = engine.aregs[1].Dereference();
-            Term arg2 = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__2__20Derives__underscore1_2(arg1, arg2, cont);
+            return new Dbtree__2__20Derives__underscore1_2(a1, a2, cont);
         }
     }
 
@@ -98,10 +98,10 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term arg1 = engine.aregs[1].Dereference();
-            Term arg2 = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__2__10Derives__underscore1_2(arg1, arg2, cont);
+            return new Dbtree__2__10Derives__underscore1_2(a1, a2, cont);
         }
     }
 
@@ -212,10 +212,10 @@ namespace TALNEDEX.Psharp.Predicates
         /// </summary>
         public override Predicate exec(Prolog engine)
         {
-            Term arg1 = engine.aregs[1].Dereference();
-            Term arg2 = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__3__129Derives__underscore1_2(arg1, arg2, cont);
+            return new Dbtree__3__129Derives__underscore1_2(a1, a2, cont);
         }
     }
 
@@ -230,10 +230,10 @@ namespace TALNEDEX.Psharp.Predicates
         /// </summary>
         public override Predicate exec(Prolog engine)
         {
-            Term arg1 = engine.aregs[1].Dereference();
-            Term arg2 = engine.aregs[2].Dereference();
+            Term a1 = engine.aregs[1].Dereference();
+            Term a2 = engine.aregs[2].Dereference();
             Predicate cont = engine.cont;
-            return new Dbtree__3__100Derives__underscore1_2(arg1, arg2, cont);
+            return new Dbtree__3__100Derives__underscore1_2(a1, a2, cont);
         }
     }
 
@@ -272,9 +272,9 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term arg1 = this.arg1.Dereference();
-            Term arg2 = this.arg2.Dereference();
-            return new Dbtree__4__129Derives__underscore1_2(arg1, arg2, cont);
+            Term a1 = this.arg1.Dereference();
+            Term a2 = this.arg2.Dereference();
+            return new Dbtree__4__129Derives__underscore1_2(a1, a2, cont);
         }
 
         public override int arity()
@@ -322,9 +322,9 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term arg1 = this.arg1.Dereference();
-            Term arg2 = this.arg2.Dereference();
-            return new Derives__underscore1_2(arg1, arg2, cont);
+            Term a1 = this.arg1.Dereference();
+            Term a2 = this.arg2.Dereference();
+            return new Derives__underscore1_2(a1, a2, cont);
         }
 
         public override int arity()
@@ -408,27 +408,27 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term arg1 = this.arg1.Dereference();
-            Term arg2 = this.arg2.Dereference();
-            Term arg3 = this.arg3.Dereference();
-            Term arg4 = this.arg4.Dereference();
-            Term arg5 = this.arg5.Dereference();
+            Term a1 = this.arg1.Dereference();
+            Term a2 = this.arg2.Dereference();
+            Term a3 = this.arg3.Dereference();
+            Term a4 = this.arg4.Dereference();
+            Term a5 = this.arg5.Dereference();
             // The constants are checked in argument order: namespace, type, static or instance,
             // member kind, and signature.
-            if (!s1.Unify(arg1, engine.trail))
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!s2.Unify(arg2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
             // Compare is recorded as static. The other TimeSpan facts in this file are recorded as
             // instance members.
-            if (!s3.Unify(arg3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!s4.Unify(arg4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
             // The fifth argument must match Compare(System.Int32, System.TimeSpan,
             // System.TimeSpan). An unbound variable is bound to that whole structure, and a
             // structure with a different name or arity fails.
-            if (!s7.Unify(arg5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }
@@ -506,22 +506,22 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term arg1 = this.arg1.Dereference();
-            Term arg2 = this.arg2.Dereference();
-            Term arg3 = this.arg3.Dereference();
-            Term arg4 = this.arg4.Dereference();
-            Term arg5 = this.arg5.Dereference();
-            if (!s1.Unify(arg1, engine.trail))
+            Term a1 = this.arg1.Dereference();
+            Term a2 = this.arg2.Dereference();
+            Term a3 = this.arg3.Dereference();
+            Term a4 = this.arg4.Dereference();
+            Term a5 = this.arg5.Dereference();
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!s2.Unify(arg2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!s3.Unify(arg3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!s4.Unify(arg4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
             // The fifth argument must unify with Add(System.TimeSpan, System.TimeSpan), so only a
             // query that asks for this exact signature, or one that leaves it open, matches.
-            if (!s6.Unify(arg5, engine.trail))
+            if (!s6.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }
@@ -602,22 +602,22 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term arg1 = this.arg1.Dereference();
-            Term arg2 = this.arg2.Dereference();
-            Term arg3 = this.arg3.Dereference();
-            Term arg4 = this.arg4.Dereference();
-            Term arg5 = this.arg5.Dereference();
-            if (!s1.Unify(arg1, engine.trail))
+            Term a1 = this.arg1.Dereference();
+            Term a2 = this.arg2.Dereference();
+            Term a3 = this.arg3.Dereference();
+            Term a4 = this.arg4.Dereference();
+            Term a5 = this.arg5.Dereference();
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!s2.Unify(arg2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!s3.Unify(arg3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!s4.Unify(arg4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
             // Matches get_TotalSeconds(System.Double). A query with a different result type fails
             // here, after the first four arguments may already have been bound.
-            if (!s7.Unify(arg5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }
@@ -698,20 +698,20 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term arg1 = this.arg1.Dereference();
-            Term arg2 = this.arg2.Dereference();
-            Term arg3 = this.arg3.Dereference();
-            Term arg4 = this.arg4.Dereference();
-            Term arg5 = this.arg5.Dereference();
-            if (!s1.Unify(arg1, engine.trail))
+            Term a1 = this.arg1.Dereference();
+            Term a2 = this.arg2.Dereference();
+            Term a3 = this.arg3.Dereference();
+            Term a4 = this.arg4.Dereference();
+            Term a5 = this.arg5.Dereference();
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!s2.Unify(arg2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!s3.Unify(arg3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!s4.Unify(arg4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!s7.Unify(arg5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }
@@ -792,20 +792,20 @@ namespace TALNEDEX.Psharp.Predicates
         public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            Term arg1 = this.arg1.Dereference();
-            Term arg2 = this.arg2.Dereference();
-            Term arg3 = this.arg3.Dereference();
-            Term arg4 = this.arg4.Dereference();
-            Term arg5 = this.arg5.Dereference();
-            if (!s1.Unify(arg1, engine.trail))
+            Term a1 = this.arg1.Dereference();
+            Term a2 = this.arg2.Dereference();
+            Term a3 = this.arg3.Dereference();
+            Term a4 = this.arg4.Dereference();
+            Term a5 = this.arg5.Dereference();
+            if (!s1.Unify(a1, engine.trail))
                 return engine.fail();
-            if (!s2.Unify(arg2, engine.trail))
+            if (!s2.Unify(a2, engine.trail))
                 return engine.fail();
-            if (!s3.Unify(arg3, engine.trail))
+            if (!s3.Unify(a3, engine.trail))
                 return engine.fail();
-            if (!s4.Unify(arg4, engine.trail))
+            if (!s4.Unify(a4, engine.trail))
                 return engine.fail();
-            if (!s7.Unify(arg5, engine.trail))
+            if (!s7.Unify(a5, engine.trail))
                 return engine.fail();
             return cont;
         }

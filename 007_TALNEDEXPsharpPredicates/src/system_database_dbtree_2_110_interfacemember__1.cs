@@ -173,111 +173,111 @@ internal sealed class Dbtree__2__110Interfacemember__underscore1_5_1 : Dbtree__2
     public override Predicate exec(Prolog engine) {
         // Dereference follows variable bindings, so the lower rule receives the bound values
         // rather than reference chains.
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         // The continuation is passed on unchanged, so when the lower rule succeeds it resumes the
         // caller of this rule.
         Predicate cont = engine.cont;
-        return new Dbtree__1__110Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__110Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
 internal sealed class Dbtree__2__110Interfacemember__underscore1_5_2 : Dbtree__2__110Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__109Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__109Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
 internal sealed class Dbtree__2__110Interfacemember__underscore1_5_3 : Dbtree__2__110Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__108Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__108Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
 internal sealed class Dbtree__2__110Interfacemember__underscore1_5_4 : Dbtree__2__110Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__107Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__107Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
 internal sealed class Dbtree__2__110Interfacemember__underscore1_5_5 : Dbtree__2__110Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__106Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__106Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
 internal sealed class Dbtree__2__110Interfacemember__underscore1_5_6 : Dbtree__2__110Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__105Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__105Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
 internal sealed class Dbtree__2__110Interfacemember__underscore1_5_7 : Dbtree__2__110Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__104Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__104Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
 internal sealed class Dbtree__2__110Interfacemember__underscore1_5_8 : Dbtree__2__110Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__103Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__103Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
 internal sealed class Dbtree__2__110Interfacemember__underscore1_5_9 : Dbtree__2__110Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__102Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__102Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 
@@ -287,13 +287,13 @@ internal sealed class Dbtree__2__110Interfacemember__underscore1_5_9 : Dbtree__2
 /// </summary>
 internal sealed class Dbtree__2__110Interfacemember__underscore1_5_10 : Dbtree__2__110Interfacemember__underscore1_5 {
     public override Predicate exec(Prolog engine) {
-        Term arg1 = engine.aregs[1].Dereference();
-        Term arg2 = engine.aregs[2].Dereference();
-        Term arg3 = engine.aregs[3].Dereference();
-        Term arg4 = engine.aregs[4].Dereference();
-        Term arg5 = engine.aregs[5].Dereference();
+        Term a1 = engine.aregs[1].Dereference();
+        Term a2 = engine.aregs[2].Dereference();
+        Term a3 = engine.aregs[3].Dereference();
+        Term a4 = engine.aregs[4].Dereference();
+        Term a5 = engine.aregs[5].Dereference();
         Predicate cont = engine.cont;
-        return new Dbtree__1__101Interfacemember__underscore1_5(arg1, arg2, arg3, arg4, arg5, cont);
+        return new Dbtree__1__101Interfacemember__underscore1_5(a1, a2, a3, a4, a5, cont);
     }
 }
 }
