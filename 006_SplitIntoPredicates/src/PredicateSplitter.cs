@@ -53,6 +53,15 @@ namespace SplitIntoPredicates
 					head = trimmed.Trim();
 				}
 
+				// The head is only part of a file name: a character that a file name can't hold,
+				// such as the slash in ":- dynamic foo/1.", becomes '_', as does the backslash
+				// (a separator on Windows and under MONO_IOMAP), so the file stays in this folder.
+				foreach (char c in Path.GetInvalidFileNameChars())
+				{
+					head = head.Replace(c, '_');
+				}
+				head = head.Replace('\\', '_');
+
 				// Lines sharing a head share one writer; "facts.pl" with "parent(tom, bob)." maps
 				// to "facts~parent.pl".
 				string key = prefix + "~" + head + fi.Extension;
