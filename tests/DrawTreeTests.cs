@@ -22,8 +22,8 @@ namespace TALNEDEX.Tests
 			public int validate(string className) { return className == Rejected ? 0 : 1; }
 		}
 
-		// Runs generate_tree(Class, Form, Depth, _) on a thread of its own: a failure leaves the
-		// lock it takes held by that thread, so the next test fails instead of waiting for ever.
+		// Runs generate_tree(Class, Form, Depth, _) on a thread of its own, so that a goal that
+		// does not end fails the test instead of waiting for ever.
 		static bool GenerateTree(string cls, RecordingForm form, int depth)
 		{
 			Prolog.RegisterAssembly(Assembly.LoadFrom(Path.Combine(ProgramRunner.Bin, "DrawTree.exe")));

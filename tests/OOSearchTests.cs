@@ -66,6 +66,15 @@ namespace TALNEDEX.Tests
 		[Fact]
 		public void ClassSuperclassWalksUpTheDerivesFacts()
 		{
+			// A search that fails, run on this thread, gives its lock back: the search below takes
+			// the same lock on the thread that fork/2 starts.
+			Prolog.LoadAssembly("OOSearch");
+			Predicate failing = Prolog.Lookup("oo_search_namespaces_lock", 7);
+			var pi = new PrologInterface();
+			failing.setArgument(new Term[] { List(Sym("System")), Sym("class_superclass"), List(), Sym("either"),
+				List(Sym("No.Such.Class")), new CollectingSink(), Sym("oo_search_test_lock") }, new ReturnCs(pi));
+			pi.SetPredicate(failing);
+			Assert.False(pi.Call());
 			Assert.Equal(new[] { "class('System.UriFormatException')", "class('System.FormatException')", "0" },
 				Search("class_superclass", "System.UriFormatException", 10));
 		}

@@ -41,10 +41,11 @@ namespace TALNEDEX.Psharp.Predicates
 			Term A__chars = engine.makeVariable();
 			// The derived atom: for the name ns it becomes ns_database.
 			Term A_databaseName = engine.makeVariable();
-			// The steps run in reverse order of construction: Lock, then the atom steps, the
-			// search, the writes, the newline and Unlock. If any step fails, Unlock is never
-			// reached.
-			Predicate p1 = new Unlock_1(h2o, this.cont);
+			Term A_level = engine.makeVariable();
+			// The steps run in reverse order of construction: the lock, then the atom steps, the
+			// search, the writes, the newline, Unlock and the cut to A_level. If any step fails,
+			// backtracking over the lock releases it.
+			Predicate p1 = new Unlock_1(h2o, new dollar_cut_1(A_level, this.cont));
 			Predicate p2 = new dollar_nl_0(p1);
 			Predicate p3 = new Write_1(A_databaseName, p2);
 			Predicate p4 = new Write_1(s2, p3);
@@ -53,7 +54,7 @@ namespace TALNEDEX.Psharp.Predicates
 			Predicate p7 = new Append_3(A_nameChars, A_suffixChars, A__chars, p6);
 			Predicate p8 = new AtomChars_2(s1, A_suffixChars, p7);
 			Predicate p9 = new AtomChars_2(h1o, A_nameChars, p8);
-			Predicate p10 = new Lock_1(h2o, p9);
+			Predicate p10 = new dollar_getLevel_1(A_level, new BacktrackableLock_1(h2o, p9));
 			return p10;
 		}
 

@@ -61,14 +61,15 @@ namespace TALNEDEX.Psharp.Predicates
             Term a5 = arg5.Dereference();
             Term a6 = arg6.Dereference();
             Term a7 = arg7.Dereference();
-            // Continuations are built innermost first: run order is Lock_1, then
-            // OoSearchNamespacesInner_6, then Unlock_1, then cont. The same a7 term is locked and
-            // unlocked.
-            Predicate p1 = new Unlock_1(a7, cont);
+            Term level = engine.makeVariable();
+            // Continuations are built innermost first: run order is the lock, then
+            // OoSearchNamespacesInner_6, then Unlock_1 and the cut to level, then cont. The same
+            // a7 term is locked and unlocked.
+            Predicate p1 = new Unlock_1(a7, new dollar_cut_1(level, cont));
             Predicate p2 = new OoSearchNamespacesInner_6(a1, a2, a3, a4, a5, a6, p1);
-            // If the inner search fails, Unlock_1 is never reached, so the lock on a7 is released
-            // only on success.
-            return new Lock_1(a7, p2);
+            // If the inner search fails, backtracking over the lock releases it; on success the
+            // cut drops that choice point, as Unlock_1 has released it.
+            return new dollar_getLevel_1(level, new BacktrackableLock_1(a7, p2));
         }
         
         public override int arity()

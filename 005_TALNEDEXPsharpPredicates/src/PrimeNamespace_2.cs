@@ -56,7 +56,10 @@ namespace TALNEDEX.Psharp.Predicates
             Term t2 = engine.makeVariable();
             Term t3 = engine.makeVariable();
             Term t4 = engine.makeVariable();
-            Predicate p1 = new Unlock_1(a2, cont);
+            // t5 holds the cut level: after Unlock_1 the cut drops the choice point that would
+            // release the lock again on backtracking.
+            Term t5 = engine.makeVariable();
+            Predicate p1 = new Unlock_1(a2, new dollar_cut_1(t5, cont));
             Predicate p2 = new dollar_nl_0(p1);
             Predicate p3 = new Write_1(a1, p2);
             Predicate p4 = new Write_1(s6, p3);
@@ -70,9 +73,9 @@ namespace TALNEDEX.Psharp.Predicates
             Predicate p10 = new AtomChars_2(a1, t1, p9);
             Predicate p11 = new dollar_nl_0(p10);
             Predicate p12 = new Write_1(s1, p11);
-            // Output and steps run after Lock_1. Any failure along the chain skips Unlock_1, so
-            // the lock on a2 stays held.
-            return new Lock_1(a2, p12);
+            // Output and steps run after the lock. A failure along the chain skips Unlock_1 and
+            // backtracks over the lock, which releases it.
+            return new dollar_getLevel_1(t5, new BacktrackableLock_1(a2, p12));
         }
         
         public override int arity()

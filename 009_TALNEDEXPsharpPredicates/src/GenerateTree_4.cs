@@ -31,8 +31,10 @@ Predicate c1;
 Term u1=t3;
 Term[] a1= new Term[] {u1};
 Term t6 =  new StructureTerm(T1, a1);
-// Unlock is the final continuation, so a failure anywhere before it leaves the lock held.
-Predicate c2 = new Unlock_1(T2, cont);
+// Unlock is the final continuation; a failure anywhere before it backtracks over the lock, which
+// releases it, and the cut after Unlock drops that choice point.
+Term t11 = engine.makeVariable();
+Predicate c2 = new Unlock_1(T2, new dollar_cut_1(t11, cont));
 Predicate c3 = new DrawTree_2(t2, t10, c2);
 Predicate c4 = new dollar_unify_2(t10, t8, c3);
 Predicate c5 = new GenerateFromRoot_3(t2, t9, t7, c4);
@@ -40,7 +42,7 @@ Predicate c6 = new dollar_unify_2(t9, t4, c5);
 // The search starts with the limit bound to 10; the third argument is a fresh variable no caller
 // can read.
 Predicate c7 = new GetRoot_5(t2, T3, engine.makeVariable(), t8, t7, c6);
-Predicate c8 = new Lock_1(T2, c7);
+Predicate c8 = new dollar_getLevel_1(t11, new BacktrackableLock_1(T2, c7));
 Predicate c9 = new Assert_1(t6, c8);
 // Loading the database comes first because get_root relies on derives facts being callable.
 c1 = new dollar_loadAssembly_1(s7, c9);
